@@ -1,0 +1,265 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module
+{
+  /// <summary>
+  /// The tag only picks this overload; its value is never read. The same holds for the other
+  /// VectorAssignDenseProxy overloads.
+  /// </summary>
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.jq* e, boost.numeric.ublas.dense_proxy_tag tag) {
+    dqe(v, e);
+  }
+  /// <summary>
+  /// The iterator's leading bytes are treated as a container reference, so destroying it only tears
+  /// down that reference.
+  /// </summary>
+  public static unsafe void DestroyIterator1(boost.numeric.ublas.kh.const_iterator1* a) {
+    DestroyContainerReference(((boost.numeric.ublas.lt*)(a)));
+  }
+  public static unsafe void DestroyIterator2(boost.numeric.ublas.kh.const_iterator2* a) {
+    DestroyContainerReference(((boost.numeric.ublas.lt*)(a)));
+  }
+  public static unsafe void DestroyContainerReference(boost.numeric.ublas.lt* a) {
+    azo(((boost.numeric.ublas.nonassignable_.nonassignable*)(a)));
+  }
+  /// <summary>
+  /// Writes a copy of *t into the slot from djp and returns that slot, so the caller can keep
+  /// writing to the same element.
+  /// </summary>
+  public static unsafe float* InsertElement(boost.numeric.ublas.jr* a, uint i, uint j,  float* t) {
+    float* tmp0 = djp(a, i, j) ;
+    float* result = tmp0;
+    *result = *t;
+    return result;
+  }
+  public static unsafe boost.numeric.ublas.kh.const_iterator1* MakeIterator1(boost.numeric.ublas.kh* a, boost.numeric.ublas.kh.const_iterator1* b) {
+    // The field at byte offset 8 of the container is passed along with it.
+    dpv(b, a, ((uint*)(((byte*)a)+ 8)));
+    return b;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public static unsafe bool NotEqual(boost.numeric.ublas.lv* a, boost.numeric.ublas.kh.const_iterator1* it) {
+    // A null a stays null instead of being shifted. Otherwise the iterator is taken to start 5
+    // bytes before a.
+    boost.numeric.ublas.kh.const_iterator1* tmp0 = ((boost.numeric.ublas.kh.const_iterator1*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
+    // True exactly when dpw reports the two iterators are not equal.
+    byte result = ((byte)((!dpw(tmp0, it))? 1 : 0));
+    return result!= 0;
+  }
+  public static unsafe uint Index1(boost.numeric.ublas.kh.const_iterator2* a) {
+    // The int at byte offset 8 is cast to uint, so a negative stored value comes back as a large
+    // index.
+    int tmp0 = *((int*)((byte*)a+ 8));
+    return ((uint)(tmp0));
+  }
+  public static unsafe uint Index2(boost.numeric.ublas.kh.const_iterator2* a) {
+    int tmp0 = *((int*)((byte*)a+ 8));
+    return ((uint)(tmp0));
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public static unsafe bool NotEqual(boost.numeric.ublas.lw* a, boost.numeric.ublas.kh.const_iterator2* it) {
+    boost.numeric.ublas.kh.const_iterator2* tmp0 = ((boost.numeric.ublas.kh.const_iterator2*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
+    byte result = ((byte)((!dpy(tmp0, it))? 1 : 0));
+    return result!= 0;
+  }
+  public static unsafe boost.numeric.ublas.kh* GetContainer(boost.numeric.ublas.lt* a) {
+    // The first 4 bytes are read as the container's address, which only holds where pointers are
+    // 32 bits wide.
+    int tmp0 = *((int*)a);
+    return ((boost.numeric.ublas.kh*)(tmp0));
+  }
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ke* e, boost.numeric.ublas.dense_proxy_tag tag) {
+    dqn(v, e);
+  }
+  public static unsafe boost.numeric.ublas.kh.const_iterator2* Begin2(boost.numeric.ublas.kh.const_iterator2* a, boost.numeric.ublas.kh.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
+    // Begin2 and End2 differ only in the last index: 0 here, dlq of the container there. That
+    // fixes the range as [0, dlq).
+    dqh(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(0)));
+    return a;
+  }
+  public static unsafe boost.numeric.ublas.kh.const_iterator2* End2(boost.numeric.ublas.kh.const_iterator2* a, boost.numeric.ublas.kh.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
+    dqh(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(dlq(GetContainer(((boost.numeric.ublas.lt*)(it)))))));
+    return a;
+  }
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.kl* e, boost.numeric.ublas.dense_proxy_tag tag) {
+    dqo(v, e);
+  }
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.ko* e, boost.numeric.ublas.dense_proxy_tag tag) {
+    dqp(v, e);
+  }
+  public static unsafe void Fill( float* _First,  float* _Last,  float* _Val) {
+    // An empty range (_First equal to _Last) writes nothing. _Last must be reachable from _First
+    // in whole 4-byte steps, or the loop never stops.
+    while ((_First!= _Last)) {
+      *_First = *_Val;
+      _First = ((float*)(((nint)_First)+ 4));
+      }
+  }
+  public static unsafe void ScalarAssign( float* t1, double* t2) {
+    // Narrowing to float drops precision, and magnitudes beyond float range become infinity.
+    float tmp0 = ((float)(*t2));
+    *t1 = tmp0;
+  }
+  public static unsafe uint Index1(boost.numeric.ublas.kh.const_iterator1* a) {
+    int tmp0 = *((int*)((byte*)a+ 8));
+    return ((uint)(tmp0));
+  }
+  public static unsafe void ScalarAssign( double* t1,  float* t2) {
+    *t1 = *t2;
+  }
+  public static unsafe uint* Max(uint* _Left, uint* _Right) {
+    // Ties return _Left; _Right wins only when strictly greater.
+    return ((((uint)*_Left)< (uint)*_Right)? _Right : _Left);
+  }
+  public static unsafe double GetElement(boost.numeric.ublas.jw* a, uint i, uint j) {
+    double tmp0 = drd(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.kg*)(((byte*)a+ 4))), i, j);
+    return tmp0;
+  }
+  public static unsafe  float GetElement(boost.numeric.ublas.ki* a, uint i) {
+     float tmp0 = dre(((boost.numeric.ublas.kq*)(a)), ((boost.numeric.ublas.kr*)(((byte*)a+ 4))), i);
+    return tmp0;
+  }
+  public static unsafe  float GetElement(boost.numeric.ublas.kj* a, uint i) {
+     // The second factor is read through the address stored at byte offset 4.
+     float tmp0 = Multiply(dnw(((boost.numeric.ublas.kn*)(a)), i),  ((float*)( *((int*)((byte*)a+ 4)))));
+    return tmp0;
+  }
+  public static unsafe  float GetElement(boost.numeric.ublas.ks* a, uint i, uint j) {
+     // Indices are swapped, so GetElement(a, 1, 2) reads the stored element (2, 1).
+     float tmp0 = Dereference(Reference(((boost.numeric.ublas.ku*)(a)), j, i));
+    return tmp0;
+  }
+  public static unsafe void ScalarAssign( float* t1,  float* t2) {
+    *t1 = *t2;
+  }
+  public static unsafe double GetElement(boost.numeric.ublas.jx* a, uint i) {
+    double tmp0 = drf(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.dw*)(((byte*)a+ 4))), i);
+    return tmp0;
+  }
+  public static unsafe  float Multiply( float* t1,  float* t2) {
+     float tmp0 = *t1 * *t2;
+    return tmp0;
+  }
+  public static unsafe  float Dereference( float* t) {
+     float tmp0 = *t;
+    return tmp0;
+  }
+  public static unsafe  float* Reference(boost.numeric.ublas.ku* a, uint i, uint j) {
+     float* tmp0 = At(GetMatrix(a), i, j) ;
+    return tmp0;
+  }
+  public static unsafe  float* At(boost.numeric.ublas.jr* a, uint i, uint j) {
+     // dkd gets both indices with the ints at offsets 0 and 4; the element data starts at offset
+     // 8.
+     float* tmp0 = dva(GetData(a), dkd(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
+    return tmp0;
+  }
+  public static unsafe boost.numeric.ublas.jr* GetMatrix(boost.numeric.ublas.ku* a) {
+    int tmp0 = *((int*)a);
+    return ((boost.numeric.ublas.jr*)(tmp0));
+  }
+  public static unsafe boost.numeric.ublas.ky* GetData(boost.numeric.ublas.jr* a) {
+    byte* tmp0 = ((byte*)a+ 8);
+    return ((boost.numeric.ublas.ky*)(tmp0));
+  }
+  public static unsafe double* Reference(boost.numeric.ublas.kc* a, uint i, uint j) {
+    double* tmp0 = At(GetMatrix(a), i, j) ;
+    return tmp0;
+  }
+  public static unsafe boost.numeric.ublas.kc* AsClosure(boost.numeric.ublas.kg* a) {
+    boost.numeric.ublas.kg* tmp0 = a;
+    return ((boost.numeric.ublas.kc*)(tmp0));
+  }
+  public static unsafe uint Size1(boost.numeric.ublas.km* a) {
+    uint tmp0 = dow( *((int*)a));
+    return tmp0;
+  }
+  public static unsafe  float* Reference(boost.numeric.ublas.km* a, uint i, uint j) {
+     float* tmp0 = At(GetMatrix(a), i, j) ;
+    return tmp0;
+  }
+  public static unsafe boost.numeric.ublas.km* AsClosure(boost.numeric.ublas.kq* a) {
+    boost.numeric.ublas.kq* tmp0 = a;
+    return ((boost.numeric.ublas.km*)(tmp0));
+  }
+  public static unsafe double* At(boost.numeric.ublas.jz* a, uint i, uint j) {
+    double* tmp0 = duk(GetData(a), dkd(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
+    return tmp0;
+  }
+  public static unsafe boost.numeric.ublas.jz* GetMatrix(boost.numeric.ublas.kc* a) {
+    int tmp0 = *((int*)a);
+    return ((boost.numeric.ublas.jz*)(tmp0));
+  }
+  public static unsafe boost.numeric.ublas.jr* GetMatrix(boost.numeric.ublas.km* a) {
+    int tmp0 = *((int*)a);
+    return ((boost.numeric.ublas.jr*)(tmp0));
+  }
+  public static unsafe boost.numeric.ublas.ay* GetData(boost.numeric.ublas.jz* a) {
+    byte* tmp0 = ((byte*)a+ 8);
+    return ((boost.numeric.ublas.ay*)(tmp0));
+  }
+  /// <summary>
+  /// axi and axg are both derived from axj and are reciprocals when axj is nonzero. If axj is 0,
+  /// axg becomes infinity. Neither updates if axj changes later.
+  /// </summary>
+  public static void InitDegreesToRadians() {
+    axi= axj/ 180d;
+  }
+  public static void InitRadiansToDegrees() {
+    axg= 180d/ axj;
+  }
+  /// <summary>
+  /// Zeroes both 8-byte doubles at offsets 0 and 8 and hands back the same pointer.
+  /// </summary>
+  [System.Runtime.CompilerServices.SpecialName]
+  public static unsafe global::azpl* InitComplex(global::azpl* value) {
+    {
+        *((double*)value)= 0;
+        *((double*)(((byte*)value)+ 8))= 0;
+    }
+    return value;
+  }
+  public static unsafe void DestroyIndexedIterator(boost.numeric.ublas.md* a) {
+    DestroyIteratorBase(((boost.numeric.ublas.me*)(a)));
+  }
+  /// <summary>
+  /// The tag only routes to the dense random-access overload; its value is not read.
+  /// </summary>
+  public static unsafe double Evaluate(boost.numeric.ublas.mc* a) {
+    boost.numeric.ublas.dense_random_access_iterator_tag tmp_iter_category;
+    double tmp0 = Evaluate(a, tmp_iter_category);
+    return tmp0;
+  }
+  public static unsafe void DestroyIteratorBase(boost.numeric.ublas.me* a) {
+  }
+  [System.Runtime.CompilerServices.SpecialName]
+  public static unsafe boost.numeric.ublas.md* PreIncrement(boost.numeric.ublas.md* iterator) {
+    PreIncrement(((boost.numeric.ublas.me*)(iterator)));
+    return iterator;
+  }
+  public static unsafe double Evaluate(boost.numeric.ublas.mc* a, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
+    double tmp0 = dsb(((boost.numeric.ublas.dw*)(a)));
+    return tmp0;
+  }
+  /// <summary>
+  /// Returns the iterator unchanged, so the md overload leaves the position unchanged as well.
+  /// </summary>
+  [System.Runtime.CompilerServices.SpecialName]
+  public static unsafe boost.numeric.ublas.me* PreIncrement(boost.numeric.ublas.me* iterator) {
+    return iterator;
+  }
+  public static unsafe double SquareRoot(double* t) {
+    double tmp0 = sqrt(*t);
+    return tmp0;
+  }
+  public static unsafe double Magnitude(double* t) {
+    // Same as AbsoluteValue: negative inputs come back positive and NaN stays NaN.
+    double tmp0 = AbsoluteValue(t);
+    return tmp0;
+  }
+  public static unsafe double AbsoluteValue(double* t) {
+    double tmp0 = abs(*t);
+    return tmp0;
+  }
+}
