@@ -142,7 +142,7 @@ internal partial class Module
 
     public static unsafe float* dhx(boost.numeric.ublas.jo* a, uint i)
     {
-        return djj(djg(a), i);
+        return dva(djg(a), i);
     }
 
     public static unsafe float* dhy(boost.numeric.ublas.jo* a, uint i)
@@ -382,7 +382,7 @@ internal partial class Module
     /// </summary>
     public static unsafe float* djp(boost.numeric.ublas.jr* a, uint i, uint j)
     {
-        return djj(dkc(a), dkd(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
+        return dva(dkc(a), dkd(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
     }
 
     [SpecialName]
@@ -396,7 +396,7 @@ internal partial class Module
     /// </summary>
     public static unsafe double* djs(boost.numeric.ublas.jz* a, uint i, uint j)
     {
-        return bhp(dke(a), dkd(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
+        return duk(dke(a), dkd(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
     }
 
     [SpecialName]
@@ -806,7 +806,7 @@ internal partial class Module
         if (b != a)
         {
             cdy((uint*)((IntPtr)b + 4), (uint*)((IntPtr)a + 4));
-            dng((float**)((IntPtr)b + 8), (float**)((IntPtr)a + 8));
+            cdy((uint*)((IntPtr)b + 8), (uint*)((IntPtr)a + 8));
         }
     }
 
@@ -860,7 +860,7 @@ internal partial class Module
     public static unsafe void dna(boost.numeric.ublas.af* v, boost.numeric.ublas.jq* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
-        dna(v, e, status);
+        VectorAssignDenseProxy(v, e, status);
     }
 
     public static unsafe boost.numeric.ublas.jo* dnb(boost.numeric.ublas.jo* a, boost.numeric.ublas.ah* ae)
@@ -1144,18 +1144,18 @@ internal partial class Module
     public static unsafe void dpc(boost.numeric.ublas.af* v, boost.numeric.ublas.ke* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
-        dpc(v, e, status);
+        VectorAssignDenseProxy(v, e, status);
     }
 
     public static unsafe void dpe(boost.numeric.ublas.jo* v, boost.numeric.ublas.kl* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
-        dpe(v, e, status);
+        VectorAssignDenseProxy(v, e, status);
     }
 
     public static unsafe void dpf(boost.numeric.ublas.jo* v, boost.numeric.ublas.ko* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
-        dpf(v, e, status);
+        VectorAssignDenseProxy(v, e, status);
     }
 }

@@ -48,9 +48,9 @@ internal partial class Module
     return result!= 0;
   }
   public static unsafe uint Index1(boost.numeric.ublas.kh.const_iterator2* a) {
-    // The int at byte offset 8 is cast to uint, so a negative stored value comes back as a large
-    // index.
-    int tmp0 = *((int*)((byte*)a+ 8));
+    // The row index at byte offset 4 (the column is at 8) is cast to uint, so a negative stored
+    // value comes back as a large index.
+    int tmp0 = *((int*)((byte*)a+ 4));
     return ((uint)(tmp0));
   }
   public static unsafe uint Index2(boost.numeric.ublas.kh.const_iterator2* a) {
@@ -172,7 +172,7 @@ internal partial class Module
     return ((boost.numeric.ublas.kc*)(tmp0));
   }
   public static unsafe uint Size1(boost.numeric.ublas.km* a) {
-    uint tmp0 = dow( *((int*)a));
+    uint tmp0 = dow((boost.numeric.ublas.jr*) *((int*)a));
     return tmp0;
   }
   public static unsafe  float* Reference(boost.numeric.ublas.km* a, uint i, uint j) {

@@ -749,13 +749,13 @@ internal partial class Module
                 // Narrows _Num to the positions where a full match can still start. For example,
                 // length 10, _Off 2 and _Count 3 give 8 - 2 = 6 start positions.
                 _Num = _Num - (_Count - 1u);
-                sbyte* _Uptr = (sbyte*)((nint)bbz(_This) + (int)_Off);
+                sbyte* _Uptr = (sbyte*)((nint)due(_This) + (int)_Off);
                 sbyte* _Vptr;
                 // memchr finds the next candidate whose first byte matches, and memcmp then checks
                 // the whole pattern there.
                 while ((_Vptr = cio(_Uptr, _Num, _Ptr)) != null) {
                     if (cin(_Vptr, _Ptr, _Count) == 0) {
-                        return (uint)((nint)_Vptr - (nint)bbz(_This));
+                        return (uint)((nint)_Vptr - (nint)due(_This));
                     }
                     // Removes the skipped bytes and the failed candidate from the remaining count,
                     // so the next scan starts just after the candidate.
@@ -885,7 +885,7 @@ internal partial class Module
 
     public static unsafe std.he* cox(std.he* This, std.gz* _Al)
     {
-        coy((std.gz*)This, _Al);
+        coy((std.gz*)This);
         return This;
     }
 
@@ -936,7 +936,7 @@ internal partial class Module
 
     public static unsafe std.hg* cpg(std.hg* This, std.hb* _Al)
     {
-        cph((std.hb*)This, _Al);
+        cph((std.hb*)This);
         return This;
     }
 

@@ -52,28 +52,28 @@ internal unsafe partial class Module
 					// The source fits in the current size. Copy over the first elements, destroy
 					// the surplus tail, then set the last pointer to first + count * 4 bytes. For
 					// example, 3 ints end at first + 12.
-					int* newLast = cdt(*(int**)((byte*)source + 4), *(int**)((byte*)source + 8), *(int**)((byte*)target + 4));
-					bdq(target, newLast, *(int**)((byte*)target + 8));
+					int* newLast = cdt((int*)*(int*)((byte*)source + 4), (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 4));
+					bdq(target, newLast, (int*)*(int*)((byte*)target + 8));
 					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)bku(source) * 4;
 				} else if (bku(source) <= bmx(target)) {
 					// The size fits within capacity but is larger than the current size. Copy over
 					// the existing elements first, then construct the rest from mid in the
 					// uninitialised space, so that no live slot is constructed twice.
-					mid = (int*)((byte*)*(int**)((byte*)source + 4) + bku(target) * 4u);
-					cdt(*(int**)((byte*)source + 4), mid, *(int**)((byte*)target + 4));
-					*(int**)((byte*)target + 8) = byw(target, mid, *(int**)((byte*)source + 8), *(int**)((byte*)target + 8));
+					mid = (int*)((byte*)*(int*)((byte*)source + 4) + bku(target) * 4u);
+					cdt((int*)*(int*)((byte*)source + 4), mid, (int*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)byw(target, mid, (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 8));
 				} else {
 					// The capacity is too small. Destroy and free the old storage before
 					// allocating, because the old elements are no longer needed. If allocation
 					// does not succeed, the target is left with no elements.
 					if (*(int*)((byte*)target + 4) != 0) {
-						bdq(target, *(int**)((byte*)target + 4), *(int**)((byte*)target + 8));
+						bdq(target, (int*)*(int*)((byte*)target + 4), (int*)*(int*)((byte*)target + 8));
 						// The capacity in elements is (end - first) bytes shifted right by 2,
 						// since each int is 4 bytes.
-						bds((std.au*)target, *(int**)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 2));
+						bds((std.au*)target, (int*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 2));
 					}
 					if (bcg(target, bku(source))) {
-						*(int**)((byte*)target + 8) = byw(target, *(int**)((byte*)source + 4), *(int**)((byte*)source + 8), *(int**)((byte*)target + 4));
+						*(int*)((byte*)target + 8) = (int)byw(target, (int*)*(int*)((byte*)source + 4), (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -101,20 +101,20 @@ internal unsafe partial class Module
 			} else {
 				boost.numeric.ublas.af* mid;
 				if (bky(source) <= bky(target)) {
-					boost.numeric.ublas.af* newLast = cdu(*(boost.numeric.ublas.af**)((byte*)source + 4), *(boost.numeric.ublas.af**)((byte*)source + 8), *(boost.numeric.ublas.af**)((byte*)target + 4));
-					bdw(target, newLast, *(boost.numeric.ublas.af**)((byte*)target + 8));
+					boost.numeric.ublas.af* newLast = cdu((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
+					bdw(target, newLast, (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
 					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)bky(source) * 12;
 				} else if (bky(source) <= bnd(target)) {
-					mid = (boost.numeric.ublas.af*)((byte*)*(boost.numeric.ublas.af**)((byte*)source + 4) + bky(target) * 12u);
-					cdu(*(boost.numeric.ublas.af**)((byte*)source + 4), mid, *(boost.numeric.ublas.af**)((byte*)target + 4));
-					*(boost.numeric.ublas.af**)((byte*)target + 8) = byz(target, mid, *(boost.numeric.ublas.af**)((byte*)source + 8), *(boost.numeric.ublas.af**)((byte*)target + 8));
+					mid = (boost.numeric.ublas.af*)((byte*)*(int*)((byte*)source + 4) + bky(target) * 12u);
+					cdu((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), mid, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)byz(target, mid, (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						bdw(target, *(boost.numeric.ublas.af**)((byte*)target + 4), *(boost.numeric.ublas.af**)((byte*)target + 8));
-						bdy((std.az*)target, *(boost.numeric.ublas.af**)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 12));
+						bdw(target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
+						bdy((std.az*)target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 12));
 					}
 					if (bct(target, bky(source))) {
-						*(boost.numeric.ublas.af**)((byte*)target + 8) = byz(target, *(boost.numeric.ublas.af**)((byte*)source + 4), *(boost.numeric.ublas.af**)((byte*)source + 8), *(boost.numeric.ublas.af**)((byte*)target + 4));
+						*(int*)((byte*)target + 8) = (int)byz(target, (boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -133,20 +133,20 @@ internal unsafe partial class Module
 			} else {
 				std.av* mid;
 				if (blb(source) <= blb(target)) {
-					std.av* newLast = cdv(*(std.av**)((byte*)source + 4), *(std.av**)((byte*)source + 8), *(std.av**)((byte*)target + 4));
-					beb(target, newLast, *(std.av**)((byte*)target + 8));
+					std.av* newLast = cdv((std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
+					beb(target, newLast, (std.av*)*(int*)((byte*)target + 8));
 					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)blb(source) * 16;
 				} else if (blb(source) <= bni(target)) {
-					mid = (std.av*)((byte*)*(std.av**)((byte*)source + 4) + blb(target) * 16u);
-					cdv(*(std.av**)((byte*)source + 4), mid, *(std.av**)((byte*)target + 4));
-					*(std.av**)((byte*)target + 8) = bzc(target, mid, *(std.av**)((byte*)source + 8), *(std.av**)((byte*)target + 8));
+					mid = (std.av*)((byte*)*(int*)((byte*)source + 4) + blb(target) * 16u);
+					cdv((std.av*)*(int*)((byte*)source + 4), mid, (std.av*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)bzc(target, mid, (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						beb(target, *(std.av**)((byte*)target + 4), *(std.av**)((byte*)target + 8));
-						bed((std.bb*)target, *(std.av**)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 4));
+						beb(target, (std.av*)*(int*)((byte*)target + 4), (std.av*)*(int*)((byte*)target + 8));
+						bed((std.bb*)target, (std.av*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 4));
 					}
 					if (bcx(target, blb(source))) {
-						*(std.av**)((byte*)target + 8) = bzc(target, *(std.av**)((byte*)source + 4), *(std.av**)((byte*)source + 8), *(std.av**)((byte*)target + 4));
+						*(int*)((byte*)target + 8) = (int)bzc(target, (std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -164,20 +164,20 @@ internal unsafe partial class Module
 			} else {
 				face* mid;
 				if (ble(source) <= ble(target)) {
-					face* newLast = cdw(*(face**)((byte*)source + 4), *(face**)((byte*)source + 8), *(face**)((byte*)target + 4));
-					beg(target, newLast, *(face**)((byte*)target + 8));
+					face* newLast = cdw((face*)*(int*)((byte*)source + 4), (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 4));
+					beg(target, newLast, (face*)*(int*)((byte*)target + 8));
 					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)ble(source) * 28;
 				} else if (ble(source) <= bnn(target)) {
-					mid = (face*)((byte*)*(face**)((byte*)source + 4) + ble(target) * 28u);
-					cdw(*(face**)((byte*)source + 4), mid, *(face**)((byte*)target + 4));
-					*(face**)((byte*)target + 8) = bzf(target, mid, *(face**)((byte*)source + 8), *(face**)((byte*)target + 8));
+					mid = (face*)((byte*)*(int*)((byte*)source + 4) + ble(target) * 28u);
+					cdw((face*)*(int*)((byte*)source + 4), mid, (face*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)bzf(target, mid, (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						beg(target, *(face**)((byte*)target + 4), *(face**)((byte*)target + 8));
-						bei((std.bd*)target, *(face**)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 28));
+						beg(target, (face*)*(int*)((byte*)target + 4), (face*)*(int*)((byte*)target + 8));
+						bei((std.bd*)target, (face*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 28));
 					}
 					if (bdb(target, ble(source))) {
-						*(face**)((byte*)target + 8) = bzf(target, *(face**)((byte*)source + 4), *(face**)((byte*)source + 8), *(face**)((byte*)target + 4));
+						*(int*)((byte*)target + 8) = (int)bzf(target, (face*)*(int*)((byte*)source + 4), (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -270,7 +270,7 @@ internal unsafe partial class Module
 	/// </summary>
 	public static void cbq(boost.numeric.ublas.af* target, boost.numeric.ublas.af* v) {
 		if (target != v) {
-			cce(bck(target), bck(v));
+			cce(dug(target), dug(v));
 		}
 	}
 
@@ -333,7 +333,7 @@ internal unsafe partial class Module
 	public static void cce(boost.numeric.ublas.ay* self, boost.numeric.ublas.ay* other) {
 		if (self != other) {
 			cdy((uint*)((byte*)self + 4), (uint*)((byte*)other + 4));
-			cdz((double**)((byte*)self + 8), (double**)((byte*)other + 8));
+			cdy((uint*)((byte*)self + 8), (uint*)((byte*)other + 8));
 		}
 	}
 
@@ -341,7 +341,7 @@ internal unsafe partial class Module
 	/// The first field holds the pointer to the referenced vector.
 	/// </summary>
 	public static boost.numeric.ublas.af* ccf(boost.numeric.ublas.dq* self) {
-		return *(boost.numeric.ublas.af**)self;
+		return (boost.numeric.ublas.af*)*(int*)self;
 	}
 
 	public static boost.numeric.ublas.eh* ccg(boost.numeric.ublas.eh* self) {

@@ -2,6 +2,7 @@ namespace obratra
 {
     using System;
     using System.Drawing;
+    using System.IO;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
@@ -102,6 +103,55 @@ namespace obratra
             base.StartPosition = FormStartPosition.Manual;
             this.Text = "Form1";
             base.ResumeLayout(false);
+        }
+
+        private void mi_open_Click(object sender, EventArgs e)
+        {
+            if (this.open_file_dialog.ShowDialog() == DialogResult.OK)
+            {
+                this.open_model(this.open_file_dialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Reads the model file at path into the program's model and shows it; a bad line leaves
+        /// the model, the list and the label as they were.
+        /// </summary>
+        internal void open_model(string path)
+        {
+            int line = Module.load_model(File.ReadAllLines(path));
+            if (line != 0)
+            {
+                MessageBox.Show("Line " + line + " of " + path + " does not hold six numbers.", "Open");
+                return;
+            }
+            this.lb_fault.Items.Clear();
+            this.lb_fault.Items.AddRange(Module.fault_rows());
+            this.lbl_boundary.Text = "boundary file = " + path;
+        }
+
+        private void mi_save_tracer_Click(object sender, EventArgs e)
+        {
+            if (!Module.model_open())
+            {
+                MessageBox.Show("Open a model first.", "Save Tracer");
+            }
+            else if (this.save_file_dialog.ShowDialog() == DialogResult.OK)
+            {
+                Module.write_tracer(this.save_file_dialog.FileName);
+                this.lbl_tracer.Text = "tracer file = " + this.save_file_dialog.FileName;
+            }
+        }
+
+        private void btn_plot_Click(object sender, EventArgs e)
+        {
+            if (!Module.model_open())
+            {
+                MessageBox.Show("Open a model first.", "plot");
+                return;
+            }
+            Module.open_plot();
+            Module.glutMainLoop();
         }
 
         private void mi_exit_Click(object sender, EventArgs e)
