@@ -109,25 +109,29 @@ namespace obratra
         {
             if (this.open_file_dialog.ShowDialog() == DialogResult.OK)
             {
-                this.open_model(this.open_file_dialog.FileName);
+                string error = this.open_model(this.open_file_dialog.FileName);
+                if (error != null)
+                {
+                    MessageBox.Show(error, "Open");
+                }
             }
         }
 
         /// <summary>
-        /// Reads the model file at path into the program's model and shows it; a bad line leaves
-        /// the model, the list and the label as they were.
+        /// Reads the model file at path into the program's model and shows it. A bad line leaves
+        /// the model, the list and the label as they were, and the message that names it is returned.
         /// </summary>
-        internal void open_model(string path)
+        internal string open_model(string path)
         {
             int line = Module.load_model(File.ReadAllLines(path));
             if (line != 0)
             {
-                MessageBox.Show("Line " + line + " of " + path + " does not hold six numbers.", "Open");
-                return;
+                return "Line " + line + " of " + path + " does not hold six numbers.";
             }
             this.lb_fault.Items.Clear();
             this.lb_fault.Items.AddRange(Module.fault_rows());
             this.lbl_boundary.Text = "boundary file = " + path;
+            return null;
         }
 
         private void mi_save_tracer_Click(object sender, EventArgs e)
