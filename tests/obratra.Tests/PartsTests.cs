@@ -1,0 +1,401 @@
+using System;
+using System.Text;
+using Xunit;
+using U = boost.numeric.ublas;
+
+// Every object whose address is stored anywhere comes from Module.@new (below 2 GB): the program
+// keeps addresses in 4-byte fields. The tests run one after another with JobTests, so that no other
+// test takes a block that one of them gives back.
+[Collection("model")]
+public unsafe class PartsTests
+{
+    static byte* New(uint size) => (byte*)Module.@new(size);
+    static int At(void* p, int off) => *(int*)((byte*)p + off);
+
+    static std.av* IntVec(int capacity, params int[] values)
+    {
+        byte* v = New(16);
+        int* data = (int*)New((uint)capacity * 4);
+        for (int i = 0; i < values.Length; i++) data[i] = values[i];
+        *(int*)(v + 4) = (int)data;
+        *(int*)(v + 8) = (int)(data + values.Length);
+        *(int*)(v + 12) = (int)(data + capacity);
+        return (std.av*)v;
+    }
+
+    static int[] Ints(std.av* v)
+    {
+        var r = new int[Module.bku(v)];
+        for (int i = 0; i < r.Length; i++) r[i] = ((int*)At(v, 4))[i];
+        return r;
+    }
+
+    // An af (or its array ay / ky) : count +4, data address +8.
+    static U.af* Af(params double[] values)
+    {
+        byte* v = New(12);
+        double* data = (double*)New((uint)values.Length * 8);
+        for (int i = 0; i < values.Length; i++) data[i] = values[i];
+        *(int*)(v + 4) = values.Length;
+        *(int*)(v + 8) = (int)data;
+        return (U.af*)v;
+    }
+
+    static U.ky* Ky(params float[] values)
+    {
+        byte* v = New(12);
+        float* data = (float*)New((uint)values.Length * 4);
+        for (int i = 0; i < values.Length; i++) data[i] = values[i];
+        *(int*)(v + 4) = values.Length;
+        *(int*)(v + 8) = (int)data;
+        return (U.ky*)v;
+    }
+
+    static float[] Floats(U.ky* v)
+    {
+        var r = new float[At(v, 4)];
+        for (int i = 0; i < r.Length; i++) r[i] = ((float*)At(v, 8))[i];
+        return r;
+    }
+
+    // A matrix: size1 +0, size2 +4, its array from +8 (count +12, data +16), row major.
+    static U.jz* Jz(int rows, int cols, params double[] values)
+    {
+        byte* m = New(20);
+        *(int*)m = rows;
+        *(int*)(m + 4) = cols;
+        U.af* a = Af(values);
+        Module.memcpy(m + 8, a, 12);
+        return (U.jz*)m;
+    }
+
+    static U.jr* Jr(int rows, int cols, params float[] values)
+    {
+        byte* m = New(20);
+        *(int*)m = rows;
+        *(int*)(m + 4) = cols;
+        Module.memcpy(m + 8, Ky(values), 12);
+        return (U.jr*)m;
+    }
+
+    // A reference: 4 bytes holding the address of what it refers to.
+    static T* Ref<T>(void* target) where T : unmanaged
+    {
+        byte* r = New(4);
+        *(int*)r = (int)target;
+        return (T*)r;
+    }
+
+    static sbyte* Bytes(string s)
+    {
+        byte* p = New((uint)s.Length + 1);
+        for (int i = 0; i < s.Length; i++) p[i] = (byte)s[i];
+        return (sbyte*)p;
+    }
+
+    // A string g/ak: buffer or text address +4, length +20, capacity +24.
+    static std.g* Str(string s)
+    {
+        byte* p = New(28);
+        Module.bbc((std.ak*)p);
+        if (s.Length > 15) {
+            *(int*)(p + 4) = (int)Bytes(s);
+            *(int*)(p + 24) = s.Length;
+        } else {
+            for (int i = 0; i < s.Length; i++) p[4 + i] = (byte)s[i];
+        }
+        *(int*)(p + 20) = s.Length;
+        return (std.g*)p;
+    }
+
+    static string Text(void* s)
+    {
+        sbyte* t = Module.due((std.g*)s);
+        var b = new StringBuilder();
+        for (int i = 0; i < At(s, 20); i++) b.Append((char)t[i]);
+        Assert.Equal(0, t[At(s, 20)]);
+        return b.ToString();
+    }
+
+    [Fact]
+    public void CaoAssignsIntVectorsInEachBranch()
+    {
+        // Fits in the current size: copied over, the tail dropped, storage kept.
+        std.av* t = IntVec(4, 9, 9, 9, 9);
+        int first = At(t, 4);
+        Module.cao(t, IntVec(2, 1, 2));
+        Assert.Equal(new[] { 1, 2 }, Ints(t));
+        Assert.Equal(first, At(t, 4));
+        Assert.Equal(4u, Module.bmx(t));
+
+        // Fits in the capacity, larger than the size: storage kept.
+        t = IntVec(4, 9);
+        first = At(t, 4);
+        Module.cao(t, IntVec(3, 1, 2, 3));
+        Assert.Equal(new[] { 1, 2, 3 }, Ints(t));
+        Assert.Equal(first, At(t, 4));
+        Assert.Equal(4u, Module.bmx(t));
+
+        // Capacity too small: new storage of the source's size.
+        t = IntVec(2, 9, 9);
+        first = At(t, 4);
+        Module.cao(t, IntVec(5, 1, 2, 3, 4, 5));
+        Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Ints(t));
+        Assert.NotEqual(first, At(t, 4));
+        Assert.Equal(5u, Module.bmx(t));
+
+        // Self-assignment does nothing.
+        t = IntVec(3, 4, 5);
+        Module.cao(t, t);
+        Assert.Equal(new[] { 4, 5 }, Ints(t));
+        Assert.Equal(3u, Module.bmx(t));
+
+        // An empty source clears the target and keeps its storage.
+        first = At(t, 4);
+        int end = At(t, 12);
+        Module.cao(t, IntVec(1));
+        Assert.Equal(0u, Module.bku(t));
+        Assert.Equal(first, At(t, 4));
+        Assert.Equal(end, At(t, 12));
+    }
+
+    [Fact]
+    public void CarAndCatGrowIntoNewStorage()
+    {
+        // vector<af>: each af owns its doubles, so the copy has arrays of its own.
+        byte* src = New(16);
+        byte* elems = New(24);
+        Module.memcpy(elems, Af(1.5, 2.5), 12);
+        Module.memcpy(elems + 12, Af(3.5), 12);
+        *(int*)(src + 4) = (int)elems;
+        *(int*)(src + 8) = *(int*)(src + 12) = (int)(elems + 24);
+        byte* dst = New(16);
+        Module.car((std.ba*)dst, (std.ba*)src);
+        Assert.Equal(2u, Module.bky((std.ba*)dst));
+        Assert.Equal(2u, Module.bnd((std.ba*)dst));
+        byte* copy = (byte*)At(dst, 4);
+        Assert.NotEqual((int)elems, (int)copy);
+        for (int e = 0; e < 2; e++) {
+            byte* a = elems + 12 * e, b = copy + 12 * e;
+            Assert.Equal(At(a, 4), At(b, 4));
+            Assert.NotEqual(At(a, 8), At(b, 8));
+            for (int i = 0; i < At(a, 4); i++)
+                Assert.Equal(((double*)At(a, 8))[i], ((double*)At(b, 8))[i]);
+        }
+
+        // vector<face>: 28-byte records copied as they are.
+        src = New(16);
+        elems = New(56);
+        for (int i = 0; i < 56; i++) elems[i] = (byte)(i + 1);
+        *(int*)(src + 4) = (int)elems;
+        *(int*)(src + 8) = *(int*)(src + 12) = (int)(elems + 56);
+        dst = New(16);
+        Module.cat((std.be*)dst, (std.be*)src);
+        Assert.Equal(2u, Module.ble((std.be*)dst));
+        Assert.Equal(2u, Module.bnn((std.be*)dst));
+        Assert.NotEqual((int)elems, At(dst, 4));
+        Assert.Equal(0, Module.memcmp(elems, (void*)At(dst, 4), 56));
+    }
+
+    [Fact]
+    public void ClmFindsPatterns()
+    {
+        std.g* s = Str("hello world");
+        Assert.Equal(3u, Module.clm(s, Bytes(""), 3, 0));
+        Assert.Equal(11u, Module.clm(s, Bytes(""), 11, 0));
+        Assert.Equal(Module.mo, Module.clm(s, Bytes(""), 12, 0));
+        Assert.Equal(6u, Module.clm(s, Bytes("wor"), 0, 3));
+        // The first 'o' (4) is a failed candidate; the search goes on to 7.
+        Assert.Equal(7u, Module.clm(s, Bytes("orl"), 0, 3));
+        Assert.Equal(7u, Module.clm(s, Bytes("o"), 5, 1));
+        Assert.Equal(Module.mo, Module.clm(s, Bytes("xyz"), 0, 3));
+        Assert.Equal(Module.mo, Module.clm(s, Bytes("hello"), 1, 5));
+        Assert.Equal(Module.mo, Module.clm(s, Bytes("ld!"), 9, 3));
+    }
+
+    [Fact]
+    public void CoaAppendsAndGrowsPastTheBuffer()
+    {
+        byte* s = New(28);
+        Module.bbc((std.ak*)s);
+        Module.coa((std.ak*)s, 3, (sbyte)'a');
+        Assert.Equal("aaa", Text(s));
+        Assert.Equal(15, At(s, 24));
+
+        Module.coa((std.ak*)s, 20, (sbyte)'b');
+        Assert.Equal(23, At(s, 20));
+        Assert.True(At(s, 24) >= 23);
+        Assert.NotEqual((int)(s + 4), (int)Module.due((std.g*)s));
+        Assert.Equal("aaa" + new string('b', 20), Text(s));
+    }
+
+    [Fact]
+    public void BbxAndBayAssignStrings()
+    {
+        string longText = "a string of 24 letters..";
+        std.g* right = Str(longText);
+        std.g* s = Str("ab");
+        Module.bbx(s, right);
+        Assert.Equal(longText, Text(s));
+        Assert.True(At(s, 24) >= 24);
+        Assert.NotEqual((int)Module.due(right), (int)Module.due(s));
+
+        Module.bbx(s, s);
+        Assert.Equal(longText, Text(s));
+        std.g* shortText = Str("short");
+        Module.bbx(shortText, shortText);
+        Assert.Equal("short", Text(shortText));
+
+        // An offset at the end gives an empty string; past it throws.
+        Module.bay(s, shortText, 5, 1);
+        Assert.Equal("", Text(s));
+        Assert.Throws<ArgumentOutOfRangeException>(() => { Module.bay(s, shortText, 6, 1); });
+    }
+
+    [Fact]
+    public void DjdTakesStorageForCircles()
+    {
+        std.gy* v = (std.gy*)New(16);
+        Assert.False(Module.djd(v, 0));
+        Assert.Equal(0, At(v, 4));
+        Assert.Equal(0, At(v, 8));
+        Assert.Equal(0, At(v, 12));
+
+        Assert.True(Module.djd(v, 3));
+        Assert.NotEqual(0, At(v, 4));
+        Assert.Equal(At(v, 4), At(v, 8));
+        Assert.Equal(At(v, 4) + 96, At(v, 12));
+
+        Assert.Throws<InvalidOperationException>(() => { Module.djd(v, 134217728); });
+    }
+
+    [Fact]
+    public void DmpResizesFloatArrays()
+    {
+        U.ky* a = Ky(1f, 2f, 3f);
+        Module.dmc(a, 5, 7f);
+        Assert.Equal(new[] { 1f, 2f, 3f, 7f, 7f }, Floats(a));
+
+        int data = At(a, 8);
+        Module.dmc(a, 5);
+        Assert.Equal(data, At(a, 8));
+
+        Module.dmc(a, 2);
+        Assert.Equal(2, At(a, 4));
+        Assert.NotEqual(data, At(a, 8));
+    }
+
+    [Fact]
+    public void UblasProductsAndNorms()
+    {
+        // 2x3 times 3x2.
+        U.jz* a = Jz(2, 3, 1, 2, 3, 4, 5, 6);
+        U.jz* b = Jz(3, 2, 7, 8, 9, 10, 11, 12);
+        U.jw* ab = (U.jw*)New(8);
+        Module.dnl(ab, a, b);
+        Assert.Equal(58.0, Module.GetElement(ab, 0, 0));
+        Assert.Equal(64.0, Module.GetElement(ab, 0, 1));
+        Assert.Equal(139.0, Module.GetElement(ab, 1, 0));
+        Assert.Equal(154.0, Module.GetElement(ab, 1, 1));
+
+        // 2x3 times a vector of 3.
+        U.af* x = Af(1, 2, 3);
+        U.jx* ax = (U.jx*)New(8);
+        Module.dnp(ax, a, x);
+        Assert.Equal(14.0, Module.GetElement(ax, 0));
+        Assert.Equal(32.0, Module.GetElement(ax, 1));
+
+        // v = A x + w.
+        U.jy* e = (U.jy*)New(12);
+        Module.dlo(e, ax, Af(10, 20));
+        U.af* v = Af(0, 0);
+        Module.dqn(v, (U.ke*)e);
+        Assert.Equal(24.0, ((double*)At(v, 8))[0]);
+        Assert.Equal(52.0, ((double*)At(v, 8))[1]);
+
+        // The float forms.
+        U.ki* fx = (U.ki*)New(8);
+        Module.dns(fx, Jr(2, 3, 1, 2, 3, 4, 5, 6), (U.jo*)Ky(1, 2, 3));
+        Assert.Equal(14f, Module.GetElement(fx, 0));
+        Assert.Equal(32f, Module.GetElement(fx, 1));
+        Assert.Equal(5f, Module.dnf(Ref<U.kr>(Ky(3, 4))));
+
+        Assert.Equal(32.0, Module.cdx(Ref<U.dw>(x), Ref<U.dw>(Af(4, 5, 6))));
+        Assert.Equal(5.0, Module.dsb(Ref<U.dw>(Af(3, 4))));
+    }
+
+    static std.dj.iterator It(byte* p)
+    {
+        std.dj.iterator it;
+        *(int*)&it = (int)p;
+        return it;
+    }
+
+    [Fact]
+    public void ChzRotatesIntersectionPoints()
+    {
+        byte* p = New(200);
+        for (int i = 0; i < 5; i++) *(double*)(p + 40 * i) = i + 0.5;
+
+        Module.chz(It(p), It(p), It(p + 200), default(std.random_access_iterator_tag));
+        for (int i = 0; i < 5; i++) Assert.Equal(i + 0.5, *(double*)(p + 40 * i));
+
+        Module.chz(It(p), It(p + 80), It(p + 200), default(std.random_access_iterator_tag));
+        double[] expected = { 2.5, 3.5, 4.5, 0.5, 1.5 };
+        for (int i = 0; i < 5; i++) Assert.Equal(expected[i], *(double*)(p + 40 * i));
+    }
+
+    [Fact]
+    public void CjxComparesWithGreaterOrEqual()
+    {
+        sortobj* a = (sortobj*)New(8), b = (sortobj*)New(8);
+        *(double*)a = 2;
+        *(double*)b = 1;
+        Assert.True(Module.cjx(null, a, b));
+        Assert.False(Module.cjx(null, b, a));
+        *(double*)b = 2;
+        Assert.True(Module.cjx(null, a, b));
+    }
+
+    [Theory]
+    [InlineData(1, true)]
+    [InlineData(-1, true)]
+    [InlineData(0, false)]
+    public void CjiReleasesBySign(int sign, bool released)
+    {
+        byte* n = New(24);
+        byte* table = New(40);
+        *(int*)(n + 16) = (int)table;
+        *(int*)(n + 20) = sign;
+        Module.cji((std.n*)n);
+        // A block given back is the next one handed out for the same size.
+        Assert.Equal(released, (int)table == (int)New(40));
+    }
+
+    [Fact]
+    public void IteratorsCarryRowAndColumn()
+    {
+        byte* m = New(20);
+        *(int*)m = 4;
+        *(int*)(m + 4) = 3;
+        *(int*)(m + 8) = 2;
+        var it1 = (U.kh.const_iterator1*)New(12);
+        Module.MakeIterator1((U.kh*)m, it1);
+        Assert.Equal((int)m, At(it1, 0));
+        Assert.Equal(2u, Module.Index1(it1));
+
+        var begin = (U.kh.const_iterator2*)New(12);
+        Module.Begin2(begin, it1, default(U.iterator1_tag));
+        Assert.Equal((int)m, At(begin, 0));
+        Assert.Equal(2, At(begin, 4));
+        Assert.Equal(0, At(begin, 8));
+        Assert.Equal(2u, Module.Index1(begin));
+        Assert.Equal(0u, Module.Index2(begin));
+
+        var end = (U.kh.const_iterator2*)New(12);
+        Module.End2(end, it1, default(U.iterator1_tag));
+        Assert.Equal(2u, Module.Index1(end));
+        Assert.Equal(3u, Module.Index2(end));
+        Assert.Equal(Module.dlq((U.kh*)m), Module.Index2(end));
+    }
+}
