@@ -148,9 +148,14 @@ public unsafe class JobTests
             glReadPixels(0, 0, 500, 500, 0x1907u, 0x1401u, pixels);
         });
         Assert.Equal(new byte[] { 255, 255, 255 }, pixels.Take(3));
+        // The rim's point (80, 50, -25), turned by -30 about z and -60 about x around the centre
+        // (50, 50, -25) and scaled by the half diagonal 75, falls at pixel (336.6, 225).
         bool rim = false;
-        for (int p = 0; p < pixels.Length; p += 3) {
-            rim |= pixels[p] == 0 && pixels[p + 1] == 0 && pixels[p + 2] == 255;
+        for (int y = 223; y <= 227; y++) {
+            for (int x = 334; x <= 339; x++) {
+                int p = (y * 500 + x) * 3;
+                rim |= pixels[p] == 0 && pixels[p + 1] == 0 && pixels[p + 2] == 255;
+            }
         }
         Assert.True(rim);
     }
