@@ -504,8 +504,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void bjv(block* _Ptr)
     {
-        std.ba* _Arrays = (std.ba*)_Ptr;
-        bdw(_Arrays, (boost.numeric.ublas.af*)*(int*)((nint)_Ptr + 4), (boost.numeric.ublas.af*)*(int*)((nint)_Ptr + 8));
+        bdw((std.ba*)_Ptr, (boost.numeric.ublas.af*)*(int*)((nint)_Ptr + 4), (boost.numeric.ublas.af*)*(int*)((nint)_Ptr + 8));
         beb((std.bc*)((nint)_Ptr + 16), (std.av*)*(int*)((nint)_Ptr + 20), (std.av*)*(int*)((nint)_Ptr + 24));
         delete((void*)*(int*)((nint)_Ptr + 4));
         delete((void*)*(int*)((nint)_Ptr + 20));
