@@ -396,12 +396,13 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Uses &gt;= on the leading double, so equal keys also compare as true.
+    /// Uses &gt; on the leading double, a strict order for the descending sort: equal keys compare
+    /// as false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool cjx(sortobj_descending* This, sortobj* obj1, sortobj* obj2)
     {
-        return *(double*)obj1 >= *(double*)obj2;
+        return *(double*)obj1 > *(double*)obj2;
     }
 
     /// <summary>

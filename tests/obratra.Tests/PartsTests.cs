@@ -346,7 +346,7 @@ public unsafe class PartsTests
     }
 
     [Fact]
-    public void CjxComparesWithGreaterOrEqual()
+    public void CjxIsAStrictDescendingOrder()
     {
         sortobj* a = (sortobj*)New(8), b = (sortobj*)New(8);
         *(double*)a = 2;
@@ -354,7 +354,7 @@ public unsafe class PartsTests
         Assert.True(Module.cjx(null, a, b));
         Assert.False(Module.cjx(null, b, a));
         *(double*)b = 2;
-        Assert.True(Module.cjx(null, a, b));
+        Assert.False(Module.cjx(null, a, b));
     }
 
     [Theory]
