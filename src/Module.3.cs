@@ -371,7 +371,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe void djo(std.kw* a, float* _Ptr, uint __unnamed001)
+    public static unsafe void djo(std.kw* a, float* _Ptr, uint count)
     {
         delete(_Ptr);
     }
@@ -429,7 +429,7 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.hj* djf(std.hj* a, std.hj* __unnamed000)
+    public static unsafe std.hj* djf(std.hj* a, std.hj* other)
     {
         return a;
     }
@@ -443,7 +443,7 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.kw* djn(std.kw* a, std.kw* __unnamed000)
+    public static unsafe std.kw* djn(std.kw* a, std.kw* other)
     {
         return a;
     }
@@ -550,7 +550,7 @@ internal partial class Module
     /// Allocates raw storage for _Count circles at 32 bytes each. The product is 32-bit, which is
     /// why dki caps the count. The hint argument is ignored.
     /// </summary>
-    public static unsafe circle* dla(uint _Count, circle* __unnamed001)
+    public static unsafe circle* dla(uint _Count, circle* hint)
     {
         return (circle*)@new(_Count * 32);
     }
@@ -558,12 +558,12 @@ internal partial class Module
     /// <summary>
     /// Raw storage for _Count floats at 4 bytes each. No elements are initialised here.
     /// </summary>
-    public static unsafe float* dlb(uint _Count, float* __unnamed001)
+    public static unsafe float* dlb(uint _Count, float* hint)
     {
         return (float*)@new(_Count * 4);
     }
 
-    public static unsafe void dlc(uint* __unnamed000)
+    public static unsafe void dlc(uint* value)
     {
     }
 
@@ -772,7 +772,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe float dml(boost.numeric.ublas.lq* a, boost.numeric.ublas.dense_random_access_iterator_tag __unnamed000)
+    public static unsafe float dml(boost.numeric.ublas.lq* a, boost.numeric.ublas.dense_random_access_iterator_tag tag)
     {
         return dnf((boost.numeric.ublas.kr*)a);
     }
@@ -833,7 +833,7 @@ internal partial class Module
         dmu(v, e, status);
     }
 
-    public static unsafe boost.numeric.ublas.jw* dkl(boost.numeric.ublas.jw* a, boost.numeric.ublas.kf* e1, boost.numeric.ublas.kf* e2, boost.numeric.ublas.unknown_storage_tag __unnamed002, boost.numeric.ublas.unknown_orientation_tag __unnamed003)
+    public static unsafe boost.numeric.ublas.jw* dkl(boost.numeric.ublas.jw* a, boost.numeric.ublas.kf* e1, boost.numeric.ublas.kf* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.unknown_orientation_tag orientationTag)
     {
         uint num = 0u;
         dnl(a, dnk(e1), dnk(e2));
@@ -841,7 +841,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.jx* dkn(boost.numeric.ublas.jx* a, boost.numeric.ublas.kf* e1, boost.numeric.ublas.ah* e2, boost.numeric.ublas.unknown_storage_tag __unnamed002, boost.numeric.ublas.row_major_tag __unnamed003)
+    public static unsafe boost.numeric.ublas.jx* dkn(boost.numeric.ublas.jx* a, boost.numeric.ublas.kf* e1, boost.numeric.ublas.ah* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
         uint num = 0u;
         dnp(a, dnk(e1), caq(e2));
@@ -849,7 +849,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.ki* dks(boost.numeric.ublas.ki* a, boost.numeric.ublas.jt* e1, boost.numeric.ublas.jq* e2, boost.numeric.ublas.unknown_storage_tag __unnamed002, boost.numeric.ublas.row_major_tag __unnamed003)
+    public static unsafe boost.numeric.ublas.ki* dks(boost.numeric.ublas.ki* a, boost.numeric.ublas.jt* e1, boost.numeric.ublas.jq* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
         uint num = 0u;
         dns(a, dvd(e1), dlj(e2));
@@ -1136,7 +1136,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe void dmu(boost.numeric.ublas.jo* v, boost.numeric.ublas.ah* e, boost.numeric.ublas.dense_proxy_tag __unnamed002)
+    public static unsafe void dmu(boost.numeric.ublas.jo* v, boost.numeric.ublas.ah* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         dqa(v, e);
     }

@@ -87,32 +87,32 @@ internal partial class Module
         return *(int*)_This == *(int*)_Right;
     }
 
-    public static unsafe void cer(boost.numeric.ublas.af* v, boost.numeric.ublas.ds* e, boost.numeric.ublas.dense_proxy_tag __unnamed002)
+    public static unsafe void cer(boost.numeric.ublas.af* v, boost.numeric.ublas.ds* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         chq(v, e);
     }
 
-    public static unsafe void ces(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e, boost.numeric.ublas.dense_proxy_tag __unnamed002)
+    public static unsafe void ces(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         chr(v, e);
     }
 
-    public static unsafe void cet(boost.numeric.ublas.af* v, boost.numeric.ublas.dt* e, boost.numeric.ublas.dense_proxy_tag __unnamed002)
+    public static unsafe void cet(boost.numeric.ublas.af* v, boost.numeric.ublas.dt* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         chs(v, e);
     }
 
-    public static unsafe void ceu(boost.numeric.ublas.af* v, boost.numeric.ublas.du* e, boost.numeric.ublas.dense_proxy_tag __unnamed002)
+    public static unsafe void ceu(boost.numeric.ublas.af* v, boost.numeric.ublas.du* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         cht(v, e);
     }
 
-    public static unsafe int* che(std.dj.iterator __unnamed000)
+    public static unsafe int* che(std.dj.iterator iterator)
     {
         return null;
     }
 
-    public static unsafe intersection_point* chf(std.dj.iterator __unnamed000)
+    public static unsafe intersection_point* chf(std.dj.iterator iterator)
     {
         return null;
     }
@@ -162,12 +162,12 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe std.random_access_iterator_tag* chy(std.random_access_iterator_tag* _Def, std.dj.iterator* __unnamed000)
+    public static unsafe std.random_access_iterator_tag* chy(std.random_access_iterator_tag* _Def, std.dj.iterator* iterator)
     {
         return _Def;
     }
 
-    public static unsafe void chz(std.dj.iterator _First, std.dj.iterator _Mid, std.dj.iterator _Last, std.random_access_iterator_tag __unnamed003)
+    public static unsafe void chz(std.dj.iterator _First, std.dj.iterator _Mid, std.dj.iterator _Last, std.random_access_iterator_tag tag)
     {
         cil(_First, _Mid, _Last, che(_First), chf(_First));
     }
@@ -332,12 +332,12 @@ internal partial class Module
         return _Last;
     }
 
-    public static unsafe sbyte cjm(std.n* _This, sbyte _Ch, sbyte __unnamed001)
+    public static unsafe sbyte cjm(std.n* _This, sbyte _Ch, sbyte fallback)
     {
         return _Ch;
     }
 
-    public static unsafe sbyte* cjm(std.n* _This, sbyte* _First, sbyte* _Last, sbyte __unnamed002, sbyte* _Dest)
+    public static unsafe sbyte* cjm(std.n* _This, sbyte* _First, sbyte* _Last, sbyte fallback, sbyte* _Dest)
     {
         memcpy((void*)_Dest, (void*)_First, (uint)((nint)_Last - (nint)_First));
         return _Last;
@@ -440,7 +440,7 @@ internal partial class Module
         return s;
     }
 
-    public static unsafe sbyte* ckg(sbyte* s, sbyte* __unnamed001)
+    public static unsafe sbyte* ckg(sbyte* s, sbyte* tag)
     {
         // Returns a pointer to the terminating zero byte of s.
         sbyte* _Result = (sbyte*)((nint)s + (int)strlen(s));
@@ -493,7 +493,7 @@ internal partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ckr(void* __unnamed000)
+    public static unsafe bool ckr(void* target)
     {
         bool _Result = false;
         return _Result;
@@ -547,13 +547,13 @@ internal partial class Module
         return *(byte*)((nint)_This + 4) != 0;
     }
 
-    public static unsafe int clx(std.ap* _This, int __unnamed000)
+    public static unsafe int clx(std.ap* _This, int meta)
     {
         int _Result = bfy();
         return _Result;
     }
 
-    public static unsafe int cly(std.ap* _This, int __unnamed000)
+    public static unsafe int cly(std.ap* _This, int meta)
     {
         int _Result = bfy();
         return _Result;
@@ -574,19 +574,19 @@ internal partial class Module
     /// <summary>
     /// Seeking is not supported here; the result always carries _BADOFF.
     /// </summary>
-    public static unsafe std.an* cme(std.ap* _This, std.an* _After, int __unnamed000, int __unnamed001, int __unnamed002)
+    public static unsafe std.an* cme(std.ap* _This, std.an* _After, int offset, int way, int mode)
     {
         cpo(_After, _BADOFF);
         return _After;
     }
 
-    public static unsafe std.an* cmf(std.ap* _This, std.an* _After, std.an __unnamed000, int __unnamed001)
+    public static unsafe std.an* cmf(std.ap* _This, std.an* _After, std.an position, int mode)
     {
         cpo(_After, _BADOFF);
         return _After;
     }
 
-    public static unsafe std.ap* cmg(std.ap* _This, sbyte* __unnamed000, int __unnamed001)
+    public static unsafe std.ap* cmg(std.ap* _This, sbyte* buffer, int count)
     {
         return _This;
     }
@@ -597,7 +597,7 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe void cmi(std.ap* _This, std.locale* __unnamed000)
+    public static unsafe void cmi(std.ap* _This, std.locale* loc)
     {
     }
 
@@ -1024,7 +1024,7 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe int cpv(std.hf* _This, int* __unnamed000, sbyte* _First1, sbyte* __unnamed002, sbyte** _Mid1, sbyte* _First2, sbyte* __unnamed005, sbyte** _Mid2)
+    public static unsafe int cpv(std.hf* _This, int* state, sbyte* _First1, sbyte* last1, sbyte** _Mid1, sbyte* _First2, sbyte* last2, sbyte** _Mid2)
     {
         *_Mid1 = _First1;
         *_Mid2 = _First2;
@@ -1032,7 +1032,7 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe int cpw(std.hf* _This, int* __unnamed000, sbyte* _First1, sbyte* __unnamed002, sbyte** _Mid1, sbyte* _First2, sbyte* __unnamed005, sbyte** _Mid2)
+    public static unsafe int cpw(std.hf* _This, int* state, sbyte* _First1, sbyte* last1, sbyte** _Mid1, sbyte* _First2, sbyte* last2, sbyte** _Mid2)
     {
         *_Mid1 = _First1;
         *_Mid2 = _First2;
@@ -1040,7 +1040,7 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe int cpx(std.hf* _This, int* __unnamed000, sbyte* __unnamed001, sbyte* __unnamed002, sbyte** __unnamed003)
+    public static unsafe int cpx(std.hf* _This, int* state, sbyte* first, sbyte* last, sbyte** next)
     {
         int _Result = 3;
         return _Result;
@@ -1050,7 +1050,7 @@ internal partial class Module
     /// Returns the smaller of _Count and the range length. For example, 10 bytes with _Count 4
     /// gives 4.
     /// </summary>
-    public static unsafe int cpy(std.hf* _This, int* __unnamed000, sbyte* _First1, sbyte* _Last1, uint _Count)
+    public static unsafe int cpy(std.hf* _This, int* state, sbyte* _First1, sbyte* _Last1, uint _Count)
     {
         nint _Length = (nint)_Last1 - (nint)_First1;
         int _Result;

@@ -560,7 +560,7 @@ internal partial class Module
     /// Rotates the 40-byte points so that _Mid comes first: each cycle of the rotation moves its
     /// points one place along with caj, the first of them through a scratch point.
     /// </summary>
-    public static unsafe void cil(std.dj.iterator _First, std.dj.iterator _Mid, std.dj.iterator _Last, int* __unnamed003, intersection_point* __unnamed004)
+    public static unsafe void cil(std.dj.iterator _First, std.dj.iterator _Mid, std.dj.iterator _Last, int* distanceType, intersection_point* valueType)
     {
         int _Base = *(int*)&_First;
         int _Count = (*(int*)&_Last - _Base) / 40;
@@ -816,7 +816,7 @@ internal partial class Module
         return *(int*)((nint)This + 8) == *(int*)((nint)it + 8);
     }
 
-    public static unsafe void dqh(boost.numeric.ublas.kh* m, boost.numeric.ublas.kh.const_iterator2* This, int __unnamed002, uint i, uint j)
+    public static unsafe void dqh(boost.numeric.ublas.kh* m, boost.numeric.ublas.kh.const_iterator2* This, int rank, uint i, uint j)
     {
         *(int*)This = (int)m;
         *(uint*)((nint)This + 4) = i;
