@@ -8,7 +8,7 @@ internal partial class Module
   /// VectorAssignDenseProxy overloads.
   /// </summary>
   public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.jq* e, boost.numeric.ublas.dense_proxy_tag tag) {
-    dqe(v, e);
+    AssignElements(v, e);
   }
   /// <summary>
   /// The iterator's leading bytes are treated as a container reference, so destroying it only tears
@@ -21,21 +21,21 @@ internal partial class Module
     DestroyContainerReference(((boost.numeric.ublas.lt*)(a)));
   }
   public static unsafe void DestroyContainerReference(boost.numeric.ublas.lt* a) {
-    azo(((boost.numeric.ublas.nonassignable_.nonassignable*)(a)));
+    Destroy(((boost.numeric.ublas.nonassignable_.nonassignable*)(a)));
   }
   /// <summary>
-  /// Writes a copy of *t into the slot from djp and returns that slot, so the caller can keep
+  /// Writes a copy of *t into the slot from Element and returns that slot, so the caller can keep
   /// writing to the same element.
   /// </summary>
   public static unsafe float* InsertElement(boost.numeric.ublas.jr* a, uint i, uint j,  float* t) {
-    float* tmp0 = djp(a, i, j) ;
+    float* tmp0 = Element(a, i, j) ;
     float* result = tmp0;
     *result = *t;
     return result;
   }
   public static unsafe boost.numeric.ublas.kh.const_iterator1* MakeIterator1(boost.numeric.ublas.kh* a, boost.numeric.ublas.kh.const_iterator1* b) {
     // The field at byte offset 8 of the container is passed along with it.
-    dpv(b, a, ((uint*)(((byte*)a)+ 8)));
+    Construct(b, a, ((uint*)(((byte*)a)+ 8)));
     return b;
   }
   [return: MarshalAs(UnmanagedType.U1)]
@@ -43,8 +43,8 @@ internal partial class Module
     // A null a stays null instead of being shifted. Otherwise the iterator is taken to start 5
     // bytes before a.
     boost.numeric.ublas.kh.const_iterator1* tmp0 = ((boost.numeric.ublas.kh.const_iterator1*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
-    // True exactly when dpw reports the two iterators are not equal.
-    byte result = ((byte)((!dpw(tmp0, it))? 1 : 0));
+    // True exactly when Equal reports the two iterators are not equal.
+    byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
     return result!= 0;
   }
   public static unsafe uint Index1(boost.numeric.ublas.kh.const_iterator2* a) {
@@ -60,7 +60,7 @@ internal partial class Module
   [return: MarshalAs(UnmanagedType.U1)]
   public static unsafe bool NotEqual(boost.numeric.ublas.lw* a, boost.numeric.ublas.kh.const_iterator2* it) {
     boost.numeric.ublas.kh.const_iterator2* tmp0 = ((boost.numeric.ublas.kh.const_iterator2*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
-    byte result = ((byte)((!dpy(tmp0, it))? 1 : 0));
+    byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
     return result!= 0;
   }
   public static unsafe boost.numeric.ublas.kh* GetContainer(boost.numeric.ublas.lt* a) {
@@ -70,23 +70,23 @@ internal partial class Module
     return ((boost.numeric.ublas.kh*)(tmp0));
   }
   public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ke* e, boost.numeric.ublas.dense_proxy_tag tag) {
-    dqn(v, e);
+    AssignElements(v, e);
   }
   public static unsafe boost.numeric.ublas.kh.const_iterator2* Begin2(boost.numeric.ublas.kh.const_iterator2* a, boost.numeric.ublas.kh.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
-    // Begin2 and End2 differ only in the last index: 0 here, dlq of the container there. That
-    // fixes the range as [0, dlq).
-    dqh(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(0)));
+    // Begin2 and End2 differ only in the last index: 0 here, Size2 of the container there. That
+    // fixes the range as [0, Size2).
+    Find2(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(0)));
     return a;
   }
   public static unsafe boost.numeric.ublas.kh.const_iterator2* End2(boost.numeric.ublas.kh.const_iterator2* a, boost.numeric.ublas.kh.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
-    dqh(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(dlq(GetContainer(((boost.numeric.ublas.lt*)(it)))))));
+    Find2(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(Size2(GetContainer(((boost.numeric.ublas.lt*)(it)))))));
     return a;
   }
   public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.kl* e, boost.numeric.ublas.dense_proxy_tag tag) {
-    dqo(v, e);
+    AssignElements(v, e);
   }
   public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.ko* e, boost.numeric.ublas.dense_proxy_tag tag) {
-    dqp(v, e);
+    AssignElements(v, e);
   }
   public static unsafe void Fill( float* _First,  float* _Last,  float* _Val) {
     // An empty range (_First equal to _Last) writes nothing. _Last must be reachable from _First
@@ -113,16 +113,16 @@ internal partial class Module
     return ((((uint)*_Left)< (uint)*_Right)? _Right : _Left);
   }
   public static unsafe double GetElement(boost.numeric.ublas.jw* a, uint i, uint j) {
-    double tmp0 = drd(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.kg*)(((byte*)a+ 4))), i, j);
+    double tmp0 = MatrixProduct(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.kg*)(((byte*)a+ 4))), i, j);
     return tmp0;
   }
   public static unsafe  float GetElement(boost.numeric.ublas.ki* a, uint i) {
-     float tmp0 = dre(((boost.numeric.ublas.kq*)(a)), ((boost.numeric.ublas.kr*)(((byte*)a+ 4))), i);
+     float tmp0 = MatrixVectorProduct(((boost.numeric.ublas.kq*)(a)), ((boost.numeric.ublas.kr*)(((byte*)a+ 4))), i);
     return tmp0;
   }
   public static unsafe  float GetElement(boost.numeric.ublas.kj* a, uint i) {
      // The second factor is read through the address stored at byte offset 4.
-     float tmp0 = Multiply(dnw(((boost.numeric.ublas.kn*)(a)), i),  ((float*)( *((int*)((byte*)a+ 4)))));
+     float tmp0 = Multiply(Reference(((boost.numeric.ublas.kn*)(a)), i),  ((float*)( *((int*)((byte*)a+ 4)))));
     return tmp0;
   }
   public static unsafe  float GetElement(boost.numeric.ublas.ks* a, uint i, uint j) {
@@ -134,7 +134,7 @@ internal partial class Module
     *t1 = *t2;
   }
   public static unsafe double GetElement(boost.numeric.ublas.jx* a, uint i) {
-    double tmp0 = drf(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.dw*)(((byte*)a+ 4))), i);
+    double tmp0 = MatrixVectorProduct(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.dw*)(((byte*)a+ 4))), i);
     return tmp0;
   }
   public static unsafe  float Multiply( float* t1,  float* t2) {
@@ -150,9 +150,9 @@ internal partial class Module
     return tmp0;
   }
   public static unsafe  float* At(boost.numeric.ublas.jr* a, uint i, uint j) {
-     // dkd gets both indices with the ints at offsets 0 and 4; the element data starts at offset
+     // RowMajorIndex gets both indices with the ints at offsets 0 and 4; the element data starts at offset
      // 8.
-     float* tmp0 = dva(GetData(a), dkd(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
+     float* tmp0 = Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
     return tmp0;
   }
   public static unsafe boost.numeric.ublas.jr* GetMatrix(boost.numeric.ublas.ku* a) {
@@ -172,7 +172,7 @@ internal partial class Module
     return ((boost.numeric.ublas.kc*)(tmp0));
   }
   public static unsafe uint Size1(boost.numeric.ublas.km* a) {
-    uint tmp0 = dow((boost.numeric.ublas.jr*) *((int*)a));
+    uint tmp0 = Size2((boost.numeric.ublas.jr*) *((int*)a));
     return tmp0;
   }
   public static unsafe  float* Reference(boost.numeric.ublas.km* a, uint i, uint j) {
@@ -184,7 +184,7 @@ internal partial class Module
     return ((boost.numeric.ublas.km*)(tmp0));
   }
   public static unsafe double* At(boost.numeric.ublas.jz* a, uint i, uint j) {
-    double* tmp0 = duk(GetData(a), dkd(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
+    double* tmp0 = Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
     return tmp0;
   }
   public static unsafe boost.numeric.ublas.jz* GetMatrix(boost.numeric.ublas.kc* a) {
@@ -200,14 +200,14 @@ internal partial class Module
     return ((boost.numeric.ublas.ay*)(tmp0));
   }
   /// <summary>
-  /// axi and axg are both derived from axj and are reciprocals when axj is nonzero. If axj is 0,
-  /// axg becomes infinity. Neither updates if axj changes later.
+  /// DegreesToRadiansCopy and RadiansToDegreesCopy are both derived from PiCopy and are reciprocals when PiCopy is nonzero. If PiCopy is 0,
+  /// RadiansToDegreesCopy becomes infinity. Neither updates if PiCopy changes later.
   /// </summary>
   public static void InitDegreesToRadians() {
-    axi= axj/ 180d;
+    DegreesToRadiansCopy= PiCopy/ 180d;
   }
   public static void InitRadiansToDegrees() {
-    axg= 180d/ axj;
+    RadiansToDegreesCopy= 180d/ PiCopy;
   }
   /// <summary>
   /// Zeroes both 8-byte doubles at offsets 0 and 8 and hands back the same pointer.
@@ -239,7 +239,7 @@ internal partial class Module
     return iterator;
   }
   public static unsafe double Evaluate(boost.numeric.ublas.mc* a, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
-    double tmp0 = dsb(((boost.numeric.ublas.dw*)(a)));
+    double tmp0 = Norm2(((boost.numeric.ublas.dw*)(a)));
     return tmp0;
   }
   /// <summary>

@@ -48,13 +48,13 @@ internal partial class Module
         for (int k = 0; k < 6; k++) {
             box[k] = rows[0][k];
         }
-        cou(list, (uint)(rows.Count - 1));
+        Allocate(list, (uint)(rows.Count - 1));
         for (int i = 1; i < rows.Count; i++) {
             fault_record(rec, rows[i]);
-            *(int*)((nint)list + 8) = (int)cow(list, (fault*)*(int*)((nint)list + 8), 1u, (fault*)rec);
+            *(int*)((nint)list + 8) = (int)UninitializedFill(list, (fault*)*(int*)((nint)list + 8), 1u, (fault*)rec);
         }
         if (faults != null) {
-            cov(faults);
+            Tidy(faults);
             delete(faults);
             delete(boundary);
         }
@@ -69,7 +69,7 @@ internal partial class Module
     /// </summary>
     private static unsafe void fault_record(double* rec, double[] row)
     {
-        double a = row[4] * aog, d = row[5] * aog;
+        double a = row[4] * DegreesToRadians, d = row[5] * DegreesToRadians;
         double[] directions = {
             Math.Sin(a) * Math.Sin(d), Math.Cos(a) * Math.Sin(d), Math.Cos(d),
             Math.Cos(a), -Math.Sin(a), 0,
@@ -85,9 +85,9 @@ internal partial class Module
     {
         List<string> rows = new List<string>();
         std.dm.iterator it, last;
-        bux(&it, (fault*)*(int*)((nint)faults + 4));
-        for (cmn(faults, &last); cnp((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); cno(&it)) {
-            double* f = (double*)cnn(&it);
+        Construct(&it, (fault*)*(int*)((nint)faults + 4));
+        for (End(faults, &last); NotEqual((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); Increment(&it)) {
+            double* f = (double*)Dereference(&it);
             rows.Add(string.Format(CultureInfo.InvariantCulture, "{0,9:0.###}{1,9:0.###}{2,9:0.###}{3,9:0.###}{4,7:0.#}{5,6:0.#}", f[0], f[1], f[2], f[3], f[4], f[5]));
         }
         return rows.ToArray();
@@ -126,11 +126,11 @@ internal partial class Module
     {
         double* ends = stackalloc double[6];
         std.dm.iterator it, last;
-        bux(&it, (fault*)*(int*)((nint)faults + 4));
-        cmn(faults, &last);
+        Construct(&it, (fault*)*(int*)((nint)faults + 4));
+        End(faults, &last);
         using (StreamWriter writer = new StreamWriter(path)) {
-            for (int n = 1; cnp((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); cno(&it), n++) {
-                if (trace(cnn(&it), boundary[5], ends)) {
+            for (int n = 1; NotEqual((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); Increment(&it), n++) {
+                if (trace(Dereference(&it), boundary[5], ends)) {
                     writer.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3} {4} {5} {6}", n, ends[0], ends[1], ends[2], ends[3], ends[4], ends[5]));
                 }
             }
@@ -144,7 +144,7 @@ internal partial class Module
     /// </summary>
     private static unsafe void* view;
 
-    public static unsafe void* ckt()
+    public static unsafe void* GetView()
     {
         if (view == null) {
             view = @new(72u);
@@ -158,7 +158,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void initialize_view()
     {
-        double* v = (double*)ckt();
+        double* v = (double*)GetView();
         v[0] = -60;
         v[1] = -30;
         v[5] = 0;
@@ -198,13 +198,13 @@ internal partial class Module
         }
         glEnd();
         std.dm.iterator it, last;
-        bux(&it, (fault*)*(int*)((nint)faults + 4));
-        for (cmn(faults, &last); cnp((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); cno(&it)) {
-            double* c = (double*)cnn(&it);
+        Construct(&it, (fault*)*(int*)((nint)faults + 4));
+        for (End(faults, &last); NotEqual((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); Increment(&it)) {
+            double* c = (double*)Dereference(&it);
             glColor3f(0f, 0f, 1f);
             glBegin(2u);
             for (int n = 0; n < 72; n++) {
-                double u = c[3] * Math.Cos(n * aoh / 36), w = c[3] * Math.Sin(n * aoh / 36);
+                double u = c[3] * Math.Cos(n * Pi / 36), w = c[3] * Math.Sin(n * Pi / 36);
                 glVertex3d(c[0] + u * c[9] + w * c[12], c[1] + u * c[10] + w * c[13], c[2] + u * c[11] + w * c[14]);
             }
             glEnd();

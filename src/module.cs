@@ -5,14 +5,14 @@ internal unsafe partial class Module
 	/// keeps its own assignment rules, so a change to the block layout must update every offset
 	/// here and in the 96-byte steps used by the range helpers.
 	/// </summary>
-	public static block* cak(block* target, block* source) {
-		car((std.ba*)target, (std.ba*)source);
-		cas((std.bc*)((byte*)target + 16), (std.bc*)((byte*)source + 16));
-		cat((std.be*)((byte*)target + 32), (std.be*)((byte*)source + 32));
+	public static block* Assign(block* target, block* source) {
+		Assign((std.ba*)target, (std.ba*)source);
+		Assign((std.bc*)((byte*)target + 16), (std.bc*)((byte*)source + 16));
+		Assign((std.be*)((byte*)target + 32), (std.be*)((byte*)source + 32));
 		*(int*)((byte*)target + 48) = *(int*)((byte*)source + 48);
-		bkx((boost.numeric.ublas.af*)((byte*)target + 52), (boost.numeric.ublas.af*)((byte*)source + 52));
-		cao((std.av*)((byte*)target + 64), (std.av*)((byte*)source + 64));
-		cao((std.av*)((byte*)target + 80), (std.av*)((byte*)source + 80));
+		Assign((boost.numeric.ublas.af*)((byte*)target + 52), (boost.numeric.ublas.af*)((byte*)source + 52));
+		Assign((std.av*)((byte*)target + 64), (std.av*)((byte*)source + 64));
+		Assign((std.av*)((byte*)target + 80), (std.av*)((byte*)source + 80));
 		return target;
 	}
 
@@ -21,20 +21,20 @@ internal unsafe partial class Module
 	/// and frees the node itself only when bit 0 of flags is set. It returns the same pointer
 	/// either way.
 	/// </summary>
-	public static void* cal(std.eu._Node* node, uint flags) {
-		can(node);
+	public static void* DeletingDestroy(std.eu._Node* node, uint flags) {
+		Destroy(node);
 		if ((flags & 1u) != 0u) {
 			delete((void*)node);
 		}
 		return (void*)node;
 	}
 
-	public static void cam(boost.numeric.ublas.fm* self) {
-		cbi((boost.numeric.ublas.fo*)self);
+	public static void Destroy(boost.numeric.ublas.fm* self) {
+		Destroy((boost.numeric.ublas.fo*)self);
 	}
 
-	public static void can(std.eu._Node* node) {
-		bmw((std.ep*)((byte*)node + 12));
+	public static void Destroy(std.eu._Node* node) {
+		Destroy((std.ep*)((byte*)node + 12));
 	}
 
 	/// <summary>
@@ -42,38 +42,38 @@ internal unsafe partial class Module
 	/// offsets 4, 8 and 12. Assigning a vector to itself does nothing, and an empty source clears
 	/// the target without freeing its storage.
 	/// </summary>
-	public static std.av* cao(std.av* target, std.av* source) {
+	public static std.av* Assign(std.av* target, std.av* source) {
 		if (target != source) {
-			if (bku(source) == 0u) {
-				bbg(target);
+			if (Size(source) == 0u) {
+				Clear(target);
 			} else {
 				int* mid;
-				if (bku(source) <= bku(target)) {
+				if (Size(source) <= Size(target)) {
 					// The source fits in the current size. Copy over the first elements, destroy
 					// the surplus tail, then set the last pointer to first + count * 4 bytes. For
 					// example, 3 ints end at first + 12.
-					int* newLast = cdt((int*)*(int*)((byte*)source + 4), (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 4));
-					bdq(target, newLast, (int*)*(int*)((byte*)target + 8));
-					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)bku(source) * 4;
-				} else if (bku(source) <= bmx(target)) {
+					int* newLast = Copy((int*)*(int*)((byte*)source + 4), (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 4));
+					DestroyRange(target, newLast, (int*)*(int*)((byte*)target + 8));
+					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)Size(source) * 4;
+				} else if (Size(source) <= Capacity(target)) {
 					// The size fits within capacity but is larger than the current size. Copy over
 					// the existing elements first, then construct the rest from mid in the
 					// uninitialised space, so that no live slot is constructed twice.
-					mid = (int*)((byte*)*(int*)((byte*)source + 4) + bku(target) * 4u);
-					cdt((int*)*(int*)((byte*)source + 4), mid, (int*)*(int*)((byte*)target + 4));
-					*(int*)((byte*)target + 8) = (int)byw(target, mid, (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 8));
+					mid = (int*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 4u);
+					Copy((int*)*(int*)((byte*)source + 4), mid, (int*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 8));
 				} else {
 					// The capacity is too small. Destroy and free the old storage before
 					// allocating, because the old elements are no longer needed. If allocation
 					// does not succeed, the target is left with no elements.
 					if (*(int*)((byte*)target + 4) != 0) {
-						bdq(target, (int*)*(int*)((byte*)target + 4), (int*)*(int*)((byte*)target + 8));
+						DestroyRange(target, (int*)*(int*)((byte*)target + 4), (int*)*(int*)((byte*)target + 8));
 						// The capacity in elements is (end - first) bytes shifted right by 2,
 						// since each int is 4 bytes.
-						bds((std.au*)target, (int*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 2));
+						Deallocate((std.au*)target, (int*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 2));
 					}
-					if (bcg(target, bku(source))) {
-						*(int*)((byte*)target + 8) = (int)byw(target, (int*)*(int*)((byte*)source + 4), (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 4));
+					if (Allocate(target, Size(source))) {
+						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (int*)*(int*)((byte*)source + 4), (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -81,12 +81,12 @@ internal unsafe partial class Module
 		return target;
 	}
 
-	public static boost.numeric.ublas.af* cap(boost.numeric.ublas.af* target, boost.numeric.ublas.af* v) {
-		cbq(target, v);
+	public static boost.numeric.ublas.af* AssignTemporary(boost.numeric.ublas.af* target, boost.numeric.ublas.af* v) {
+		Swap(target, v);
 		return target;
 	}
 
-	public static boost.numeric.ublas.af* caq(boost.numeric.ublas.ah* e) {
+	public static boost.numeric.ublas.af* AsClosure(boost.numeric.ublas.ah* e) {
 		return (boost.numeric.ublas.af*)e;
 	}
 
@@ -94,27 +94,27 @@ internal unsafe partial class Module
 	/// Same three-way assignment as the int version, but for 12-byte vector elements. The capacity
 	/// is the byte span divided by 12.
 	/// </summary>
-	public static std.ba* car(std.ba* target, std.ba* source) {
+	public static std.ba* Assign(std.ba* target, std.ba* source) {
 		if (target != source) {
-			if (bky(source) == 0u) {
-				bbn(target);
+			if (Size(source) == 0u) {
+				Clear(target);
 			} else {
 				boost.numeric.ublas.af* mid;
-				if (bky(source) <= bky(target)) {
-					boost.numeric.ublas.af* newLast = cdu((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
-					bdw(target, newLast, (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
-					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)bky(source) * 12;
-				} else if (bky(source) <= bnd(target)) {
-					mid = (boost.numeric.ublas.af*)((byte*)*(int*)((byte*)source + 4) + bky(target) * 12u);
-					cdu((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), mid, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
-					*(int*)((byte*)target + 8) = (int)byz(target, mid, (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
+				if (Size(source) <= Size(target)) {
+					boost.numeric.ublas.af* newLast = Copy((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
+					DestroyRange(target, newLast, (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
+					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)Size(source) * 12;
+				} else if (Size(source) <= Capacity(target)) {
+					mid = (boost.numeric.ublas.af*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 12u);
+					Copy((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), mid, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						bdw(target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
-						bdy((std.az*)target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 12));
+						DestroyRange(target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
+						Deallocate((std.az*)target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 12));
 					}
-					if (bct(target, bky(source))) {
-						*(int*)((byte*)target + 8) = (int)byz(target, (boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
+					if (Allocate(target, Size(source))) {
+						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -126,27 +126,27 @@ internal unsafe partial class Module
 	/// Same three-way assignment for 16-byte elements, each one an int vector. Elements are copied
 	/// one by one, so each inner vector keeps its own storage.
 	/// </summary>
-	public static std.bc* cas(std.bc* target, std.bc* source) {
+	public static std.bc* Assign(std.bc* target, std.bc* source) {
 		if (target != source) {
-			if (blb(source) == 0u) {
-				bbq(target);
+			if (Size(source) == 0u) {
+				Clear(target);
 			} else {
 				std.av* mid;
-				if (blb(source) <= blb(target)) {
-					std.av* newLast = cdv((std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
-					beb(target, newLast, (std.av*)*(int*)((byte*)target + 8));
-					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)blb(source) * 16;
-				} else if (blb(source) <= bni(target)) {
-					mid = (std.av*)((byte*)*(int*)((byte*)source + 4) + blb(target) * 16u);
-					cdv((std.av*)*(int*)((byte*)source + 4), mid, (std.av*)*(int*)((byte*)target + 4));
-					*(int*)((byte*)target + 8) = (int)bzc(target, mid, (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 8));
+				if (Size(source) <= Size(target)) {
+					std.av* newLast = Copy((std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
+					DestroyRange(target, newLast, (std.av*)*(int*)((byte*)target + 8));
+					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)Size(source) * 16;
+				} else if (Size(source) <= Capacity(target)) {
+					mid = (std.av*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 16u);
+					Copy((std.av*)*(int*)((byte*)source + 4), mid, (std.av*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						beb(target, (std.av*)*(int*)((byte*)target + 4), (std.av*)*(int*)((byte*)target + 8));
-						bed((std.bb*)target, (std.av*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 4));
+						DestroyRange(target, (std.av*)*(int*)((byte*)target + 4), (std.av*)*(int*)((byte*)target + 8));
+						Deallocate((std.bb*)target, (std.av*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 4));
 					}
-					if (bcx(target, blb(source))) {
-						*(int*)((byte*)target + 8) = (int)bzc(target, (std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
+					if (Allocate(target, Size(source))) {
+						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -157,27 +157,27 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Same three-way assignment for 28-byte face records.
 	/// </summary>
-	public static std.be* cat(std.be* target, std.be* source) {
+	public static std.be* Assign(std.be* target, std.be* source) {
 		if (target != source) {
-			if (ble(source) == 0u) {
-				cbr(target);
+			if (Size(source) == 0u) {
+				EraseAll(target);
 			} else {
 				face* mid;
-				if (ble(source) <= ble(target)) {
-					face* newLast = cdw((face*)*(int*)((byte*)source + 4), (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 4));
-					beg(target, newLast, (face*)*(int*)((byte*)target + 8));
-					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)ble(source) * 28;
-				} else if (ble(source) <= bnn(target)) {
-					mid = (face*)((byte*)*(int*)((byte*)source + 4) + ble(target) * 28u);
-					cdw((face*)*(int*)((byte*)source + 4), mid, (face*)*(int*)((byte*)target + 4));
-					*(int*)((byte*)target + 8) = (int)bzf(target, mid, (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 8));
+				if (Size(source) <= Size(target)) {
+					face* newLast = Copy((face*)*(int*)((byte*)source + 4), (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 4));
+					DestroyRange(target, newLast, (face*)*(int*)((byte*)target + 8));
+					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)Size(source) * 28;
+				} else if (Size(source) <= Capacity(target)) {
+					mid = (face*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 28u);
+					Copy((face*)*(int*)((byte*)source + 4), mid, (face*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						beg(target, (face*)*(int*)((byte*)target + 4), (face*)*(int*)((byte*)target + 8));
-						bei((std.bd*)target, (face*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 28));
+						DestroyRange(target, (face*)*(int*)((byte*)target + 4), (face*)*(int*)((byte*)target + 8));
+						Deallocate((std.bd*)target, (face*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 28));
 					}
-					if (bdb(target, ble(source))) {
-						*(int*)((byte*)target + 8) = (int)bzf(target, (face*)*(int*)((byte*)source + 4), (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 4));
+					if (Allocate(target, Size(source))) {
+						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (face*)*(int*)((byte*)source + 4), (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -185,33 +185,33 @@ internal unsafe partial class Module
 		return target;
 	}
 
-	public static boost.numeric.ublas.cz* cav(boost.numeric.ublas.dp* e) {
+	public static boost.numeric.ublas.cz* AsClosure(boost.numeric.ublas.dp* e) {
 		return (boost.numeric.ublas.cz*)e;
 	}
 
-	public static boost.numeric.ublas.da* cax(boost.numeric.ublas.dr* e) {
+	public static boost.numeric.ublas.da* AsClosure(boost.numeric.ublas.dr* e) {
 		return (boost.numeric.ublas.da*)e;
 	}
 
 	/// <summary>
 	/// Stores the two 32-bit values in order at offsets 0 and 4.
 	/// </summary>
-	public static std.dc* caz(std.dc* self, uint* _Val1, uint* _Val2) {
+	public static std.dc* Construct(std.dc* self, uint* _Val1, uint* _Val2) {
 		*(int*)self = *(int*)_Val1;
 		*(int*)((byte*)self + 4) = *(int*)_Val2;
 		return self;
 	}
 
-	public static uint cbd(boost.numeric.ublas.dl* v) {
-		uint size = cbu((boost.numeric.ublas.dq*)v);
+	public static uint Size(boost.numeric.ublas.dl* v) {
+		uint size = Size((boost.numeric.ublas.dq*)v);
 		return size;
 	}
 
-	public static boost.numeric.ublas.dl* cbe(boost.numeric.ublas.dv* e) {
+	public static boost.numeric.ublas.dl* AsClosure(boost.numeric.ublas.dv* e) {
 		return (boost.numeric.ublas.dl*)e;
 	}
 
-	public static std.dx* cbf(std.dx* self, int* _Val1, int* _Val2) {
+	public static std.dx* Construct(std.dx* self, int* _Val1, int* _Val2) {
 		*(int*)self = *_Val1;
 		*(int*)((byte*)self + 4) = *_Val2;
 		return self;
@@ -220,47 +220,47 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Picks the random-access overload by passing a default-constructed tag value.
 	/// </summary>
-	public static double cbh(boost.numeric.ublas.fl* it) {
+	public static double Evaluate(boost.numeric.ublas.fl* it) {
 		boost.numeric.ublas.dense_random_access_iterator_tag tag = default(boost.numeric.ublas.dense_random_access_iterator_tag);
-		double result = cca(it, tag);
+		double result = Evaluate(it, tag);
 		return result;
 	}
 
-	public static void cbi(boost.numeric.ublas.fo* self) {
+	public static void Destroy(boost.numeric.ublas.fo* self) {
 	}
 
-	public static boost.numeric.ublas.dp* cbj(boost.numeric.ublas.dp* self) {
-		cbs((boost.numeric.ublas.eg*)self);
+	public static boost.numeric.ublas.dp* Construct(boost.numeric.ublas.dp* self) {
+		Construct((boost.numeric.ublas.eg*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.dr* cbk(boost.numeric.ublas.dr* self) {
-		cbv((boost.numeric.ublas.ei*)self);
+	public static boost.numeric.ublas.dr* Construct(boost.numeric.ublas.dr* self) {
+		Construct((boost.numeric.ublas.ei*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.ds* cbl(boost.numeric.ublas.ds* self) {
-		cbw((boost.numeric.ublas.ej*)self);
+	public static boost.numeric.ublas.ds* Construct(boost.numeric.ublas.ds* self) {
+		Construct((boost.numeric.ublas.ej*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.dt* cbm(boost.numeric.ublas.dt* self) {
-		cbx((boost.numeric.ublas.ek*)self);
+	public static boost.numeric.ublas.dt* Construct(boost.numeric.ublas.dt* self) {
+		Construct((boost.numeric.ublas.ek*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.du* cbn(boost.numeric.ublas.du* self) {
-		cby((boost.numeric.ublas.el*)self);
+	public static boost.numeric.ublas.du* Construct(boost.numeric.ublas.du* self) {
+		Construct((boost.numeric.ublas.el*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.dv* cbo(boost.numeric.ublas.dv* self) {
-		cbz((boost.numeric.ublas.em*)self);
+	public static boost.numeric.ublas.dv* Construct(boost.numeric.ublas.dv* self) {
+		Construct((boost.numeric.ublas.em*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.fm* cbp(boost.numeric.ublas.fm* self) {
-		ccb((boost.numeric.ublas.fo*)self);
+	public static boost.numeric.ublas.fm* Construct(boost.numeric.ublas.fm* self) {
+		Construct((boost.numeric.ublas.fo*)self);
 		return self;
 	}
 
@@ -268,61 +268,61 @@ internal unsafe partial class Module
 	/// Assignment by swap. The argument's contents end up in the target and the target's old
 	/// contents go into the argument, so the caller must not expect the argument to stay unchanged.
 	/// </summary>
-	public static void cbq(boost.numeric.ublas.af* target, boost.numeric.ublas.af* v) {
+	public static void Swap(boost.numeric.ublas.af* target, boost.numeric.ublas.af* v) {
 		if (target != v) {
-			cce(dug(target), dug(v));
+			Swap(GetData(target), GetData(v));
 		}
 	}
 
-	public static void cbr(std.be* self) {
-		bdc(self);
+	public static void EraseAll(std.be* self) {
+		Clear(self);
 	}
 
-	public static boost.numeric.ublas.eg* cbs(boost.numeric.ublas.eg* self) {
+	public static boost.numeric.ublas.eg* Construct(boost.numeric.ublas.eg* self) {
 		return self;
 	}
 
-	public static uint cbu(boost.numeric.ublas.dq* self) {
-		uint size = ccd(ccf(self));
+	public static uint Size(boost.numeric.ublas.dq* self) {
+		uint size = Size(GetVector(self));
 		return size;
 	}
 
-	public static boost.numeric.ublas.ei* cbv(boost.numeric.ublas.ei* self) {
+	public static boost.numeric.ublas.ei* Construct(boost.numeric.ublas.ei* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.ej* cbw(boost.numeric.ublas.ej* self) {
+	public static boost.numeric.ublas.ej* Construct(boost.numeric.ublas.ej* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.ek* cbx(boost.numeric.ublas.ek* self) {
+	public static boost.numeric.ublas.ek* Construct(boost.numeric.ublas.ek* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.el* cby(boost.numeric.ublas.el* self) {
+	public static boost.numeric.ublas.el* Construct(boost.numeric.ublas.el* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.em* cbz(boost.numeric.ublas.em* self) {
+	public static boost.numeric.ublas.em* Construct(boost.numeric.ublas.em* self) {
 		return self;
 	}
 
-	public static double cca(boost.numeric.ublas.fl* it, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
-		double result = cdx((boost.numeric.ublas.dw*)it, (boost.numeric.ublas.dw*)((byte*)it + 4));
+	public static double Evaluate(boost.numeric.ublas.fl* it, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
+		double result = InnerProduct((boost.numeric.ublas.dw*)it, (boost.numeric.ublas.dw*)((byte*)it + 4));
 		return result;
 	}
 
-	public static boost.numeric.ublas.fo* ccb(boost.numeric.ublas.fo* self) {
+	public static boost.numeric.ublas.fo* Construct(boost.numeric.ublas.fo* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.dw* ccc(boost.numeric.ublas.dw* self) {
-		ccg((boost.numeric.ublas.eh*)self);
+	public static boost.numeric.ublas.dw* Construct(boost.numeric.ublas.dw* self) {
+		Construct((boost.numeric.ublas.eh*)self);
 		return self;
 	}
 
-	public static uint ccd(boost.numeric.ublas.af* self) {
-		uint size = cch((boost.numeric.ublas.ay*)self);
+	public static uint Size(boost.numeric.ublas.af* self) {
+		uint size = Size((boost.numeric.ublas.ay*)self);
 		return size;
 	}
 
@@ -330,41 +330,41 @@ internal unsafe partial class Module
 	/// Swaps only the size and the data pointer, so no elements are copied and the cost does not
 	/// depend on length. Swapping a vector with itself does nothing.
 	/// </summary>
-	public static void cce(boost.numeric.ublas.ay* self, boost.numeric.ublas.ay* other) {
+	public static void Swap(boost.numeric.ublas.ay* self, boost.numeric.ublas.ay* other) {
 		if (self != other) {
-			cdy((uint*)((byte*)self + 4), (uint*)((byte*)other + 4));
-			cdy((uint*)((byte*)self + 8), (uint*)((byte*)other + 8));
+			Swap((uint*)((byte*)self + 4), (uint*)((byte*)other + 4));
+			Swap((uint*)((byte*)self + 8), (uint*)((byte*)other + 8));
 		}
 	}
 
 	/// <summary>
 	/// The first field holds the pointer to the referenced vector.
 	/// </summary>
-	public static boost.numeric.ublas.af* ccf(boost.numeric.ublas.dq* self) {
+	public static boost.numeric.ublas.af* GetVector(boost.numeric.ublas.dq* self) {
 		return (boost.numeric.ublas.af*)*(int*)self;
 	}
 
-	public static boost.numeric.ublas.eh* ccg(boost.numeric.ublas.eh* self) {
+	public static boost.numeric.ublas.eh* Construct(boost.numeric.ublas.eh* self) {
 		return self;
 	}
 
 	/// <summary>
 	/// The size is stored at offset 4.
 	/// </summary>
-	public static uint cch(boost.numeric.ublas.ay* self) {
+	public static uint Size(boost.numeric.ublas.ay* self) {
 		return (uint)*(int*)((byte*)self + 4);
 	}
 
-	public static boost.numeric.ublas.af* ccj(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e) {
-		ces(v, e);
+	public static boost.numeric.ublas.af* Assign(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e) {
+		VectorAssignDenseProxy(v, e);
 		return v;
 	}
 
-	public static void ccn(boost.numeric.ublas.af* v, boost.numeric.ublas.dv* e) {
-		ccn(v, e, default(boost.numeric.ublas.dense_proxy_tag));
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.dv* e) {
+		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag ccs(intersection_point** first, intersection_point** second) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(intersection_point** first, intersection_point** second) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
@@ -372,46 +372,46 @@ internal unsafe partial class Module
 	/// Forward element-wise copy into already constructed destinations. It returns one past the
 	/// last destination written, and an empty range returns _Dest unchanged.
 	/// </summary>
-	public static intersection_point* cct(intersection_point* _First, intersection_point* _Last, intersection_point* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static intersection_point* Copy(intersection_point* _First, intersection_point* _Last, intersection_point* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			caj(_Dest, _First);
+			Assign(_Dest, _First);
 			_Dest = (intersection_point*)((byte*)_Dest + 40);
 			_First = (intersection_point*)((byte*)_First + 40);
 		}
 		return _Dest;
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag ccw(block** first, block** second) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(block** first, block** second) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>
 	/// Forward block copy with a 96-byte stride.
 	/// </summary>
-	public static block* ccx(block* _First, block* _Last, block* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static block* Copy(block* _First, block* _Last, block* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			cak(_Dest, _First);
+			Assign(_Dest, _First);
 			_Dest = (block*)((byte*)_Dest + 96);
 			_First = (block*)((byte*)_First + 96);
 		}
 		return _Dest;
 	}
 
-	public static void ccz(int* _First, uint _Count, int* _Val, std.au* allocator, std._Scalar_ptr_iterator_tag tag) {
-		cfl(_First, _Count, _Val);
+	public static void UninitializedFill(int* _First, uint _Count, int* _Val, std.au* allocator, std._Scalar_ptr_iterator_tag tag) {
+		Fill(_First, _Count, _Val);
 	}
 
 	/// <summary>
 	/// A byte copy for doubles, count * 8 bytes. It returns the end of the destination. memmove
 	/// allows the ranges to overlap.
 	/// </summary>
-	public static double* cda(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag) {
+	public static double* UninitializedCopy(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		uint count = (uint)(_Last - _First);
 		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, count * 8u) + count * 8u;
 		return (double*)end;
 	}
 
-	public static double* cdb(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag) {
+	public static double* Copy(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		int count = (int)(_Last - _First);
 		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, (uint)(count * 8)) + count * 8;
 		return (double*)end;
@@ -420,9 +420,9 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Destroys every intersection point in the range without freeing the storage that holds them.
 	/// </summary>
-	public static void bys(intersection_point* _First, intersection_point* _Last, std.dz* _Al, std._Nonscalar_ptr_iterator_tag tag) {
+	public static void DestroyRange(intersection_point* _First, intersection_point* _Last, std.dz* _Al, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			cee(_Al, _First);
+			Destroy(_Al, _First);
 			_First = (intersection_point*)((byte*)_First + 40);
 		}
 	}
@@ -430,16 +430,16 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Destroys every block in the range without freeing the storage that holds them.
 	/// </summary>
-	public static void byu(block* _First, block* _Last, std.ee* _Al, std._Nonscalar_ptr_iterator_tag tag) {
+	public static void DestroyRange(block* _First, block* _Last, std.ee* _Al, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			ceg(_Al, _First);
+			Destroy(_Al, _First);
 			_First = (block*)((byte*)_First + 96);
 		}
 	}
 
-	public static int* cdh(int* _First, int* _Last, int* _Dest, std.au* _Al) {
-		std._Scalar_ptr_iterator_tag category = ayq(_First, _Dest);
-		int* result = cfm(_First, _Last, _Dest, _Al, category);
+	public static int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.au* _Al) {
+		std._Scalar_ptr_iterator_tag category = PointerCategory(_First, _Dest);
+		int* result = UninitializedCopy(_First, _Last, _Dest, _Al, category);
 		return result;
 	}
 
@@ -447,7 +447,7 @@ internal unsafe partial class Module
 	/// Copies backward. The block ends at _Dest and the start of the copied block is returned.
 	/// memmove allows the two ranges to overlap.
 	/// </summary>
-	public static int* cdi(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag tag) {
+	public static int* CopyBackward(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		int count = (int)(_Last - _First);
 		void* start = memmove((void*)((byte*)_Dest - count * 4), (void*)_First, (uint)(count * 4));
 		return (int*)start;
@@ -458,11 +458,11 @@ internal unsafe partial class Module
 	/// the same buffer without overwriting source elements not yet read. The first element written
 	/// is returned.
 	/// </summary>
-	public static boost.numeric.ublas.af* cdk(boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static boost.numeric.ublas.af* CopyBackward(boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			_Last = (boost.numeric.ublas.af*)((byte*)_Last - 12);
 			_Dest = (boost.numeric.ublas.af*)((byte*)_Dest - 12);
-			bkx(_Dest, _Last);
+			Assign(_Dest, _Last);
 		}
 		return _Dest;
 	}
@@ -470,11 +470,11 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Backward copy of 16-byte int vectors. The same overlap rule applies.
 	/// </summary>
-	public static std.av* cdm(std.av* _First, std.av* _Last, std.av* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static std.av* CopyBackward(std.av* _First, std.av* _Last, std.av* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			_Last = (std.av*)((byte*)_Last - 16);
 			_Dest = (std.av*)((byte*)_Dest - 16);
-			cao(_Dest, _Last);
+			Assign(_Dest, _Last);
 		}
 		return _Dest;
 	}
@@ -482,11 +482,11 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Backward copy of 28-byte faces.
 	/// </summary>
-	public static face* cdo(face* _First, face* _Last, face* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static face* CopyBackward(face* _First, face* _Last, face* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			_Last = (face*)((byte*)_Last - 28);
 			_Dest = (face*)((byte*)_Dest - 28);
-			cai(_Dest, _Last);
+			Assign(_Dest, _Last);
 		}
 		return _Dest;
 	}
@@ -494,11 +494,11 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Backward copy of 40-byte intersection points.
 	/// </summary>
-	public static intersection_point* cdp(intersection_point* _First, intersection_point* _Last, intersection_point* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static intersection_point* CopyBackward(intersection_point* _First, intersection_point* _Last, intersection_point* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			_Last = (intersection_point*)((byte*)_Last - 40);
 			_Dest = (intersection_point*)((byte*)_Dest - 40);
-			caj(_Dest, _Last);
+			Assign(_Dest, _Last);
 		}
 		return _Dest;
 	}
@@ -506,149 +506,149 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Backward copy of 96-byte blocks.
 	/// </summary>
-	public static block* cdq(block* _First, block* _Last, block* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static block* CopyBackward(block* _First, block* _Last, block* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			_Last = (block*)((byte*)_Last - 96);
 			_Dest = (block*)((byte*)_Dest - 96);
-			cak(_Dest, _Last);
+			Assign(_Dest, _Last);
 		}
 		return _Dest;
 	}
 
-	public static int* cdt(int* _First, int* _Last, int* _Dest) {
-		std._Scalar_ptr_iterator_tag category = ayq(_First, _Dest);
-		int* result = cfq(_First, _Last, _Dest, category);
+	public static int* Copy(int* _First, int* _Last, int* _Dest) {
+		std._Scalar_ptr_iterator_tag category = PointerCategory(_First, _Dest);
+		int* result = Copy(_First, _Last, _Dest, category);
 		return result;
 	}
 
-	public static void cdy(uint* _Left, uint* _Right) {
+	public static void Swap(uint* _Left, uint* _Right) {
 		uint tmp = *_Left;
 		*_Left = *_Right;
 		*_Right = tmp;
 	}
 
-	public static void cdz(double** _Left, double** _Right) {
+	public static void Swap(double** _Left, double** _Right) {
 		double* tmp = *_Left;
 		*_Left = *_Right;
 		*_Right = tmp;
 	}
 
-	public static void cea(std.az* allocator, boost.numeric.ublas.af* _Ptr, boost.numeric.ublas.af* _Val) {
-		cfv(_Ptr, _Val);
+	public static void Construct(std.az* allocator, boost.numeric.ublas.af* _Ptr, boost.numeric.ublas.af* _Val) {
+		Construct(_Ptr, _Val);
 	}
 
-	public static void ceb(std.bb* allocator, std.av* _Ptr, std.av* _Val) {
-		cfw(_Ptr, _Val);
+	public static void Construct(std.bb* allocator, std.av* _Ptr, std.av* _Val) {
+		Construct(_Ptr, _Val);
 	}
 
-	public static void cec(std.bd* allocator, face* _Ptr, face* _Val) {
-		cfx(_Ptr, _Val);
+	public static void Construct(std.bd* allocator, face* _Ptr, face* _Val) {
+		Construct(_Ptr, _Val);
 	}
 
-	public static void ced(std.dz* allocator, intersection_point* _Ptr, intersection_point* _Val) {
-		cfy(_Ptr, _Val);
+	public static void Construct(std.dz* allocator, intersection_point* _Ptr, intersection_point* _Val) {
+		Construct(_Ptr, _Val);
 	}
 
-	public static void cee(std.dz* allocator, intersection_point* _Ptr) {
-		cfz(_Ptr);
+	public static void Destroy(std.dz* allocator, intersection_point* _Ptr) {
+		DestroyAt(_Ptr);
 	}
 
-	public static void cef(std.ee* allocator, block* _Ptr, block* _Val) {
-		cga(_Ptr, _Val);
+	public static void Construct(std.ee* allocator, block* _Ptr, block* _Val) {
+		Construct(_Ptr, _Val);
 	}
 
-	public static void ceg(std.ee* allocator, block* _Ptr) {
-		cgb(_Ptr);
+	public static void Destroy(std.ee* allocator, block* _Ptr) {
+		DestroyAt(_Ptr);
 	}
 
-	public static double* ceh(boost.numeric.ublas.dq* self, uint i) {
-		double* element = duj(ccf(self), i);
+	public static double* Reference(boost.numeric.ublas.dq* self, uint i) {
+		double* element = At(GetVector(self), i);
 		return element;
 	}
 
-	public static boost.numeric.ublas.dq* cei(boost.numeric.ublas.dw* e) {
+	public static boost.numeric.ublas.dq* AsClosure(boost.numeric.ublas.dw* e) {
 		return (boost.numeric.ublas.dq*)e;
 	}
 
-	public static uint cej(boost.numeric.ublas.db* v) {
-		uint size = cep((boost.numeric.ublas.da*)v);
+	public static uint Size(boost.numeric.ublas.db* v) {
+		uint size = Size((boost.numeric.ublas.da*)v);
 		return size;
 	}
 
-	public static boost.numeric.ublas.db* cek(boost.numeric.ublas.ds* e) {
+	public static boost.numeric.ublas.db* AsClosure(boost.numeric.ublas.ds* e) {
 		return (boost.numeric.ublas.db*)e;
 	}
 
-	public static uint cel(boost.numeric.ublas.dh* v) {
-		uint size = cbu((boost.numeric.ublas.dq*)v);
+	public static uint Size(boost.numeric.ublas.dh* v) {
+		uint size = Size((boost.numeric.ublas.dq*)v);
 		return size;
 	}
 
-	public static boost.numeric.ublas.dh* cem(boost.numeric.ublas.dt* e) {
+	public static boost.numeric.ublas.dh* AsClosure(boost.numeric.ublas.dt* e) {
 		return (boost.numeric.ublas.dh*)e;
 	}
 
-	public static boost.numeric.ublas.di* ceo(boost.numeric.ublas.du* e) {
+	public static boost.numeric.ublas.di* AsClosure(boost.numeric.ublas.du* e) {
 		return (boost.numeric.ublas.di*)e;
 	}
 
-	public static double* duj(boost.numeric.ublas.af* self, uint i) {
-		double* element = duk(dug(self), i);
+	public static double* At(boost.numeric.ublas.af* self, uint i) {
+		double* element = Element(GetData(self), i);
 		return element;
 	}
 
 	/// <summary>
 	/// The referenced vector starts at offset 4 within the expression.
 	/// </summary>
-	public static uint ceq(boost.numeric.ublas.cz* e) {
-		uint size = cbu((boost.numeric.ublas.dq*)((byte*)e + 4));
+	public static uint Size(boost.numeric.ublas.cz* e) {
+		uint size = Size((boost.numeric.ublas.dq*)((byte*)e + 4));
 		return size;
 	}
 
-	public static void cer(boost.numeric.ublas.af* v, boost.numeric.ublas.ds* e) {
-		cer(v, e, default(boost.numeric.ublas.dense_proxy_tag));
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ds* e) {
+		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void ces(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e) {
-		ces(v, e, default(boost.numeric.ublas.dense_proxy_tag));
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e) {
+		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void cet(boost.numeric.ublas.af* v, boost.numeric.ublas.dt* e) {
-		cet(v, e, default(boost.numeric.ublas.dense_proxy_tag));
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.dt* e) {
+		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void ceu(boost.numeric.ublas.af* v, boost.numeric.ublas.du* e) {
-		ceu(v, e, default(boost.numeric.ublas.dense_proxy_tag));
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.du* e) {
+		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void ccn(boost.numeric.ublas.af* v, boost.numeric.ublas.dv* e, boost.numeric.ublas.dense_proxy_tag tag) {
-		chj(v, e);
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.dv* e, boost.numeric.ublas.dense_proxy_tag tag) {
+		AssignElements(v, e);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag cez(std.av.const_iterator* _Iter, int** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.av.const_iterator* _Iter, int** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag cfb(std.ba.const_iterator* _Iter, boost.numeric.ublas.af** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.ba.const_iterator* _Iter, boost.numeric.ublas.af** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag cfd(std.bc.const_iterator* _Iter, std.av** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.bc.const_iterator* _Iter, std.av** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag cff(std.be.const_iterator* _Iter, face** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.be.const_iterator* _Iter, face** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag cfi(std.dn.const_iterator* _Iter, block** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.dn.const_iterator* _Iter, block** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	/// <summary>
 	/// Writes *_Val into _Count consecutive ints. A count of 0 writes nothing.
 	/// </summary>
-	public static void cfl(int* _First, uint _Count, int* _Val) {
+	public static void Fill(int* _First, uint _Count, int* _Val) {
 		while (0u < _Count) {
 			*_First = *_Val;
 			_Count = _Count - 1u;
@@ -656,7 +656,7 @@ internal unsafe partial class Module
 		}
 	}
 
-	public static int* cfm(int* _First, int* _Last, int* _Dest, std.au* allocator, std._Scalar_ptr_iterator_tag tag) {
+	public static int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.au* allocator, std._Scalar_ptr_iterator_tag tag) {
 		uint count = (uint)(_Last - _First);
 		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, count * 4u) + count * 4u;
 		return (int*)end;
@@ -666,53 +666,53 @@ internal unsafe partial class Module
 	/// A byte copy for ints that returns the destination end. For example, 3 ints move 12 bytes and
 	/// return _Dest + 3.
 	/// </summary>
-	public static int* cfq(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag tag) {
+	public static int* Copy(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		int count = (int)(_Last - _First);
 		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, (uint)(count * 4)) + count * 4;
 		return (int*)end;
 	}
 
-	public static boost.numeric.ublas.af* cfr(boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static boost.numeric.ublas.af* Copy(boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			bkx(_Dest, _First);
+			Assign(_Dest, _First);
 			_Dest = (boost.numeric.ublas.af*)((byte*)_Dest + 12);
 			_First = (boost.numeric.ublas.af*)((byte*)_First + 12);
 		}
 		return _Dest;
 	}
 
-	public static std.av* cfs(std.av* _First, std.av* _Last, std.av* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static std.av* Copy(std.av* _First, std.av* _Last, std.av* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			cao(_Dest, _First);
+			Assign(_Dest, _First);
 			_Dest = (std.av*)((byte*)_Dest + 16);
 			_First = (std.av*)((byte*)_First + 16);
 		}
 		return _Dest;
 	}
 
-	public static face* cft(face* _First, face* _Last, face* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static face* Copy(face* _First, face* _Last, face* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			cai(_Dest, _First);
+			Assign(_Dest, _First);
 			_Dest = (face*)((byte*)_Dest + 28);
 			_First = (face*)((byte*)_First + 28);
 		}
 		return _Dest;
 	}
 
-	public static void cfz(intersection_point* _Ptr) {
-		cgc(_Ptr, 0u);
+	public static void DestroyAt(intersection_point* _Ptr) {
+		DeletingDestroy(_Ptr, 0u);
 	}
 
-	public static void cgb(block* _Ptr) {
-		cgd(_Ptr, 0u);
+	public static void DestroyAt(block* _Ptr) {
+		DeletingDestroy(_Ptr, 0u);
 	}
 
 	/// <summary>
 	/// Flag bit 0 decides whether the storage is also freed. Callers that only destroy in place
 	/// pass 0.
 	/// </summary>
-	public static void* cgc(intersection_point* self, uint flags) {
-		bjx(self);
+	public static void* DeletingDestroy(intersection_point* self, uint flags) {
+		Destroy(self);
 		if ((flags & 1u) != 0u) {
 			delete((void*)self);
 		}
@@ -723,26 +723,26 @@ internal unsafe partial class Module
 	/// Flag bit 0 decides whether the storage is also freed. Callers that only destroy in place
 	/// pass 0.
 	/// </summary>
-	public static void* cgd(block* self, uint flags) {
-		bjv(self);
+	public static void* DeletingDestroy(block* self, uint flags) {
+		Destroy(self);
 		if ((flags & 1u) != 0u) {
 			delete((void*)self);
 		}
 		return (void*)self;
 	}
 
-	public static void cge(std.au* allocator, int* _Ptr, int* _Val) {
-		chl(_Ptr, _Val);
+	public static void Construct(std.au* allocator, int* _Ptr, int* _Val) {
+		Construct(_Ptr, _Val);
 	}
 
-	public static void cgf(std.au* allocator, int* _Ptr) {
-		chm(_Ptr);
+	public static void Destroy(std.au* allocator, int* _Ptr) {
+		Destroy(_Ptr);
 	}
 
 	/// <summary>
 	/// Advances by one 40-byte element.
 	/// </summary>
-	public static std.dj.iterator* cgg(std.dj.iterator* self) {
+	public static std.dj.iterator* Increment(std.dj.iterator* self) {
 		*(int*)self = *(int*)self + 40;
 		return self;
 	}
@@ -750,48 +750,48 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Steps back by one 40-byte element.
 	/// </summary>
-	public static std.dj.iterator* cgh(std.dj.iterator* self) {
+	public static std.dj.iterator* Decrement(std.dj.iterator* self) {
 		*(int*)self = *(int*)self - 40;
 		return self;
 	}
 
-	public static bool cgi(std.dj.const_iterator* self, std.dj.const_iterator* _Right) {
+	public static bool Equal(std.dj.const_iterator* self, std.dj.const_iterator* _Right) {
 		return *(int*)self == *(int*)_Right;
 	}
 
-	public static bool cgj(std.dj.const_iterator* _Left, std.dj.const_iterator* _Right) {
-		return !cgi(_Left, _Right);
+	public static bool NotEqual(std.dj.const_iterator* _Left, std.dj.const_iterator* _Right) {
+		return !Equal(_Left, _Right);
 	}
 
 	/// <summary>
 	/// Compares the addresses as unsigned values, so the ordering holds even for addresses above 2
 	/// GB.
 	/// </summary>
-	public static bool cgk(std.dj.const_iterator* _Left, std.dj.const_iterator* _Right) {
+	public static bool Less(std.dj.const_iterator* _Left, std.dj.const_iterator* _Right) {
 		return (uint)*(int*)_Left < (uint)*(int*)_Right;
 	}
 
 	/// <summary>
 	/// Advances by one 4-byte int.
 	/// </summary>
-	public static std.av.const_iterator* cgl(std.av.const_iterator* self) {
+	public static std.av.const_iterator* Increment(std.av.const_iterator* self) {
 		*(int*)self = *(int*)self + 4;
 		return self;
 	}
 
-	public static bool cgm(std.av.const_iterator* _Left, std.av.const_iterator* _Right) {
-		return !cgx(_Left, _Right);
+	public static bool NotEqual(std.av.const_iterator* _Left, std.av.const_iterator* _Right) {
+		return !Equal(_Left, _Right);
 	}
 
 	/// <summary>
 	/// Advances by one 12-byte element.
 	/// </summary>
-	public static std.ba.const_iterator* cgn(std.ba.const_iterator* self) {
+	public static std.ba.const_iterator* Increment(std.ba.const_iterator* self) {
 		*(int*)self = *(int*)self + 12;
 		return self;
 	}
 
-	public static bool cgo(std.ba.const_iterator* _Left, std.ba.const_iterator* _Right) {
-		return !cgy(_Left, _Right);
+	public static bool NotEqual(std.ba.const_iterator* _Left, std.ba.const_iterator* _Right) {
+		return !Equal(_Left, _Right);
 	}
 }

@@ -90,7 +90,7 @@ internal partial class Module
         delete(_Ptr);
     }
 
-    public static unsafe void dsn(void* _Ptr)
+    public static unsafe void delete_array(void* _Ptr)
     {
         delete(_Ptr);
     }

@@ -11,8 +11,8 @@ namespace obratra
         [STAThread]
         private static void Main()
         {
-            Module.cjv();
-            Module.cjw();
+            Module.InitDegreeFactor();
+            Module.InitRadianFactor();
             Module.InitDegreesToRadians();
             Module.InitRadiansToDegrees();
             Application.Run(new Form1());

@@ -19,8 +19,8 @@ public unsafe class JobTests
 {
     public JobTests()
     {
-        Module.cjv();
-        Module.cjw();
+        Module.InitDegreeFactor();
+        Module.InitRadianFactor();
         Module.InitDegreesToRadians();
         Module.InitRadiansToDegrees();
     }
@@ -167,7 +167,7 @@ public unsafe class JobTests
         byte[] start = new byte[72], after = new byte[72];
         OnPlot(() => {
             Module.initialize_view();
-            byte* view = (byte*)Module.ckt();
+            byte* view = (byte*)Module.GetView();
             Marshal.Copy((IntPtr)view, start, 0, 72);
             *(double*)view = 10;
             *(float*)(view + 56) = 0.5f;

@@ -25,7 +25,7 @@ public unsafe class PartsTests
 
     static int[] Ints(std.av* v)
     {
-        var r = new int[Module.bku(v)];
+        var r = new int[Module.Size(v)];
         for (int i = 0; i < r.Length; i++) r[i] = ((int*)At(v, 4))[i];
         return r;
     }
@@ -97,7 +97,7 @@ public unsafe class PartsTests
     static std.g* Str(string s)
     {
         byte* p = New(28);
-        Module.bbc((std.ak*)p);
+        Module.InitEmpty((std.ak*)p);
         if (s.Length > 15) {
             *(int*)(p + 4) = (int)Bytes(s);
             *(int*)(p + 24) = s.Length;
@@ -110,7 +110,7 @@ public unsafe class PartsTests
 
     static string Text(void* s)
     {
-        sbyte* t = Module.due((std.g*)s);
+        sbyte* t = Module.Data((std.g*)s);
         var b = new StringBuilder();
         for (int i = 0; i < At(s, 20); i++) b.Append((char)t[i]);
         Assert.Equal(0, t[At(s, 20)]);
@@ -118,49 +118,49 @@ public unsafe class PartsTests
     }
 
     [Fact]
-    public void CaoAssignsIntVectorsInEachBranch()
+    public void AssignCopiesIntVectorsInEachBranch()
     {
         // Fits in the current size: copied over, the tail dropped, storage kept.
         std.av* t = IntVec(4, 9, 9, 9, 9);
         int first = At(t, 4);
-        Module.cao(t, IntVec(2, 1, 2));
+        Module.Assign(t, IntVec(2, 1, 2));
         Assert.Equal(new[] { 1, 2 }, Ints(t));
         Assert.Equal(first, At(t, 4));
-        Assert.Equal(4u, Module.bmx(t));
+        Assert.Equal(4u, Module.Capacity(t));
 
         // Fits in the capacity, larger than the size: storage kept.
         t = IntVec(4, 9);
         first = At(t, 4);
-        Module.cao(t, IntVec(3, 1, 2, 3));
+        Module.Assign(t, IntVec(3, 1, 2, 3));
         Assert.Equal(new[] { 1, 2, 3 }, Ints(t));
         Assert.Equal(first, At(t, 4));
-        Assert.Equal(4u, Module.bmx(t));
+        Assert.Equal(4u, Module.Capacity(t));
 
         // Capacity too small: new storage of the source's size.
         t = IntVec(2, 9, 9);
         first = At(t, 4);
-        Module.cao(t, IntVec(5, 1, 2, 3, 4, 5));
+        Module.Assign(t, IntVec(5, 1, 2, 3, 4, 5));
         Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Ints(t));
         Assert.NotEqual(first, At(t, 4));
-        Assert.Equal(5u, Module.bmx(t));
+        Assert.Equal(5u, Module.Capacity(t));
 
         // Self-assignment does nothing.
         t = IntVec(3, 4, 5);
-        Module.cao(t, t);
+        Module.Assign(t, t);
         Assert.Equal(new[] { 4, 5 }, Ints(t));
-        Assert.Equal(3u, Module.bmx(t));
+        Assert.Equal(3u, Module.Capacity(t));
 
         // An empty source clears the target and keeps its storage.
         first = At(t, 4);
         int end = At(t, 12);
-        Module.cao(t, IntVec(1));
-        Assert.Equal(0u, Module.bku(t));
+        Module.Assign(t, IntVec(1));
+        Assert.Equal(0u, Module.Size(t));
         Assert.Equal(first, At(t, 4));
         Assert.Equal(end, At(t, 12));
     }
 
     [Fact]
-    public void CarAndCatGrowIntoNewStorage()
+    public void AssignGrowsVectorsIntoNewStorage()
     {
         // vector<af>: each af owns its doubles, so the copy has arrays of its own.
         byte* src = New(16);
@@ -170,9 +170,9 @@ public unsafe class PartsTests
         *(int*)(src + 4) = (int)elems;
         *(int*)(src + 8) = *(int*)(src + 12) = (int)(elems + 24);
         byte* dst = New(16);
-        Module.car((std.ba*)dst, (std.ba*)src);
-        Assert.Equal(2u, Module.bky((std.ba*)dst));
-        Assert.Equal(2u, Module.bnd((std.ba*)dst));
+        Module.Assign((std.ba*)dst, (std.ba*)src);
+        Assert.Equal(2u, Module.Size((std.ba*)dst));
+        Assert.Equal(2u, Module.Capacity((std.ba*)dst));
         byte* copy = (byte*)At(dst, 4);
         Assert.NotEqual((int)elems, (int)copy);
         for (int e = 0; e < 2; e++) {
@@ -190,97 +190,97 @@ public unsafe class PartsTests
         *(int*)(src + 4) = (int)elems;
         *(int*)(src + 8) = *(int*)(src + 12) = (int)(elems + 56);
         dst = New(16);
-        Module.cat((std.be*)dst, (std.be*)src);
-        Assert.Equal(2u, Module.ble((std.be*)dst));
-        Assert.Equal(2u, Module.bnn((std.be*)dst));
+        Module.Assign((std.be*)dst, (std.be*)src);
+        Assert.Equal(2u, Module.Size((std.be*)dst));
+        Assert.Equal(2u, Module.Capacity((std.be*)dst));
         Assert.NotEqual((int)elems, At(dst, 4));
         Assert.Equal(0, Module.memcmp(elems, (void*)At(dst, 4), 56));
     }
 
     [Fact]
-    public void ClmFindsPatterns()
+    public void FindLocatesPatternsInAString()
     {
         std.g* s = Str("hello world");
-        Assert.Equal(3u, Module.clm(s, Bytes(""), 3, 0));
-        Assert.Equal(11u, Module.clm(s, Bytes(""), 11, 0));
-        Assert.Equal(Module.mo, Module.clm(s, Bytes(""), 12, 0));
-        Assert.Equal(6u, Module.clm(s, Bytes("wor"), 0, 3));
+        Assert.Equal(3u, Module.Find(s, Bytes(""), 3, 0));
+        Assert.Equal(11u, Module.Find(s, Bytes(""), 11, 0));
+        Assert.Equal(Module.npos, Module.Find(s, Bytes(""), 12, 0));
+        Assert.Equal(6u, Module.Find(s, Bytes("wor"), 0, 3));
         // The first 'o' (4) is a failed candidate; the search goes on to 7.
-        Assert.Equal(7u, Module.clm(s, Bytes("orl"), 0, 3));
-        Assert.Equal(7u, Module.clm(s, Bytes("o"), 5, 1));
-        Assert.Equal(Module.mo, Module.clm(s, Bytes("xyz"), 0, 3));
-        Assert.Equal(Module.mo, Module.clm(s, Bytes("hello"), 1, 5));
-        Assert.Equal(Module.mo, Module.clm(s, Bytes("ld!"), 9, 3));
+        Assert.Equal(7u, Module.Find(s, Bytes("orl"), 0, 3));
+        Assert.Equal(7u, Module.Find(s, Bytes("o"), 5, 1));
+        Assert.Equal(Module.npos, Module.Find(s, Bytes("xyz"), 0, 3));
+        Assert.Equal(Module.npos, Module.Find(s, Bytes("hello"), 1, 5));
+        Assert.Equal(Module.npos, Module.Find(s, Bytes("ld!"), 9, 3));
     }
 
     [Fact]
-    public void CoaAppendsAndGrowsPastTheBuffer()
+    public void AppendGrowsPastTheBuffer()
     {
         byte* s = New(28);
-        Module.bbc((std.ak*)s);
-        Module.coa((std.ak*)s, 3, (sbyte)'a');
+        Module.InitEmpty((std.ak*)s);
+        Module.Append((std.ak*)s, 3, (sbyte)'a');
         Assert.Equal("aaa", Text(s));
         Assert.Equal(15, At(s, 24));
 
-        Module.coa((std.ak*)s, 20, (sbyte)'b');
+        Module.Append((std.ak*)s, 20, (sbyte)'b');
         Assert.Equal(23, At(s, 20));
         Assert.True(At(s, 24) >= 23);
-        Assert.NotEqual((int)(s + 4), (int)Module.due((std.g*)s));
+        Assert.NotEqual((int)(s + 4), (int)Module.Data((std.g*)s));
         Assert.Equal("aaa" + new string('b', 20), Text(s));
     }
 
     [Fact]
-    public void BbxAndBayAssignStrings()
+    public void AssignContentsAndAssignCopyStrings()
     {
         string longText = "a string of 24 letters..";
         std.g* right = Str(longText);
         std.g* s = Str("ab");
-        Module.bbx(s, right);
+        Module.AssignContents(s, right);
         Assert.Equal(longText, Text(s));
         Assert.True(At(s, 24) >= 24);
-        Assert.NotEqual((int)Module.due(right), (int)Module.due(s));
+        Assert.NotEqual((int)Module.Data(right), (int)Module.Data(s));
 
-        Module.bbx(s, s);
+        Module.AssignContents(s, s);
         Assert.Equal(longText, Text(s));
         std.g* shortText = Str("short");
-        Module.bbx(shortText, shortText);
+        Module.AssignContents(shortText, shortText);
         Assert.Equal("short", Text(shortText));
 
         // An offset at the end gives an empty string; past it throws.
-        Module.bay(s, shortText, 5, 1);
+        Module.Assign(s, shortText, 5, 1);
         Assert.Equal("", Text(s));
-        Assert.Throws<ArgumentOutOfRangeException>(() => { Module.bay(s, shortText, 6, 1); });
+        Assert.Throws<ArgumentOutOfRangeException>(() => { Module.Assign(s, shortText, 6, 1); });
     }
 
     [Fact]
-    public void DjdTakesStorageForCircles()
+    public void AllocateTakesStorageForCircles()
     {
         std.gy* v = (std.gy*)New(16);
-        Assert.False(Module.djd(v, 0));
+        Assert.False(Module.Allocate(v, 0));
         Assert.Equal(0, At(v, 4));
         Assert.Equal(0, At(v, 8));
         Assert.Equal(0, At(v, 12));
 
-        Assert.True(Module.djd(v, 3));
+        Assert.True(Module.Allocate(v, 3));
         Assert.NotEqual(0, At(v, 4));
         Assert.Equal(At(v, 4), At(v, 8));
         Assert.Equal(At(v, 4) + 96, At(v, 12));
 
-        Assert.Throws<InvalidOperationException>(() => { Module.djd(v, 134217728); });
+        Assert.Throws<InvalidOperationException>(() => { Module.Allocate(v, 134217728); });
     }
 
     [Fact]
-    public void DmpResizesFloatArrays()
+    public void ResizeKeepsElementsAndFillsNewOnes()
     {
         U.ky* a = Ky(1f, 2f, 3f);
-        Module.dmc(a, 5, 7f);
+        Module.Resize(a, 5, 7f);
         Assert.Equal(new[] { 1f, 2f, 3f, 7f, 7f }, Floats(a));
 
         int data = At(a, 8);
-        Module.dmc(a, 5);
+        Module.Resize(a, 5);
         Assert.Equal(data, At(a, 8));
 
-        Module.dmc(a, 2);
+        Module.Resize(a, 2);
         Assert.Equal(2, At(a, 4));
         Assert.NotEqual(data, At(a, 8));
     }
@@ -292,7 +292,7 @@ public unsafe class PartsTests
         U.jz* a = Jz(2, 3, 1, 2, 3, 4, 5, 6);
         U.jz* b = Jz(3, 2, 7, 8, 9, 10, 11, 12);
         U.jw* ab = (U.jw*)New(8);
-        Module.dnl(ab, a, b);
+        Module.Construct(ab, a, b);
         Assert.Equal(58.0, Module.GetElement(ab, 0, 0));
         Assert.Equal(64.0, Module.GetElement(ab, 0, 1));
         Assert.Equal(139.0, Module.GetElement(ab, 1, 0));
@@ -301,27 +301,27 @@ public unsafe class PartsTests
         // 2x3 times a vector of 3.
         U.af* x = Af(1, 2, 3);
         U.jx* ax = (U.jx*)New(8);
-        Module.dnp(ax, a, x);
+        Module.Construct(ax, a, x);
         Assert.Equal(14.0, Module.GetElement(ax, 0));
         Assert.Equal(32.0, Module.GetElement(ax, 1));
 
         // v = A x + w.
         U.jy* e = (U.jy*)New(12);
-        Module.dlo(e, ax, Af(10, 20));
+        Module.Construct(e, ax, Af(10, 20));
         U.af* v = Af(0, 0);
-        Module.dqn(v, (U.ke*)e);
+        Module.AssignElements(v, (U.ke*)e);
         Assert.Equal(24.0, ((double*)At(v, 8))[0]);
         Assert.Equal(52.0, ((double*)At(v, 8))[1]);
 
         // The float forms.
         U.ki* fx = (U.ki*)New(8);
-        Module.dns(fx, Jr(2, 3, 1, 2, 3, 4, 5, 6), (U.jo*)Ky(1, 2, 3));
+        Module.Construct(fx, Jr(2, 3, 1, 2, 3, 4, 5, 6), (U.jo*)Ky(1, 2, 3));
         Assert.Equal(14f, Module.GetElement(fx, 0));
         Assert.Equal(32f, Module.GetElement(fx, 1));
-        Assert.Equal(5f, Module.dnf(Ref<U.kr>(Ky(3, 4))));
+        Assert.Equal(5f, Module.Norm2(Ref<U.kr>(Ky(3, 4))));
 
-        Assert.Equal(32.0, Module.cdx(Ref<U.dw>(x), Ref<U.dw>(Af(4, 5, 6))));
-        Assert.Equal(5.0, Module.dsb(Ref<U.dw>(Af(3, 4))));
+        Assert.Equal(32.0, Module.InnerProduct(Ref<U.dw>(x), Ref<U.dw>(Af(4, 5, 6))));
+        Assert.Equal(5.0, Module.Norm2(Ref<U.dw>(Af(3, 4))));
     }
 
     static std.dj.iterator It(byte* p)
@@ -332,42 +332,42 @@ public unsafe class PartsTests
     }
 
     [Fact]
-    public void ChzRotatesIntersectionPoints()
+    public void RotateBringsTheMiddleToTheFront()
     {
         byte* p = New(200);
         for (int i = 0; i < 5; i++) *(double*)(p + 40 * i) = i + 0.5;
 
-        Module.chz(It(p), It(p), It(p + 200), default(std.random_access_iterator_tag));
+        Module.Rotate(It(p), It(p), It(p + 200), default(std.random_access_iterator_tag));
         for (int i = 0; i < 5; i++) Assert.Equal(i + 0.5, *(double*)(p + 40 * i));
 
-        Module.chz(It(p), It(p + 80), It(p + 200), default(std.random_access_iterator_tag));
+        Module.Rotate(It(p), It(p + 80), It(p + 200), default(std.random_access_iterator_tag));
         double[] expected = { 2.5, 3.5, 4.5, 0.5, 1.5 };
         for (int i = 0; i < 5; i++) Assert.Equal(expected[i], *(double*)(p + 40 * i));
     }
 
     [Fact]
-    public void CjxIsAStrictDescendingOrder()
+    public void GreaterIsAStrictDescendingOrder()
     {
         sortobj* a = (sortobj*)New(8), b = (sortobj*)New(8);
         *(double*)a = 2;
         *(double*)b = 1;
-        Assert.True(Module.cjx(null, a, b));
-        Assert.False(Module.cjx(null, b, a));
+        Assert.True(Module.Greater(null, a, b));
+        Assert.False(Module.Greater(null, b, a));
         *(double*)b = 2;
-        Assert.False(Module.cjx(null, a, b));
+        Assert.False(Module.Greater(null, a, b));
     }
 
     [Theory]
     [InlineData(1, true)]
     [InlineData(-1, true)]
     [InlineData(0, false)]
-    public void CjiReleasesBySign(int sign, bool released)
+    public void TidyReleasesBySign(int sign, bool released)
     {
         byte* n = New(24);
         byte* table = New(40);
         *(int*)(n + 16) = (int)table;
         *(int*)(n + 20) = sign;
-        Module.cji((std.n*)n);
+        Module.Tidy((std.n*)n);
         // A block given back is the next one handed out for the same size.
         Assert.Equal(released, (int)table == (int)New(40));
     }
@@ -396,6 +396,6 @@ public unsafe class PartsTests
         Module.End2(end, it1, default(U.iterator1_tag));
         Assert.Equal(2u, Module.Index1(end));
         Assert.Equal(3u, Module.Index2(end));
-        Assert.Equal(Module.dlq((U.kh*)m), Module.Index2(end));
+        Assert.Equal(Module.Size2((U.kh*)m), Module.Index2(end));
     }
 }
