@@ -4,39 +4,39 @@ using System.Runtime.InteropServices;
 
 internal partial class Module
 {
-    public static unsafe void Destroy(boost.numeric.ublas.ka* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_container_double* a)
     {
-        Destroy((boost.numeric.ublas.kf*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_double*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kb* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_prod_double* a)
     {
-        Destroy((boost.numeric.ublas.lb*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_prod_double*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kc* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_double* a)
     {
-        Destroy((boost.numeric.ublas.kg*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_ref_double*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kd* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_double* a)
     {
-        Destroy((boost.numeric.ublas.ld*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_vector_prod_double*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ke* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_plus* a)
     {
-        Destroy((boost.numeric.ublas.le*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_prod_plus*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kf* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_double* a)
     {
-        Destroy((boost.numeric.ublas.la*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_double*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kg* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_double* a)
     {
-        Destroy((boost.numeric.ublas.lc*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_double*)a);
     }
 
     /// <summary>
@@ -70,64 +70,64 @@ internal partial class Module
         }
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kh* a)
+    public static unsafe void Destroy(boost.numeric.ublas.identity_matrix* a)
     {
-        Destroy((boost.numeric.ublas.kk*)a);
+        Destroy((boost.numeric.ublas.matrix_container_identity*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kk* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_container_identity* a)
     {
-        Destroy((boost.numeric.ublas.kp*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_identity*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kl* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_float* a)
     {
-        Destroy((boost.numeric.ublas.lg*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_vector_prod_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.km* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_const_float* a)
     {
-        Destroy((boost.numeric.ublas.kq*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_ref_const_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kn* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_reference_float* a)
     {
-        Destroy((boost.numeric.ublas.kr*)a);
+        Destroy((boost.numeric.ublas.vector_expression_ref_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ko* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* a)
     {
-        Destroy((boost.numeric.ublas.lj*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_scalar2_multiplies_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kp* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_identity* a)
     {
-        Destroy((boost.numeric.ublas.lf*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_identity*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kq* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_const_float* a)
     {
-        Destroy((boost.numeric.ublas.lh*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_const_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kr* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_ref_float* a)
     {
-        Destroy((boost.numeric.ublas.li*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_vector_ref_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kt* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_trans_float* a)
     {
-        Destroy((boost.numeric.ublas.lk*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_trans_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ku* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_float* a)
     {
-        Destroy((boost.numeric.ublas.kv*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_ref_float*)a);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kv* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_float* a)
     {
-        Destroy((boost.numeric.ublas.ll*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_float*)a);
     }
 
     /// <summary>
@@ -135,145 +135,145 @@ internal partial class Module
     /// (last - first) / 32, since each circle takes 32 bytes. For example, first = 1000 and last =
     /// 1096 give 3. A null first pointer means nothing was allocated, so the size is 0.
     /// </summary>
-    public static unsafe uint Size(std.gy* a)
+    public static unsafe uint Size(std.vector_circle* a)
     {
         return (uint)((*(int*)((IntPtr)a + 4) != 0) ? ((*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) >> 5) : 0);
     }
 
-    public static unsafe float* Element(boost.numeric.ublas.jo* a, uint i)
+    public static unsafe float* Element(boost.numeric.ublas.vector_float* a, uint i)
     {
         return Element(GetArray(a), i);
     }
 
-    public static unsafe float* Reference(boost.numeric.ublas.jo* a, uint i)
+    public static unsafe float* Reference(boost.numeric.ublas.vector_float* a, uint i)
     {
         return Element(a, i);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.kx* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_float* a)
     {
     }
 
-    public static unsafe float* Reference(boost.numeric.ublas.jr* a, uint i, uint j)
-    {
-        return Element(a, i, j);
-    }
-
-    public static unsafe void Destroy(boost.numeric.ublas.kz* a)
-    {
-    }
-
-    public static unsafe double* Reference(boost.numeric.ublas.jz* a, uint i, uint j)
+    public static unsafe float* Reference(boost.numeric.ublas.matrix_float* a, uint i, uint j)
     {
         return Element(a, i, j);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.la* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_float* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lb* a)
+    public static unsafe double* Reference(boost.numeric.ublas.matrix_double* a, uint i, uint j)
+    {
+        return Element(a, i, j);
+    }
+
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_double* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lc* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_prod_double* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ld* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_double* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.le* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_prod_double* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lf* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_prod_plus* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lg* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_identity* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lh* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_prod_float* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.li* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_const_float* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lj* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_ref_float* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lk* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* a)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ll* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_trans_float* a)
+    {
+    }
+
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_float* a)
     {
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.jp* Construct(boost.numeric.ublas.jp* a)
+    public static unsafe boost.numeric.ublas.vector_container_float* Construct(boost.numeric.ublas.vector_container_float* a)
     {
-        Construct((boost.numeric.ublas.jq*)a);
+        Construct((boost.numeric.ublas.vector_expression_float*)a);
         return a;
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lm* a)
+    public static unsafe void Destroy(boost.numeric.ublas.container_reference* a)
     {
         Destroy((boost.numeric.ublas.nonassignable_.nonassignable*)a);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.js* Construct(boost.numeric.ublas.js* a)
+    public static unsafe boost.numeric.ublas.matrix_container_float* Construct(boost.numeric.ublas.matrix_container_float* a)
     {
-        Construct((boost.numeric.ublas.jt*)a);
+        Construct((boost.numeric.ublas.matrix_expression_float*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ka* Construct(boost.numeric.ublas.ka* a)
+    public static unsafe boost.numeric.ublas.matrix_container_double* Construct(boost.numeric.ublas.matrix_container_double* a)
     {
-        Construct((boost.numeric.ublas.kf*)a);
+        Construct((boost.numeric.ublas.matrix_expression_double*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kk* Construct(boost.numeric.ublas.kk* a)
+    public static unsafe boost.numeric.ublas.matrix_container_identity* Construct(boost.numeric.ublas.matrix_container_identity* a)
     {
-        Construct((boost.numeric.ublas.kp*)a);
+        Construct((boost.numeric.ublas.matrix_expression_identity*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.jq* Construct(boost.numeric.ublas.jq* a)
+    public static unsafe boost.numeric.ublas.vector_expression_float* Construct(boost.numeric.ublas.vector_expression_float* a)
     {
-        Construct((boost.numeric.ublas.kx*)a);
+        Construct((boost.numeric.ublas.ublas_expression_vector_float*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.jt* Construct(boost.numeric.ublas.jt* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_float* Construct(boost.numeric.ublas.matrix_expression_float* a)
     {
-        Construct((boost.numeric.ublas.kz*)a);
+        Construct((boost.numeric.ublas.ublas_expression_matrix_float*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kf* Construct(boost.numeric.ublas.kf* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_double* Construct(boost.numeric.ublas.matrix_expression_double* a)
     {
-        Construct((boost.numeric.ublas.la*)a);
+        Construct((boost.numeric.ublas.ublas_expression_matrix_double*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kp* Construct(boost.numeric.ublas.kp* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_identity* Construct(boost.numeric.ublas.matrix_expression_identity* a)
     {
-        Construct((boost.numeric.ublas.lf*)a);
+        Construct((boost.numeric.ublas.ublas_expression_identity*)a);
         return a;
     }
 
@@ -281,7 +281,7 @@ internal partial class Module
     /// Builds an iterator at the list's first element. For a list that was never allocated this is
     /// a null position.
     /// </summary>
-    public static unsafe std.gy.iterator* Begin(std.gy* a, std.gy.iterator* b)
+    public static unsafe std.vector_circle.iterator* Begin(std.vector_circle* a, std.vector_circle.iterator* b)
     {
         Construct(b, (circle*)*(int*)((IntPtr)a + 4));
         return b;
@@ -293,7 +293,7 @@ internal partial class Module
     /// last equals first, so the list is still empty, and end sits _Capacity * 32 bytes further on.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.gy* a, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_circle* a, uint _Capacity)
     {
         *(int*)((IntPtr)a + 4) = 0;
         *(int*)((IntPtr)a + 8) = 0;
@@ -310,7 +310,7 @@ internal partial class Module
             }
             else
             {
-                *(int*)((IntPtr)a + 4) = (int)Allocate((std.hj*)a, _Capacity);
+                *(int*)((IntPtr)a + 4) = (int)Allocate((std.allocator_circle*)a, _Capacity);
                 *(int*)((IntPtr)a + 8) = *(int*)((IntPtr)a + 4);
                 *(int*)((IntPtr)a + 12) = *(int*)((IntPtr)a + 4) + (int)_Capacity * 32;
             }
@@ -320,25 +320,25 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.ln* Construct(std.ln* a, std.hj* _Al)
+    public static unsafe std.vector_val_circle* Construct(std.vector_val_circle* a, std.allocator_circle* _Al)
     {
-        Construct((std.hj*)a, _Al);
+        Construct((std.allocator_circle*)a, _Al);
         return a;
     }
 
     [SpecialName]
-    public static unsafe std.hj* Construct(std.hj* a)
+    public static unsafe std.allocator_circle* Construct(std.allocator_circle* a)
     {
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.ky* GetArray(boost.numeric.ublas.jo* a)
+    public static unsafe boost.numeric.ublas.unbounded_array_float* GetArray(boost.numeric.ublas.vector_float* a)
     {
-        return (boost.numeric.ublas.ky*)a;
+        return (boost.numeric.ublas.unbounded_array_float*)a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kx* Construct(boost.numeric.ublas.kx* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_float* Construct(boost.numeric.ublas.ublas_expression_vector_float* a)
     {
         return a;
     }
@@ -347,7 +347,7 @@ internal partial class Module
     /// Storage layout: element count at offset 4, data pointer at offset 8. This returns the first
     /// element.
     /// </summary>
-    public static unsafe float* Begin(boost.numeric.ublas.ky* a)
+    public static unsafe float* Begin(boost.numeric.ublas.unbounded_array_float* a)
     {
         return (float*)*(int*)((IntPtr)a + 8);
     }
@@ -356,7 +356,7 @@ internal partial class Module
     /// Returns one past the last element, data + count * 4 bytes. For count 3 and data at 2000 this
     /// is 2012.
     /// </summary>
-    public static unsafe float* End(boost.numeric.ublas.ky* a)
+    public static unsafe float* End(boost.numeric.ublas.unbounded_array_float* a)
     {
         return (float*)(*(int*)((IntPtr)a + 8) + *(int*)((IntPtr)a + 4) * 4);
     }
@@ -366,12 +366,12 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.kw* Construct(std.kw* a)
+    public static unsafe std.allocator_float* Construct(std.allocator_float* a)
     {
         return a;
     }
 
-    public static unsafe void Deallocate(std.kw* a, float* _Ptr, uint count)
+    public static unsafe void Deallocate(std.allocator_float* a, float* _Ptr, uint count)
     {
         delete(_Ptr);
     }
@@ -380,13 +380,13 @@ internal partial class Module
     /// Element access computes the flat index from (i, size1, j, size2) with RowMajorIndex and indexes the
     /// storage at offset 8. There is no range check here.
     /// </summary>
-    public static unsafe float* Element(boost.numeric.ublas.jr* a, uint i, uint j)
+    public static unsafe float* Element(boost.numeric.ublas.matrix_float* a, uint i, uint j)
     {
         return Element(GetArray(a), RowMajorIndex(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kz* Construct(boost.numeric.ublas.kz* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_float* Construct(boost.numeric.ublas.ublas_expression_matrix_float* a)
     {
         return a;
     }
@@ -394,42 +394,42 @@ internal partial class Module
     /// <summary>
     /// Double-valued counterpart of Element, using the same index rule on the storage at offset 8.
     /// </summary>
-    public static unsafe double* Element(boost.numeric.ublas.jz* a, uint i, uint j)
+    public static unsafe double* Element(boost.numeric.ublas.matrix_double* a, uint i, uint j)
     {
         return Element(GetArray(a), RowMajorIndex(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.la* Construct(boost.numeric.ublas.la* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_double* Construct(boost.numeric.ublas.ublas_expression_matrix_double* a)
     {
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lf* Construct(boost.numeric.ublas.lf* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_identity* Construct(boost.numeric.ublas.ublas_expression_identity* a)
     {
         return a;
     }
 
-    public static unsafe circle* Dereference(std.gy.iterator* a)
+    public static unsafe circle* Dereference(std.vector_circle.iterator* a)
     {
-        return Dereference((std.gy.const_iterator*)a);
+        return Dereference((std.vector_circle.const_iterator*)a);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lm* Construct(boost.numeric.ublas.lm* a)
+    public static unsafe boost.numeric.ublas.container_reference* Construct(boost.numeric.ublas.container_reference* a)
     {
         Construct((boost.numeric.ublas.nonassignable_.nonassignable*)a);
         return a;
     }
 
-    public static unsafe uint MaxSize(std.gy* a)
+    public static unsafe uint MaxSize(std.vector_circle* a)
     {
-        return MaxSize((std.hj*)a);
+        return MaxSize((std.allocator_circle*)a);
     }
 
     [SpecialName]
-    public static unsafe std.hj* Construct(std.hj* a, std.hj* other)
+    public static unsafe std.allocator_circle* Construct(std.allocator_circle* a, std.allocator_circle* other)
     {
         return a;
     }
@@ -437,36 +437,36 @@ internal partial class Module
     /// <summary>
     /// Allocates for the list. The allocator object itself is not used.
     /// </summary>
-    public static unsafe circle* Allocate(std.hj* a, uint _Count)
+    public static unsafe circle* Allocate(std.allocator_circle* a, uint _Count)
     {
         return AllocateCircles(_Count, null);
     }
 
     [SpecialName]
-    public static unsafe std.kw* Construct(std.kw* a, std.kw* other)
+    public static unsafe std.allocator_float* Construct(std.allocator_float* a, std.allocator_float* other)
     {
         return a;
     }
 
-    public static unsafe float* Allocate(std.kw* a, uint _Count)
+    public static unsafe float* Allocate(std.allocator_float* a, uint _Count)
     {
         return AllocateFloats(_Count, null);
     }
 
-    public static unsafe boost.numeric.ublas.ky* GetArray(boost.numeric.ublas.jr* a)
+    public static unsafe boost.numeric.ublas.unbounded_array_float* GetArray(boost.numeric.ublas.matrix_float* a)
     {
-        return (boost.numeric.ublas.ky*)((IntPtr)a + 8);
+        return (boost.numeric.ublas.unbounded_array_float*)((IntPtr)a + 8);
     }
 
-    public static unsafe boost.numeric.ublas.ay* GetArray(boost.numeric.ublas.jz* a)
+    public static unsafe boost.numeric.ublas.unbounded_array_double* GetArray(boost.numeric.ublas.matrix_double* a)
     {
-        return (boost.numeric.ublas.ay*)((IntPtr)a + 8);
+        return (boost.numeric.ublas.unbounded_array_double*)((IntPtr)a + 8);
     }
 
     [SpecialName]
-    public static unsafe std.gy.iterator* Construct(std.gy.iterator* a, circle* _Ptr)
+    public static unsafe std.vector_circle.iterator* Construct(std.vector_circle.iterator* a, circle* _Ptr)
     {
-        Construct((std.gy.const_iterator*)a, _Ptr);
+        Construct((std.vector_circle.const_iterator*)a, _Ptr);
         return a;
     }
 
@@ -474,7 +474,7 @@ internal partial class Module
     /// Moves the iterator by _Off circles, not bytes. Each step is 32 bytes, so _Off = 2 adds 64 to
     /// the stored address. There is no bounds check against the list's ends.
     /// </summary>
-    public static unsafe std.gy.iterator* Advance(std.gy.iterator* a, int _Off)
+    public static unsafe std.vector_circle.iterator* Advance(std.vector_circle.iterator* a, int _Off)
     {
         *(int*)a = *(int*)a + _Off * 32;
         return a;
@@ -483,7 +483,7 @@ internal partial class Module
     /// <summary>
     /// An iterator is just the circle address stored at its first field.
     /// </summary>
-    public static unsafe circle* Dereference(std.gy.const_iterator* a)
+    public static unsafe circle* Dereference(std.vector_circle.const_iterator* a)
     {
         return (circle*)*(int*)a;
     }
@@ -492,7 +492,7 @@ internal partial class Module
     /// Upper bound on how many circles the list may hold. It ignores the allocator argument and
     /// always returns the same constant.
     /// </summary>
-    public static unsafe uint MaxSize(std.hj* a)
+    public static unsafe uint MaxSize(std.allocator_circle* a)
     {
         // 134217727 is 2^27 - 1, so this count times the 32-byte element size still fits in 32
         // bits. The ternary keeps the result at least 1.
@@ -504,13 +504,13 @@ internal partial class Module
     /// Stores the raw circle address as the iterator's position. No validity check is done.
     /// </summary>
     [SpecialName]
-    public static unsafe std.gy.const_iterator* Construct(std.gy.const_iterator* a, circle* _Ptr)
+    public static unsafe std.vector_circle.const_iterator* Construct(std.vector_circle.const_iterator* a, circle* _Ptr)
     {
         *(int*)a = (int)_Ptr;
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.jy* Plus(boost.numeric.ublas.jy* a, boost.numeric.ublas.kd* e1, boost.numeric.ublas.ah* e2)
+    public static unsafe boost.numeric.ublas.vector_binary_prod_plus* Plus(boost.numeric.ublas.vector_binary_prod_plus* a, boost.numeric.ublas.vector_expression_prod_double* e1, boost.numeric.ublas.vector_expression_double* e2)
     {
         uint num = 0u;
         Construct(a, AsClosure(e1), AsClosure(e2));
@@ -518,7 +518,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.kj* Multiply(boost.numeric.ublas.kj* a, boost.numeric.ublas.jq* e1, float* e2)
+    public static unsafe boost.numeric.ublas.vector_binary_scalar2_multiplies_float* Multiply(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* a, boost.numeric.ublas.vector_expression_float* e1, float* e2)
     {
         uint num = 0u;
         Construct(a, AsClosure(e1), e2);
@@ -531,14 +531,14 @@ internal partial class Module
     /// preserving old values, then filled from it. If it is resized after filling, the data is
     /// lost.
     /// </summary>
-    public static unsafe boost.numeric.ublas.jo* Assign(boost.numeric.ublas.jo* a, boost.numeric.ublas.ag* v)
+    public static unsafe boost.numeric.ublas.vector_float* Assign(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_container_double* v)
     {
         Resize(a, Size(AsClosure(v)), preserve: false);
-        Assign(a, (boost.numeric.ublas.ah*)v);
+        Assign(a, (boost.numeric.ublas.vector_expression_double*)v);
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.ks* Transpose(boost.numeric.ublas.ks* a, boost.numeric.ublas.jt* e)
+    public static unsafe boost.numeric.ublas.matrix_unary2_trans_float* Transpose(boost.numeric.ublas.matrix_unary2_trans_float* a, boost.numeric.ublas.matrix_expression_float* e)
     {
         uint num = 0u;
         Construct(a, AsClosure(e));
@@ -567,26 +567,26 @@ internal partial class Module
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.lr* a)
+    public static unsafe void Destroy(boost.numeric.ublas.scalar_expression_norm_2_float* a)
     {
-        Destroy((boost.numeric.ublas.ls*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_norm_2_float*)a);
     }
 
-    public static unsafe boost.numeric.ublas.af* AsClosure(boost.numeric.ublas.ag* a)
+    public static unsafe boost.numeric.ublas.vector_double* AsClosure(boost.numeric.ublas.vector_container_double* a)
     {
-        return (boost.numeric.ublas.af*)a;
+        return (boost.numeric.ublas.vector_double*)a;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.jo* a)
+    public static unsafe uint Size(boost.numeric.ublas.vector_float* a)
     {
-        return Size((boost.numeric.ublas.ky*)a);
+        return Size((boost.numeric.ublas.unbounded_array_float*)a);
     }
 
     /// <summary>
     /// When preserve is true, the init overload is used, so kept elements survive and new ones are
     /// set to 0. When false, resizing may discard the current contents.
     /// </summary>
-    public static unsafe void Resize(boost.numeric.ublas.jo* a, uint size, [MarshalAs(UnmanagedType.U1)] bool preserve)
+    public static unsafe void Resize(boost.numeric.ublas.vector_float* a, uint size, [MarshalAs(UnmanagedType.U1)] bool preserve)
     {
         if (preserve)
         {
@@ -598,43 +598,43 @@ internal partial class Module
         }
     }
 
-    public static unsafe boost.numeric.ublas.jo* AssignTemporary(boost.numeric.ublas.jo* a, boost.numeric.ublas.jo* v)
+    public static unsafe boost.numeric.ublas.vector_float* AssignTemporary(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_float* v)
     {
         Swap(a, v);
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.jo* AsClosure(boost.numeric.ublas.jq* a)
+    public static unsafe boost.numeric.ublas.vector_float* AsClosure(boost.numeric.ublas.vector_expression_float* a)
     {
-        return (boost.numeric.ublas.jo*)a;
+        return (boost.numeric.ublas.vector_float*)a;
     }
 
-    public static unsafe boost.numeric.ublas.jr* AssignTemporary(boost.numeric.ublas.jr* a, boost.numeric.ublas.jr* m)
+    public static unsafe boost.numeric.ublas.matrix_float* AssignTemporary(boost.numeric.ublas.matrix_float* a, boost.numeric.ublas.matrix_float* m)
     {
         Swap(a, m);
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.jr* AsClosure(boost.numeric.ublas.jt* a)
+    public static unsafe boost.numeric.ublas.matrix_float* AsClosure(boost.numeric.ublas.matrix_expression_float* a)
     {
-        return (boost.numeric.ublas.jr*)a;
+        return (boost.numeric.ublas.matrix_float*)a;
     }
 
-    public static unsafe boost.numeric.ublas.jz* AssignTemporary(boost.numeric.ublas.jz* a, boost.numeric.ublas.jz* m)
+    public static unsafe boost.numeric.ublas.matrix_double* AssignTemporary(boost.numeric.ublas.matrix_double* a, boost.numeric.ublas.matrix_double* m)
     {
         Swap(a, m);
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.jx* AsClosure(boost.numeric.ublas.kd* a)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_double* AsClosure(boost.numeric.ublas.vector_expression_prod_double* a)
     {
-        return (boost.numeric.ublas.jx*)a;
+        return (boost.numeric.ublas.matrix_vector_binary1_double*)a;
     }
 
     /// <summary>
     /// Reads the first dimension stored at offset 0 of the expression.
     /// </summary>
-    public static unsafe uint Size1(boost.numeric.ublas.kh* a)
+    public static unsafe uint Size1(boost.numeric.ublas.identity_matrix* a)
     {
         return *(uint*)a;
     }
@@ -642,63 +642,63 @@ internal partial class Module
     /// <summary>
     /// Reads the second dimension stored at offset 4.
     /// </summary>
-    public static unsafe uint Size2(boost.numeric.ublas.kh* a)
+    public static unsafe uint Size2(boost.numeric.ublas.identity_matrix* a)
     {
         return *(uint*)((IntPtr)a + 4);
     }
 
-    public static unsafe boost.numeric.ublas.kh* AsClosure(boost.numeric.ublas.kp* a)
+    public static unsafe boost.numeric.ublas.identity_matrix* AsClosure(boost.numeric.ublas.matrix_expression_identity* a)
     {
-        return (boost.numeric.ublas.kh*)a;
+        return (boost.numeric.ublas.identity_matrix*)a;
     }
 
     /// <summary>
     /// Uses the dense random-access form of the reduction.
     /// </summary>
-    public static unsafe float Evaluate(boost.numeric.ublas.lq* a)
+    public static unsafe float Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_float* a)
     {
         boost.numeric.ublas.dense_random_access_iterator_tag status = default(boost.numeric.ublas.dense_random_access_iterator_tag);
         return Evaluate(a, status);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ls* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_norm_2_float* a)
     {
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ke* Construct(boost.numeric.ublas.ke* a)
+    public static unsafe boost.numeric.ublas.vector_expression_prod_plus* Construct(boost.numeric.ublas.vector_expression_prod_plus* a)
     {
-        Construct((boost.numeric.ublas.le*)a);
+        Construct((boost.numeric.ublas.ublas_expression_prod_plus*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ko* Construct(boost.numeric.ublas.ko* a)
+    public static unsafe boost.numeric.ublas.vector_expression_scalar2_multiplies_float* Construct(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* a)
     {
-        Construct((boost.numeric.ublas.lj*)a);
+        Construct((boost.numeric.ublas.ublas_expression_scalar2_multiplies_float*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kt* Construct(boost.numeric.ublas.kt* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_trans_float* Construct(boost.numeric.ublas.matrix_expression_trans_float* a)
     {
-        Construct((boost.numeric.ublas.lk*)a);
+        Construct((boost.numeric.ublas.ublas_expression_trans_float*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lr* Construct(boost.numeric.ublas.lr* a)
+    public static unsafe boost.numeric.ublas.scalar_expression_norm_2_float* Construct(boost.numeric.ublas.scalar_expression_norm_2_float* a)
     {
-        Construct((boost.numeric.ublas.ls*)a);
+        Construct((boost.numeric.ublas.ublas_expression_norm_2_float*)a);
         return a;
     }
 
     /// <summary>
     /// Vector swap. The identity check keeps a vector from being swapped with itself.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.jo* a, boost.numeric.ublas.jo* v)
+    public static unsafe void Swap(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_float* v)
     {
-        if ((boost.numeric.ublas.jo*)a != v)
+        if ((boost.numeric.ublas.vector_float*)a != v)
         {
             Swap(GetArray(a), GetArray(v));
         }
@@ -707,7 +707,7 @@ internal partial class Module
     /// <summary>
     /// Resize without preservation. The 0 passed as init is not applied because the flag is false.
     /// </summary>
-    public static unsafe void Resize(boost.numeric.ublas.ky* a, uint size)
+    public static unsafe void Resize(boost.numeric.ublas.unbounded_array_float* a, uint size)
     {
         Resize(a, size, 0f, false);
     }
@@ -715,12 +715,12 @@ internal partial class Module
     /// <summary>
     /// Resize that keeps existing elements and fills any new slots with init.
     /// </summary>
-    public static unsafe void Resize(boost.numeric.ublas.ky* a, uint size, float init)
+    public static unsafe void Resize(boost.numeric.ublas.unbounded_array_float* a, uint size, float init)
     {
         Resize(a, size, init, true);
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.ky* a)
+    public static unsafe uint Size(boost.numeric.ublas.unbounded_array_float* a)
     {
         return (uint)(*(int*)((IntPtr)a + 4));
     }
@@ -730,9 +730,9 @@ internal partial class Module
     /// and the storage are swapped together so that dimensions always match the data. Self-swap is
     /// a no-op.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.jr* a, boost.numeric.ublas.jr* m)
+    public static unsafe void Swap(boost.numeric.ublas.matrix_float* a, boost.numeric.ublas.matrix_float* m)
     {
-        if ((boost.numeric.ublas.jr*)a != m)
+        if ((boost.numeric.ublas.matrix_float*)a != m)
         {
             Swap((uint*)a, (uint*)m);
             Swap((uint*)((IntPtr)a + 4), (uint*)((IntPtr)m + 4));
@@ -744,9 +744,9 @@ internal partial class Module
     /// Same swap as the float matrix Swap above, for the double-valued matrix. Sizes are exchanged first, then storage
     /// through Swap.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.jz* a, boost.numeric.ublas.jz* m)
+    public static unsafe void Swap(boost.numeric.ublas.matrix_double* a, boost.numeric.ublas.matrix_double* m)
     {
-        if ((boost.numeric.ublas.jz*)a != m)
+        if ((boost.numeric.ublas.matrix_double*)a != m)
         {
             Swap((uint*)a, (uint*)m);
             Swap((uint*)((IntPtr)a + 4), (uint*)((IntPtr)m + 4));
@@ -755,45 +755,45 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.le* Construct(boost.numeric.ublas.le* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_prod_plus* Construct(boost.numeric.ublas.ublas_expression_prod_plus* a)
     {
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lj* Construct(boost.numeric.ublas.lj* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* Construct(boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* a)
     {
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lk* Construct(boost.numeric.ublas.lk* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_trans_float* Construct(boost.numeric.ublas.ublas_expression_trans_float* a)
     {
         return a;
     }
 
-    public static unsafe float Evaluate(boost.numeric.ublas.lq* a, boost.numeric.ublas.dense_random_access_iterator_tag tag)
+    public static unsafe float Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_float* a, boost.numeric.ublas.dense_random_access_iterator_tag tag)
     {
-        return Norm2((boost.numeric.ublas.kr*)a);
+        return Norm2((boost.numeric.ublas.vector_expression_ref_float*)a);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ls* Construct(boost.numeric.ublas.ls* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_norm_2_float* Construct(boost.numeric.ublas.ublas_expression_norm_2_float* a)
     {
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kr* Construct(boost.numeric.ublas.kr* a)
+    public static unsafe boost.numeric.ublas.vector_expression_ref_float* Construct(boost.numeric.ublas.vector_expression_ref_float* a)
     {
-        Construct((boost.numeric.ublas.li*)a);
+        Construct((boost.numeric.ublas.ublas_expression_vector_ref_float*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kv* Construct(boost.numeric.ublas.kv* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_ref_float* Construct(boost.numeric.ublas.matrix_expression_ref_float* a)
     {
-        Construct((boost.numeric.ublas.ll*)a);
+        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_float*)a);
         return a;
     }
 
@@ -801,7 +801,7 @@ internal partial class Module
     /// Swaps count and data pointer between two arrays, so no elements are copied and each array
     /// takes over the other's buffer. Swapping an array with itself is skipped.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.ky* b, boost.numeric.ublas.ky* a)
+    public static unsafe void Swap(boost.numeric.ublas.unbounded_array_float* b, boost.numeric.ublas.unbounded_array_float* a)
     {
         if (b != a)
         {
@@ -811,29 +811,29 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.li* Construct(boost.numeric.ublas.li* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_ref_float* Construct(boost.numeric.ublas.ublas_expression_vector_ref_float* a)
     {
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ll* Construct(boost.numeric.ublas.ll* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_float* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_float* a)
     {
         return a;
     }
 
-    public static unsafe void Construct(std.kw* a, float* _Ptr, float* _Val)
+    public static unsafe void Construct(std.allocator_float* a, float* _Ptr, float* _Val)
     {
         Construct(_Ptr, _Val);
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.ah* e)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_double* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
         VectorAssignDenseProxy(v, e, status);
     }
 
-    public static unsafe boost.numeric.ublas.jw* Product(boost.numeric.ublas.jw* a, boost.numeric.ublas.kf* e1, boost.numeric.ublas.kf* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.unknown_orientation_tag orientationTag)
+    public static unsafe boost.numeric.ublas.matrix_matrix_binary_double* Product(boost.numeric.ublas.matrix_matrix_binary_double* a, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.matrix_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.unknown_orientation_tag orientationTag)
     {
         uint num = 0u;
         Construct(a, AsClosure(e1), AsClosure(e2));
@@ -841,7 +841,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.jx* Product(boost.numeric.ublas.jx* a, boost.numeric.ublas.kf* e1, boost.numeric.ublas.ah* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_double* Product(boost.numeric.ublas.matrix_vector_binary1_double* a, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.vector_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
         uint num = 0u;
         Construct(a, AsClosure(e1), AsClosure(e2));
@@ -849,7 +849,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.ki* Product(boost.numeric.ublas.ki* a, boost.numeric.ublas.jt* e1, boost.numeric.ublas.jq* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* Product(boost.numeric.ublas.matrix_vector_binary1_float* a, boost.numeric.ublas.matrix_expression_float* e1, boost.numeric.ublas.vector_expression_float* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
         uint num = 0u;
         Construct(a, AsMatrix(e1), AsClosure(e2));
@@ -857,13 +857,13 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.jq* e)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_float* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
         VectorAssignDenseProxy(v, e, status);
     }
 
-    public static unsafe boost.numeric.ublas.jo* Assign(boost.numeric.ublas.jo* a, boost.numeric.ublas.ah* ae)
+    public static unsafe boost.numeric.ublas.vector_float* Assign(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_expression_double* ae)
     {
         VectorAssignDenseProxy(a, ae);
         return a;
@@ -905,104 +905,104 @@ internal partial class Module
         return AbsoluteValue(t);
     }
 
-    public static unsafe boost.numeric.ublas.jr* AsMatrix(boost.numeric.ublas.jt* a)
+    public static unsafe boost.numeric.ublas.matrix_float* AsMatrix(boost.numeric.ublas.matrix_expression_float* a)
     {
-        return (boost.numeric.ublas.jr*)a;
+        return (boost.numeric.ublas.matrix_float*)a;
     }
 
-    public static unsafe boost.numeric.ublas.jz* AsClosure(boost.numeric.ublas.kf* a)
+    public static unsafe boost.numeric.ublas.matrix_double* AsClosure(boost.numeric.ublas.matrix_expression_double* a)
     {
-        return (boost.numeric.ublas.jz*)a;
+        return (boost.numeric.ublas.matrix_double*)a;
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.jw* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_matrix_binary_double* a)
     {
-        return Size1((boost.numeric.ublas.kc*)a);
+        return Size1((boost.numeric.ublas.matrix_reference_double*)a);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.jw* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_matrix_binary_double* a)
     {
-        return Size2((boost.numeric.ublas.kc*)((IntPtr)a + 4));
+        return Size2((boost.numeric.ublas.matrix_reference_double*)((IntPtr)a + 4));
     }
 
-    public static unsafe boost.numeric.ublas.jw* AsClosure(boost.numeric.ublas.kb* a)
+    public static unsafe boost.numeric.ublas.matrix_matrix_binary_double* AsClosure(boost.numeric.ublas.matrix_expression_prod_double* a)
     {
-        return (boost.numeric.ublas.jw*)a;
+        return (boost.numeric.ublas.matrix_matrix_binary_double*)a;
     }
 
-    public static unsafe boost.numeric.ublas.jy* AsClosure(boost.numeric.ublas.ke* a)
+    public static unsafe boost.numeric.ublas.vector_binary_prod_plus* AsClosure(boost.numeric.ublas.vector_expression_prod_plus* a)
     {
-        return (boost.numeric.ublas.jy*)a;
+        return (boost.numeric.ublas.vector_binary_prod_plus*)a;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.ki* a)
+    public static unsafe uint Size(boost.numeric.ublas.matrix_vector_binary1_float* a)
     {
-        return RowCount((boost.numeric.ublas.km*)a);
+        return RowCount((boost.numeric.ublas.matrix_reference_const_float*)a);
     }
 
-    public static unsafe boost.numeric.ublas.ki* AsClosure(boost.numeric.ublas.kl* a)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* AsClosure(boost.numeric.ublas.vector_expression_prod_float* a)
     {
-        return (boost.numeric.ublas.ki*)a;
+        return (boost.numeric.ublas.matrix_vector_binary1_float*)a;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.kn* a)
+    public static unsafe uint Size(boost.numeric.ublas.vector_reference_float* a)
     {
         return Size(GetVector(a));
     }
 
-    public static unsafe float* Reference(boost.numeric.ublas.kn* a, uint i)
+    public static unsafe float* Reference(boost.numeric.ublas.vector_reference_float* a, uint i)
     {
         return At(GetVector(a), i);
     }
 
-    public static unsafe boost.numeric.ublas.kn* AsClosure(boost.numeric.ublas.kr* a)
+    public static unsafe boost.numeric.ublas.vector_reference_float* AsClosure(boost.numeric.ublas.vector_expression_ref_float* a)
     {
-        return (boost.numeric.ublas.kn*)a;
+        return (boost.numeric.ublas.vector_reference_float*)a;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.kj* a)
+    public static unsafe uint Size(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* a)
     {
-        return Size((boost.numeric.ublas.kn*)a);
+        return Size((boost.numeric.ublas.vector_reference_float*)a);
     }
 
-    public static unsafe boost.numeric.ublas.kj* AsClosure(boost.numeric.ublas.ko* a)
+    public static unsafe boost.numeric.ublas.vector_binary_scalar2_multiplies_float* AsClosure(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* a)
     {
-        return (boost.numeric.ublas.kj*)a;
+        return (boost.numeric.ublas.vector_binary_scalar2_multiplies_float*)a;
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.ks* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_unary2_trans_float* a)
     {
-        return Size2((boost.numeric.ublas.ku*)a);
+        return Size2((boost.numeric.ublas.matrix_reference_float*)a);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.ks* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_unary2_trans_float* a)
     {
-        return Size1((boost.numeric.ublas.ku*)a);
+        return Size1((boost.numeric.ublas.matrix_reference_float*)a);
     }
 
-    public static unsafe boost.numeric.ublas.ks* AsClosure(boost.numeric.ublas.kt* a)
+    public static unsafe boost.numeric.ublas.matrix_unary2_trans_float* AsClosure(boost.numeric.ublas.matrix_expression_trans_float* a)
     {
-        return (boost.numeric.ublas.ks*)a;
+        return (boost.numeric.ublas.matrix_unary2_trans_float*)a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kb* Construct(boost.numeric.ublas.kb* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_prod_double* Construct(boost.numeric.ublas.matrix_expression_prod_double* a)
     {
-        Construct((boost.numeric.ublas.lb*)a);
+        Construct((boost.numeric.ublas.ublas_expression_matrix_prod_double*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kd* Construct(boost.numeric.ublas.kd* a)
+    public static unsafe boost.numeric.ublas.vector_expression_prod_double* Construct(boost.numeric.ublas.vector_expression_prod_double* a)
     {
-        Construct((boost.numeric.ublas.ld*)a);
+        Construct((boost.numeric.ublas.ublas_expression_vector_prod_double*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kl* Construct(boost.numeric.ublas.kl* a)
+    public static unsafe boost.numeric.ublas.vector_expression_prod_float* Construct(boost.numeric.ublas.vector_expression_prod_float* a)
     {
-        Construct((boost.numeric.ublas.lg*)a);
+        Construct((boost.numeric.ublas.ublas_expression_vector_prod_float*)a);
         return a;
     }
 
@@ -1014,13 +1014,13 @@ internal partial class Module
         return abs(*t);
     }
 
-    public static unsafe float* At(boost.numeric.ublas.jo* a, uint i)
+    public static unsafe float* At(boost.numeric.ublas.vector_float* a, uint i)
     {
         return Element(GetData(a), i);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lb* Construct(boost.numeric.ublas.lb* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_prod_double* Construct(boost.numeric.ublas.ublas_expression_matrix_prod_double* a)
     {
         return a;
     }
@@ -1029,79 +1029,79 @@ internal partial class Module
     /// The expression holds a pointer to the underlying matrix at offset 0. The row count is read
     /// through it, so that matrix must outlive the expression.
     /// </summary>
-    public static unsafe uint Size1(boost.numeric.ublas.kc* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_double* a)
     {
-        return Size1((boost.numeric.ublas.jz*)*(int*)a);
+        return Size1((boost.numeric.ublas.matrix_double*)*(int*)a);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.kc* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_reference_double* a)
     {
-        return Size2((boost.numeric.ublas.jz*)*(int*)a);
+        return Size2((boost.numeric.ublas.matrix_double*)*(int*)a);
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.jx* a)
+    public static unsafe uint Size(boost.numeric.ublas.matrix_vector_binary1_double* a)
     {
-        return Size1((boost.numeric.ublas.kc*)a);
+        return Size1((boost.numeric.ublas.matrix_reference_double*)a);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ld* Construct(boost.numeric.ublas.ld* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_prod_double* Construct(boost.numeric.ublas.ublas_expression_vector_prod_double* a)
     {
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lg* Construct(boost.numeric.ublas.lg* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_prod_float* Construct(boost.numeric.ublas.ublas_expression_vector_prod_float* a)
     {
         return a;
     }
 
-    public static unsafe uint RowCount(boost.numeric.ublas.km* a)
+    public static unsafe uint RowCount(boost.numeric.ublas.matrix_reference_const_float* a)
     {
-        return Size1((boost.numeric.ublas.jr*)*(int*)a);
+        return Size1((boost.numeric.ublas.matrix_float*)*(int*)a);
     }
 
     /// <summary>
     /// The first field of this proxy is a pointer to the vector it wraps. It is not a copy.
     /// </summary>
-    public static unsafe boost.numeric.ublas.jo* GetVector(boost.numeric.ublas.kn* a)
+    public static unsafe boost.numeric.ublas.vector_float* GetVector(boost.numeric.ublas.vector_reference_float* a)
     {
-        return (boost.numeric.ublas.jo*)*(int*)a;
+        return (boost.numeric.ublas.vector_float*)*(int*)a;
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.ku* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_float* a)
     {
-        return Size1((boost.numeric.ublas.jr*)*(int*)a);
+        return Size1((boost.numeric.ublas.matrix_float*)*(int*)a);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.ku* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_reference_float* a)
     {
-        return Size2((boost.numeric.ublas.jr*)*(int*)a);
+        return Size2((boost.numeric.ublas.matrix_float*)*(int*)a);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kg* Construct(boost.numeric.ublas.kg* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_ref_double* Construct(boost.numeric.ublas.matrix_expression_ref_double* a)
     {
-        Construct((boost.numeric.ublas.lc*)a);
+        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_double*)a);
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.kq* Construct(boost.numeric.ublas.kq* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_ref_const_float* Construct(boost.numeric.ublas.matrix_expression_ref_const_float* a)
     {
-        Construct((boost.numeric.ublas.lh*)a);
+        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_const_float*)a);
         return a;
     }
 
-    public static unsafe boost.numeric.ublas.ky* GetData(boost.numeric.ublas.jo* a)
+    public static unsafe boost.numeric.ublas.unbounded_array_float* GetData(boost.numeric.ublas.vector_float* a)
     {
-        return (boost.numeric.ublas.ky*)a;
+        return (boost.numeric.ublas.unbounded_array_float*)a;
     }
 
     /// <summary>
     /// size1 of the matrix, stored at offset 0.
     /// </summary>
-    public static unsafe uint Size1(boost.numeric.ublas.jr* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_float* a)
     {
         return (uint)(*(int*)a);
     }
@@ -1109,51 +1109,51 @@ internal partial class Module
     /// <summary>
     /// size2 of the matrix, stored at offset 4.
     /// </summary>
-    public static unsafe uint Size2(boost.numeric.ublas.jr* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_float* a)
     {
         return (uint)(*(int*)((IntPtr)a + 4));
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.jz* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_double* a)
     {
         return (uint)(*(int*)a);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.jz* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_double* a)
     {
         return (uint)(*(int*)((IntPtr)a + 4));
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lc* Construct(boost.numeric.ublas.lc* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_double* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_double* a)
     {
         return a;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.lh* Construct(boost.numeric.ublas.lh* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_const_float* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_const_float* a)
     {
         return a;
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.ah* e, boost.numeric.ublas.dense_proxy_tag tag)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_double* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         AssignElements(v, e);
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ke* e)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_prod_plus* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
         VectorAssignDenseProxy(v, e, status);
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.kl* e)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_prod_float* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
         VectorAssignDenseProxy(v, e, status);
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.ko* e)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_scalar2_multiplies_float* e)
     {
         boost.numeric.ublas.dense_proxy_tag status = default(boost.numeric.ublas.dense_proxy_tag);
         VectorAssignDenseProxy(v, e, status);

@@ -7,85 +7,85 @@ internal partial class Module
   /// The tag only picks this overload; its value is never read. The same holds for the other
   /// VectorAssignDenseProxy overloads.
   /// </summary>
-  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.jq* e, boost.numeric.ublas.dense_proxy_tag tag) {
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_float* e, boost.numeric.ublas.dense_proxy_tag tag) {
     AssignElements(v, e);
   }
   /// <summary>
   /// The iterator's leading bytes are treated as a container reference, so destroying it only tears
   /// down that reference.
   /// </summary>
-  public static unsafe void DestroyIterator1(boost.numeric.ublas.kh.const_iterator1* a) {
-    DestroyContainerReference(((boost.numeric.ublas.lt*)(a)));
+  public static unsafe void DestroyIterator1(boost.numeric.ublas.identity_matrix.const_iterator1* a) {
+    DestroyContainerReference(((boost.numeric.ublas.container_const_reference_identity*)(a)));
   }
-  public static unsafe void DestroyIterator2(boost.numeric.ublas.kh.const_iterator2* a) {
-    DestroyContainerReference(((boost.numeric.ublas.lt*)(a)));
+  public static unsafe void DestroyIterator2(boost.numeric.ublas.identity_matrix.const_iterator2* a) {
+    DestroyContainerReference(((boost.numeric.ublas.container_const_reference_identity*)(a)));
   }
-  public static unsafe void DestroyContainerReference(boost.numeric.ublas.lt* a) {
+  public static unsafe void DestroyContainerReference(boost.numeric.ublas.container_const_reference_identity* a) {
     Destroy(((boost.numeric.ublas.nonassignable_.nonassignable*)(a)));
   }
   /// <summary>
   /// Writes a copy of *t into the slot from Element and returns that slot, so the caller can keep
   /// writing to the same element.
   /// </summary>
-  public static unsafe float* InsertElement(boost.numeric.ublas.jr* a, uint i, uint j,  float* t) {
+  public static unsafe float* InsertElement(boost.numeric.ublas.matrix_float* a, uint i, uint j,  float* t) {
     float* tmp0 = Element(a, i, j) ;
     float* result = tmp0;
     *result = *t;
     return result;
   }
-  public static unsafe boost.numeric.ublas.kh.const_iterator1* MakeIterator1(boost.numeric.ublas.kh* a, boost.numeric.ublas.kh.const_iterator1* b) {
+  public static unsafe boost.numeric.ublas.identity_matrix.const_iterator1* MakeIterator1(boost.numeric.ublas.identity_matrix* a, boost.numeric.ublas.identity_matrix.const_iterator1* b) {
     // The field at byte offset 8 of the container is passed along with it.
     Construct(b, a, ((uint*)(((byte*)a)+ 8)));
     return b;
   }
   [return: MarshalAs(UnmanagedType.U1)]
-  public static unsafe bool NotEqual(boost.numeric.ublas.lv* a, boost.numeric.ublas.kh.const_iterator1* it) {
+  public static unsafe bool NotEqual(boost.numeric.ublas.identity_iterator1_base* a, boost.numeric.ublas.identity_matrix.const_iterator1* it) {
     // A null a stays null instead of being shifted. Otherwise the iterator is taken to start 5
     // bytes before a.
-    boost.numeric.ublas.kh.const_iterator1* tmp0 = ((boost.numeric.ublas.kh.const_iterator1*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
+    boost.numeric.ublas.identity_matrix.const_iterator1* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator1*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
     // True exactly when Equal reports the two iterators are not equal.
     byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
     return result!= 0;
   }
-  public static unsafe uint Index1(boost.numeric.ublas.kh.const_iterator2* a) {
+  public static unsafe uint Index1(boost.numeric.ublas.identity_matrix.const_iterator2* a) {
     // The row index at byte offset 4 (the column is at 8) is cast to uint, so a negative stored
     // value comes back as a large index.
     int tmp0 = *((int*)((byte*)a+ 4));
     return ((uint)(tmp0));
   }
-  public static unsafe uint Index2(boost.numeric.ublas.kh.const_iterator2* a) {
+  public static unsafe uint Index2(boost.numeric.ublas.identity_matrix.const_iterator2* a) {
     int tmp0 = *((int*)((byte*)a+ 8));
     return ((uint)(tmp0));
   }
   [return: MarshalAs(UnmanagedType.U1)]
-  public static unsafe bool NotEqual(boost.numeric.ublas.lw* a, boost.numeric.ublas.kh.const_iterator2* it) {
-    boost.numeric.ublas.kh.const_iterator2* tmp0 = ((boost.numeric.ublas.kh.const_iterator2*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
+  public static unsafe bool NotEqual(boost.numeric.ublas.identity_iterator2_base* a, boost.numeric.ublas.identity_matrix.const_iterator2* it) {
+    boost.numeric.ublas.identity_matrix.const_iterator2* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator2*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
     byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
     return result!= 0;
   }
-  public static unsafe boost.numeric.ublas.kh* GetContainer(boost.numeric.ublas.lt* a) {
+  public static unsafe boost.numeric.ublas.identity_matrix* GetContainer(boost.numeric.ublas.container_const_reference_identity* a) {
     // The first 4 bytes are read as the container's address, which only holds where pointers are
     // 32 bits wide.
     int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.kh*)(tmp0));
+    return ((boost.numeric.ublas.identity_matrix*)(tmp0));
   }
-  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ke* e, boost.numeric.ublas.dense_proxy_tag tag) {
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_prod_plus* e, boost.numeric.ublas.dense_proxy_tag tag) {
     AssignElements(v, e);
   }
-  public static unsafe boost.numeric.ublas.kh.const_iterator2* Begin2(boost.numeric.ublas.kh.const_iterator2* a, boost.numeric.ublas.kh.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
+  public static unsafe boost.numeric.ublas.identity_matrix.const_iterator2* Begin2(boost.numeric.ublas.identity_matrix.const_iterator2* a, boost.numeric.ublas.identity_matrix.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
     // Begin2 and End2 differ only in the last index: 0 here, Size2 of the container there. That
     // fixes the range as [0, Size2).
-    Find2(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(0)));
+    Find2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it))), a, 1, Index1(it), ((uint)(0)));
     return a;
   }
-  public static unsafe boost.numeric.ublas.kh.const_iterator2* End2(boost.numeric.ublas.kh.const_iterator2* a, boost.numeric.ublas.kh.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
-    Find2(GetContainer(((boost.numeric.ublas.lt*)(it))), a, 1, Index1(it), ((uint)(Size2(GetContainer(((boost.numeric.ublas.lt*)(it)))))));
+  public static unsafe boost.numeric.ublas.identity_matrix.const_iterator2* End2(boost.numeric.ublas.identity_matrix.const_iterator2* a, boost.numeric.ublas.identity_matrix.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
+    Find2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it))), a, 1, Index1(it), ((uint)(Size2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it)))))));
     return a;
   }
-  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.kl* e, boost.numeric.ublas.dense_proxy_tag tag) {
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_prod_float* e, boost.numeric.ublas.dense_proxy_tag tag) {
     AssignElements(v, e);
   }
-  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.jo* v, boost.numeric.ublas.ko* e, boost.numeric.ublas.dense_proxy_tag tag) {
+  public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_scalar2_multiplies_float* e, boost.numeric.ublas.dense_proxy_tag tag) {
     AssignElements(v, e);
   }
   public static unsafe void Fill( float* _First,  float* _Last,  float* _Val) {
@@ -101,7 +101,7 @@ internal partial class Module
     float tmp0 = ((float)(*t2));
     *t1 = tmp0;
   }
-  public static unsafe uint Index1(boost.numeric.ublas.kh.const_iterator1* a) {
+  public static unsafe uint Index1(boost.numeric.ublas.identity_matrix.const_iterator1* a) {
     int tmp0 = *((int*)((byte*)a+ 8));
     return ((uint)(tmp0));
   }
@@ -112,29 +112,29 @@ internal partial class Module
     // Ties return _Left; _Right wins only when strictly greater.
     return ((((uint)*_Left)< (uint)*_Right)? _Right : _Left);
   }
-  public static unsafe double GetElement(boost.numeric.ublas.jw* a, uint i, uint j) {
-    double tmp0 = MatrixProduct(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.kg*)(((byte*)a+ 4))), i, j);
+  public static unsafe double GetElement(boost.numeric.ublas.matrix_matrix_binary_double* a, uint i, uint j) {
+    double tmp0 = MatrixProduct(((boost.numeric.ublas.matrix_expression_ref_double*)(a)), ((boost.numeric.ublas.matrix_expression_ref_double*)(((byte*)a+ 4))), i, j);
     return tmp0;
   }
-  public static unsafe  float GetElement(boost.numeric.ublas.ki* a, uint i) {
-     float tmp0 = MatrixVectorProduct(((boost.numeric.ublas.kq*)(a)), ((boost.numeric.ublas.kr*)(((byte*)a+ 4))), i);
+  public static unsafe  float GetElement(boost.numeric.ublas.matrix_vector_binary1_float* a, uint i) {
+     float tmp0 = MatrixVectorProduct(((boost.numeric.ublas.matrix_expression_ref_const_float*)(a)), ((boost.numeric.ublas.vector_expression_ref_float*)(((byte*)a+ 4))), i);
     return tmp0;
   }
-  public static unsafe  float GetElement(boost.numeric.ublas.kj* a, uint i) {
+  public static unsafe  float GetElement(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* a, uint i) {
      // The second factor is read through the address stored at byte offset 4.
-     float tmp0 = Multiply(Reference(((boost.numeric.ublas.kn*)(a)), i),  ((float*)( *((int*)((byte*)a+ 4)))));
+     float tmp0 = Multiply(Reference(((boost.numeric.ublas.vector_reference_float*)(a)), i),  ((float*)( *((int*)((byte*)a+ 4)))));
     return tmp0;
   }
-  public static unsafe  float GetElement(boost.numeric.ublas.ks* a, uint i, uint j) {
+  public static unsafe  float GetElement(boost.numeric.ublas.matrix_unary2_trans_float* a, uint i, uint j) {
      // Indices are swapped, so GetElement(a, 1, 2) reads the stored element (2, 1).
-     float tmp0 = Dereference(Reference(((boost.numeric.ublas.ku*)(a)), j, i));
+     float tmp0 = Dereference(Reference(((boost.numeric.ublas.matrix_reference_float*)(a)), j, i));
     return tmp0;
   }
   public static unsafe void ScalarAssign( float* t1,  float* t2) {
     *t1 = *t2;
   }
-  public static unsafe double GetElement(boost.numeric.ublas.jx* a, uint i) {
-    double tmp0 = MatrixVectorProduct(((boost.numeric.ublas.kg*)(a)), ((boost.numeric.ublas.dw*)(((byte*)a+ 4))), i);
+  public static unsafe double GetElement(boost.numeric.ublas.matrix_vector_binary1_double* a, uint i) {
+    double tmp0 = MatrixVectorProduct(((boost.numeric.ublas.matrix_expression_ref_double*)(a)), ((boost.numeric.ublas.vector_expression_ref_double*)(((byte*)a+ 4))), i);
     return tmp0;
   }
   public static unsafe  float Multiply( float* t1,  float* t2) {
@@ -145,59 +145,59 @@ internal partial class Module
      float tmp0 = *t;
     return tmp0;
   }
-  public static unsafe  float* Reference(boost.numeric.ublas.ku* a, uint i, uint j) {
+  public static unsafe  float* Reference(boost.numeric.ublas.matrix_reference_float* a, uint i, uint j) {
      float* tmp0 = At(GetMatrix(a), i, j) ;
     return tmp0;
   }
-  public static unsafe  float* At(boost.numeric.ublas.jr* a, uint i, uint j) {
+  public static unsafe  float* At(boost.numeric.ublas.matrix_float* a, uint i, uint j) {
      // RowMajorIndex gets both indices with the ints at offsets 0 and 4; the element data starts at offset
      // 8.
      float* tmp0 = Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
     return tmp0;
   }
-  public static unsafe boost.numeric.ublas.jr* GetMatrix(boost.numeric.ublas.ku* a) {
+  public static unsafe boost.numeric.ublas.matrix_float* GetMatrix(boost.numeric.ublas.matrix_reference_float* a) {
     int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.jr*)(tmp0));
+    return ((boost.numeric.ublas.matrix_float*)(tmp0));
   }
-  public static unsafe boost.numeric.ublas.ky* GetData(boost.numeric.ublas.jr* a) {
+  public static unsafe boost.numeric.ublas.unbounded_array_float* GetData(boost.numeric.ublas.matrix_float* a) {
     byte* tmp0 = ((byte*)a+ 8);
-    return ((boost.numeric.ublas.ky*)(tmp0));
+    return ((boost.numeric.ublas.unbounded_array_float*)(tmp0));
   }
-  public static unsafe double* Reference(boost.numeric.ublas.kc* a, uint i, uint j) {
+  public static unsafe double* Reference(boost.numeric.ublas.matrix_reference_double* a, uint i, uint j) {
     double* tmp0 = At(GetMatrix(a), i, j) ;
     return tmp0;
   }
-  public static unsafe boost.numeric.ublas.kc* AsClosure(boost.numeric.ublas.kg* a) {
-    boost.numeric.ublas.kg* tmp0 = a;
-    return ((boost.numeric.ublas.kc*)(tmp0));
+  public static unsafe boost.numeric.ublas.matrix_reference_double* AsClosure(boost.numeric.ublas.matrix_expression_ref_double* a) {
+    boost.numeric.ublas.matrix_expression_ref_double* tmp0 = a;
+    return ((boost.numeric.ublas.matrix_reference_double*)(tmp0));
   }
-  public static unsafe uint Size1(boost.numeric.ublas.km* a) {
-    uint tmp0 = Size2((boost.numeric.ublas.jr*) *((int*)a));
+  public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_const_float* a) {
+    uint tmp0 = Size2((boost.numeric.ublas.matrix_float*) *((int*)a));
     return tmp0;
   }
-  public static unsafe  float* Reference(boost.numeric.ublas.km* a, uint i, uint j) {
+  public static unsafe  float* Reference(boost.numeric.ublas.matrix_reference_const_float* a, uint i, uint j) {
      float* tmp0 = At(GetMatrix(a), i, j) ;
     return tmp0;
   }
-  public static unsafe boost.numeric.ublas.km* AsClosure(boost.numeric.ublas.kq* a) {
-    boost.numeric.ublas.kq* tmp0 = a;
-    return ((boost.numeric.ublas.km*)(tmp0));
+  public static unsafe boost.numeric.ublas.matrix_reference_const_float* AsClosure(boost.numeric.ublas.matrix_expression_ref_const_float* a) {
+    boost.numeric.ublas.matrix_expression_ref_const_float* tmp0 = a;
+    return ((boost.numeric.ublas.matrix_reference_const_float*)(tmp0));
   }
-  public static unsafe double* At(boost.numeric.ublas.jz* a, uint i, uint j) {
+  public static unsafe double* At(boost.numeric.ublas.matrix_double* a, uint i, uint j) {
     double* tmp0 = Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
     return tmp0;
   }
-  public static unsafe boost.numeric.ublas.jz* GetMatrix(boost.numeric.ublas.kc* a) {
+  public static unsafe boost.numeric.ublas.matrix_double* GetMatrix(boost.numeric.ublas.matrix_reference_double* a) {
     int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.jz*)(tmp0));
+    return ((boost.numeric.ublas.matrix_double*)(tmp0));
   }
-  public static unsafe boost.numeric.ublas.jr* GetMatrix(boost.numeric.ublas.km* a) {
+  public static unsafe boost.numeric.ublas.matrix_float* GetMatrix(boost.numeric.ublas.matrix_reference_const_float* a) {
     int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.jr*)(tmp0));
+    return ((boost.numeric.ublas.matrix_float*)(tmp0));
   }
-  public static unsafe boost.numeric.ublas.ay* GetData(boost.numeric.ublas.jz* a) {
+  public static unsafe boost.numeric.ublas.unbounded_array_double* GetData(boost.numeric.ublas.matrix_double* a) {
     byte* tmp0 = ((byte*)a+ 8);
-    return ((boost.numeric.ublas.ay*)(tmp0));
+    return ((boost.numeric.ublas.unbounded_array_double*)(tmp0));
   }
   /// <summary>
   /// DegreesToRadiansCopy and RadiansToDegreesCopy are both derived from PiCopy and are reciprocals when PiCopy is nonzero. If PiCopy is 0,
@@ -213,40 +213,40 @@ internal partial class Module
   /// Zeroes both 8-byte doubles at offsets 0 and 8 and hands back the same pointer.
   /// </summary>
   [System.Runtime.CompilerServices.SpecialName]
-  public static unsafe global::azpl* InitComplex(global::azpl* value) {
+  public static unsafe global::complex_double* InitComplex(global::complex_double* value) {
     {
         *((double*)value)= 0;
         *((double*)(((byte*)value)+ 8))= 0;
     }
     return value;
   }
-  public static unsafe void DestroyIndexedIterator(boost.numeric.ublas.md* a) {
-    DestroyIteratorBase(((boost.numeric.ublas.me*)(a)));
+  public static unsafe void DestroyIndexedIterator(boost.numeric.ublas.indexed_iterator* a) {
+    DestroyIteratorBase(((boost.numeric.ublas.iterator_base*)(a)));
   }
   /// <summary>
   /// The tag only routes to the dense random-access overload; its value is not read.
   /// </summary>
-  public static unsafe double Evaluate(boost.numeric.ublas.mc* a) {
+  public static unsafe double Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_double* a) {
     boost.numeric.ublas.dense_random_access_iterator_tag tmp_iter_category;
     double tmp0 = Evaluate(a, tmp_iter_category);
     return tmp0;
   }
-  public static unsafe void DestroyIteratorBase(boost.numeric.ublas.me* a) {
+  public static unsafe void DestroyIteratorBase(boost.numeric.ublas.iterator_base* a) {
   }
   [System.Runtime.CompilerServices.SpecialName]
-  public static unsafe boost.numeric.ublas.md* PreIncrement(boost.numeric.ublas.md* iterator) {
-    PreIncrement(((boost.numeric.ublas.me*)(iterator)));
+  public static unsafe boost.numeric.ublas.indexed_iterator* PreIncrement(boost.numeric.ublas.indexed_iterator* iterator) {
+    PreIncrement(((boost.numeric.ublas.iterator_base*)(iterator)));
     return iterator;
   }
-  public static unsafe double Evaluate(boost.numeric.ublas.mc* a, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
-    double tmp0 = Norm2(((boost.numeric.ublas.dw*)(a)));
+  public static unsafe double Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_double* a, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
+    double tmp0 = Norm2(((boost.numeric.ublas.vector_expression_ref_double*)(a)));
     return tmp0;
   }
   /// <summary>
-  /// Returns the iterator unchanged, so the md overload leaves the position unchanged as well.
+  /// Returns the iterator unchanged, so the indexed_iterator overload leaves the position unchanged as well.
   /// </summary>
   [System.Runtime.CompilerServices.SpecialName]
-  public static unsafe boost.numeric.ublas.me* PreIncrement(boost.numeric.ublas.me* iterator) {
+  public static unsafe boost.numeric.ublas.iterator_base* PreIncrement(boost.numeric.ublas.iterator_base* iterator) {
     return iterator;
   }
   public static unsafe double SquareRoot(double* t) {

@@ -6,14 +6,14 @@ internal partial class Module
     /// Advances by one 16-byte element. The step must match the element size of the container, or
     /// the iterator will land mid-element.
     /// </summary>
-    public static unsafe std.bc.const_iterator* Increment(std.bc.const_iterator* _This)
+    public static unsafe std.vector_vector_int.const_iterator* Increment(std.vector_vector_int.const_iterator* _This)
     {
         *(int*)_This = *(int*)_This + 16;
         return _This;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool NotEqual(std.bc.const_iterator* _This, std.bc.const_iterator* _Right)
+    public static unsafe bool NotEqual(std.vector_vector_int.const_iterator* _This, std.vector_vector_int.const_iterator* _Right)
     {
         return !Equal(_This, _Right);
     }
@@ -21,14 +21,14 @@ internal partial class Module
     /// <summary>
     /// Steps 28 bytes, the same element stride used by Allocate and Increment.
     /// </summary>
-    public static unsafe std.be.const_iterator* Increment(std.be.const_iterator* _This)
+    public static unsafe std.vector_face.const_iterator* Increment(std.vector_face.const_iterator* _This)
     {
         *(int*)_This = *(int*)_This + 28;
         return _This;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool NotEqual(std.be.const_iterator* _This, std.be.const_iterator* _Right)
+    public static unsafe bool NotEqual(std.vector_face.const_iterator* _This, std.vector_face.const_iterator* _Right)
     {
         return !Equal(_This, _Right);
     }
@@ -36,14 +36,14 @@ internal partial class Module
     /// <summary>
     /// Steps 96 bytes per element.
     /// </summary>
-    public static unsafe std.dn.const_iterator* Increment(std.dn.const_iterator* _This)
+    public static unsafe std.vector_block.const_iterator* Increment(std.vector_block.const_iterator* _This)
     {
         *(int*)_This = *(int*)_This + 96;
         return _This;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool NotEqual(std.dn.const_iterator* _This, std.dn.const_iterator* _Right)
+    public static unsafe bool NotEqual(std.vector_block.const_iterator* _This, std.vector_block.const_iterator* _Right)
     {
         return !Equal(_This, _Right);
     }
@@ -51,68 +51,68 @@ internal partial class Module
     /// <summary>
     /// Moves the iterator backwards by passing the negated offset to Advance.
     /// </summary>
-    public static unsafe std.dj.iterator* Retreat(std.dj.iterator* _This, int _Off)
+    public static unsafe std.vector_intersection_point.iterator* Retreat(std.vector_intersection_point.iterator* _This, int _Off)
     {
-        std.dj.iterator* _Result = Advance(_This, -_Off);
+        std.vector_intersection_point.iterator* _Result = Advance(_This, -_Off);
         return _Result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(std.av.const_iterator* _This, std.av.const_iterator* _Right)
+    public static unsafe bool Equal(std.vector_int.const_iterator* _This, std.vector_int.const_iterator* _Right)
     {
         return *(int*)_This == *(int*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(std.ba.const_iterator* _This, std.ba.const_iterator* _Right)
+    public static unsafe bool Equal(std.vector_ublas_vector.const_iterator* _This, std.vector_ublas_vector.const_iterator* _Right)
     {
         return *(int*)_This == *(int*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(std.bc.const_iterator* _This, std.bc.const_iterator* _Right)
+    public static unsafe bool Equal(std.vector_vector_int.const_iterator* _This, std.vector_vector_int.const_iterator* _Right)
     {
         return *(int*)_This == *(int*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(std.be.const_iterator* _This, std.be.const_iterator* _Right)
+    public static unsafe bool Equal(std.vector_face.const_iterator* _This, std.vector_face.const_iterator* _Right)
     {
         return *(int*)_This == *(int*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(std.dn.const_iterator* _This, std.dn.const_iterator* _Right)
+    public static unsafe bool Equal(std.vector_block.const_iterator* _This, std.vector_block.const_iterator* _Right)
     {
         return *(int*)_This == *(int*)_Right;
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ds* e, boost.numeric.ublas.dense_proxy_tag tag)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_plus* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         AssignElements(v, e);
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e, boost.numeric.ublas.dense_proxy_tag tag)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_double* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         AssignElements(v, e);
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.dt* e, boost.numeric.ublas.dense_proxy_tag tag)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_scalar2_divides* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         AssignElements(v, e);
     }
 
-    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.du* e, boost.numeric.ublas.dense_proxy_tag tag)
+    public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_minus* e, boost.numeric.ublas.dense_proxy_tag tag)
     {
         AssignElements(v, e);
     }
 
-    public static unsafe int* DistanceType(std.dj.iterator iterator)
+    public static unsafe int* DistanceType(std.vector_intersection_point.iterator iterator)
     {
         return null;
     }
 
-    public static unsafe intersection_point* ElementType(std.dj.iterator iterator)
+    public static unsafe intersection_point* ElementType(std.vector_intersection_point.iterator iterator)
     {
         return null;
     }
@@ -145,9 +145,9 @@ internal partial class Module
     {
     }
 
-    public static unsafe double GetElement(boost.numeric.ublas.dl* p, uint i)
+    public static unsafe double GetElement(boost.numeric.ublas.vector_binary_scalar2_multiplies* p, uint i)
     {
-        double _Result = Multiply(Reference((boost.numeric.ublas.dq*)p, i), (double*)*(int*)((nint)p + 4));
+        double _Result = Multiply(Reference((boost.numeric.ublas.vector_reference_double*)p, i), (double*)*(int*)((nint)p + 4));
         return _Result;
     }
 
@@ -162,25 +162,25 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* _Def, std.dj.iterator* iterator)
+    public static unsafe std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* _Def, std.vector_intersection_point.iterator* iterator)
     {
         return _Def;
     }
 
-    public static unsafe void Rotate(std.dj.iterator _First, std.dj.iterator _Mid, std.dj.iterator _Last, std.random_access_iterator_tag tag)
+    public static unsafe void Rotate(std.vector_intersection_point.iterator _First, std.vector_intersection_point.iterator _Mid, std.vector_intersection_point.iterator _Last, std.random_access_iterator_tag tag)
     {
         Rotate(_First, _Mid, _Last, DistanceType(_First), ElementType(_First));
     }
 
-    public static unsafe double GetElement(boost.numeric.ublas.dh* p, uint i)
+    public static unsafe double GetElement(boost.numeric.ublas.vector_binary_scalar2_divides* p, uint i)
     {
-        double _Result = Divides(Reference((boost.numeric.ublas.dq*)p, i), (double*)*(int*)((nint)p + 4));
+        double _Result = Divides(Reference((boost.numeric.ublas.vector_reference_double*)p, i), (double*)*(int*)((nint)p + 4));
         return _Result;
     }
 
-    public static unsafe double GetElement(boost.numeric.ublas.di* p, uint i)
+    public static unsafe double GetElement(boost.numeric.ublas.vector_binary_minus* p, uint i)
     {
-        double _Result = Minus(Reference((boost.numeric.ublas.dq*)p, i), Reference((boost.numeric.ublas.dq*)((nint)p + 4), i));
+        double _Result = Minus(Reference((boost.numeric.ublas.vector_reference_double*)p, i), Reference((boost.numeric.ublas.vector_reference_double*)((nint)p + 4), i));
         return _Result;
     }
 
@@ -201,9 +201,9 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe double GetElement(boost.numeric.ublas.cz* p, uint i)
+    public static unsafe double GetElement(boost.numeric.ublas.vector_binary_scalar1_multiplies* p, uint i)
     {
-        double _Result = Multiply((double*)*(int*)p, Reference((boost.numeric.ublas.dq*)((nint)p + 4), i));
+        double _Result = Multiply((double*)*(int*)p, Reference((boost.numeric.ublas.vector_reference_double*)((nint)p + 4), i));
         return _Result;
     }
 
@@ -254,7 +254,7 @@ internal partial class Module
 
     public static unsafe std._DebugHeapString* Construct(std._DebugHeapString* _This)
     {
-        InitEmpty((std.ak*)_This);
+        InitEmpty((std.basic_string_debug_heap*)_This);
         return _This;
     }
 
@@ -281,7 +281,7 @@ internal partial class Module
     /// The sign of the field at +20 chooses the release routine. Positive uses free, negative uses
     /// delete_array, and zero releases nothing.
     /// </summary>
-    public static unsafe void Tidy(std.n* _This)
+    public static unsafe void Tidy(std.ctype* _This)
     {
         if (0 < *(int*)((nint)_This + 20)) {
             free((void*)*(int*)((nint)_This + 16));
@@ -290,13 +290,13 @@ internal partial class Module
         }
     }
 
-    public static unsafe sbyte ToLower(std.n* _This, sbyte _Ch)
+    public static unsafe sbyte ToLower(std.ctype* _This, sbyte _Ch)
     {
         sbyte _Result = (sbyte)_Tolower((byte)_Ch, (_Ctypevec*)((nint)_This + 8));
         return _Result;
     }
 
-    public static unsafe sbyte* ToLower(std.n* _This, sbyte* _First, sbyte* _Last)
+    public static unsafe sbyte* ToLower(std.ctype* _This, sbyte* _First, sbyte* _Last)
     {
         for (; _First != _Last; ++_First) {
             *_First = (sbyte)_Tolower((byte)(*_First), (_Ctypevec*)((nint)_This + 8));
@@ -304,13 +304,13 @@ internal partial class Module
         return _First;
     }
 
-    public static unsafe sbyte ToUpper(std.n* _This, sbyte _Ch)
+    public static unsafe sbyte ToUpper(std.ctype* _This, sbyte _Ch)
     {
         sbyte _Result = (sbyte)_Toupper((byte)_Ch, (_Ctypevec*)((nint)_This + 8));
         return _Result;
     }
 
-    public static unsafe sbyte* ToUpper(std.n* _This, sbyte* _First, sbyte* _Last)
+    public static unsafe sbyte* ToUpper(std.ctype* _This, sbyte* _First, sbyte* _Last)
     {
         for (; _First != _Last; ++_First) {
             *_First = (sbyte)_Toupper((byte)(*_First), (_Ctypevec*)((nint)_This + 8));
@@ -318,7 +318,7 @@ internal partial class Module
         return _First;
     }
 
-    public static unsafe sbyte Widen(std.n* _This, sbyte _Byte)
+    public static unsafe sbyte Widen(std.ctype* _This, sbyte _Byte)
     {
         return _Byte;
     }
@@ -326,18 +326,18 @@ internal partial class Module
     /// <summary>
     /// Copies the range byte for byte without conversion and returns _Last.
     /// </summary>
-    public static unsafe sbyte* Widen(std.n* _This, sbyte* _First, sbyte* _Last, sbyte* _Dest)
+    public static unsafe sbyte* Widen(std.ctype* _This, sbyte* _First, sbyte* _Last, sbyte* _Dest)
     {
         memcpy((void*)_Dest, (void*)_First, (uint)((nint)_Last - (nint)_First));
         return _Last;
     }
 
-    public static unsafe sbyte Narrow(std.n* _This, sbyte _Ch, sbyte fallback)
+    public static unsafe sbyte Narrow(std.ctype* _This, sbyte _Ch, sbyte fallback)
     {
         return _Ch;
     }
 
-    public static unsafe sbyte* Narrow(std.n* _This, sbyte* _First, sbyte* _Last, sbyte fallback, sbyte* _Dest)
+    public static unsafe sbyte* Narrow(std.ctype* _This, sbyte* _First, sbyte* _Last, sbyte fallback, sbyte* _Dest)
     {
         memcpy((void*)_Dest, (void*)_First, (uint)((nint)_Last - (nint)_First));
         return _Last;
@@ -374,9 +374,9 @@ internal partial class Module
         return _Oldprec;
     }
 
-    public static unsafe void Destroy(std.aa.sentry* _This)
+    public static unsafe void Destroy(std.basic_istream.sentry* _This)
     {
-        Destroy((std.aa._Sentry_base*)_This);
+        Destroy((std.basic_istream._Sentry_base*)_This);
     }
 
     /// <summary>
@@ -502,70 +502,70 @@ internal partial class Module
     /// <summary>
     /// Destroys the member at +100, then its base part.
     /// </summary>
-    public static unsafe void DestroyComplete(std.gp* This)
+    public static unsafe void DestroyComplete(std.basic_ifstream* This)
     {
-        Destroy((std.gp*)((nint)This + 100));
-        Destroy((std.ao*)((nint)This + 100));
+        Destroy((std.basic_ifstream*)((nint)This + 100));
+        Destroy((std.basic_ios*)((nint)This + 100));
     }
 
-    public static unsafe void Destroy(boost.algorithm.detail.gm* _This)
+    public static unsafe void Destroy(boost.algorithm.detail.is_any_ofF* _This)
     {
-        Destroy((std.gq*)_This);
+        Destroy((std.set_char*)_This);
     }
 
-    public static unsafe void Destroy(std.gq* _This)
+    public static unsafe void Destroy(std.set_char* _This)
     {
-        Destroy((std.hc*)_This);
+        Destroy((std.tree_set_char*)_This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.gu* This)
+    public static unsafe void Destroy(boost.numeric.ublas.scalar_expression_norm_2_double* This)
     {
-        Destroy((boost.numeric.ublas.hd*)This);
+        Destroy((boost.numeric.ublas.ublas_expression_norm_2_double*)This);
     }
 
-    public static unsafe std.g* Assign(std.g* _This, std.g* _Right)
+    public static unsafe std.basic_string* Assign(std.basic_string* _This, std.basic_string* _Right)
     {
-        std.g* _Result = AssignContents(_This, _Right);
+        std.basic_string* _Result = AssignContents(_This, _Right);
         return _Result;
     }
 
-    public static unsafe uint Find(std.g* _This, sbyte* _Ptr, uint _Off)
+    public static unsafe uint Find(std.basic_string* _This, sbyte* _Ptr, uint _Off)
     {
         uint _Result = Find(_This, _Ptr, _Off, Length(_Ptr));
         return _Result;
     }
 
-    public static unsafe std.g* Substring(std.g* _Right, std.g* _This, uint _Off, uint _Count)
+    public static unsafe std.basic_string* Substring(std.basic_string* _Right, std.basic_string* _This, uint _Off, uint _Count)
     {
         Assign(_This, _Right, _Off, _Count);
         return _This;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool IsOk(std.aa.sentry* _This)
+    public static unsafe bool IsOk(std.basic_istream.sentry* _This)
     {
         return *(byte*)((nint)_This + 4) != 0;
     }
 
-    public static unsafe int Overflow(std.ap* _This, int meta)
+    public static unsafe int Overflow(std.basic_streambuf* _This, int meta)
     {
         int _Result = EndOfFile();
         return _Result;
     }
 
-    public static unsafe int PutBackFail(std.ap* _This, int meta)
+    public static unsafe int PutBackFail(std.basic_streambuf* _This, int meta)
     {
         int _Result = EndOfFile();
         return _Result;
     }
 
-    public static unsafe int ShowManyChars(std.ap* _This)
+    public static unsafe int ShowManyChars(std.basic_streambuf* _This)
     {
         int _Result = 0;
         return _Result;
     }
 
-    public static unsafe int Underflow(std.ap* _This)
+    public static unsafe int Underflow(std.basic_streambuf* _This)
     {
         int _Result = EndOfFile();
         return _Result;
@@ -574,55 +574,55 @@ internal partial class Module
     /// <summary>
     /// Seeking is not supported here; the result always carries _BADOFF.
     /// </summary>
-    public static unsafe std.an* SeekOffset(std.ap* _This, std.an* _After, int offset, int way, int mode)
+    public static unsafe std.fpos* SeekOffset(std.basic_streambuf* _This, std.fpos* _After, int offset, int way, int mode)
     {
         Construct(_After, _BADOFF);
         return _After;
     }
 
-    public static unsafe std.an* SeekPosition(std.ap* _This, std.an* _After, std.an position, int mode)
+    public static unsafe std.fpos* SeekPosition(std.basic_streambuf* _This, std.fpos* _After, std.fpos position, int mode)
     {
         Construct(_After, _BADOFF);
         return _After;
     }
 
-    public static unsafe std.ap* SetBuffer(std.ap* _This, sbyte* buffer, int count)
+    public static unsafe std.basic_streambuf* SetBuffer(std.basic_streambuf* _This, sbyte* buffer, int count)
     {
         return _This;
     }
 
-    public static unsafe int Sync(std.ap* _This)
+    public static unsafe int Sync(std.basic_streambuf* _This)
     {
         int _Result = 0;
         return _Result;
     }
 
-    public static unsafe void Imbue(std.ap* _This, std.locale* loc)
+    public static unsafe void Imbue(std.basic_streambuf* _This, std.locale* loc)
     {
     }
 
-    public static unsafe void Resize(std.av* This, uint _Newsize)
+    public static unsafe void Resize(std.vector_int* This, uint _Newsize)
     {
         Resize(This, _Newsize, 0);
     }
 
-    public static unsafe void Destroy(std.gy* _This)
+    public static unsafe void Destroy(std.vector_circle* _This)
     {
         Tidy(_This);
     }
 
-    public static unsafe void Destroy(std.dm* This)
+    public static unsafe void Destroy(std.vector_fault* This)
     {
         Tidy(This);
     }
 
-    public static unsafe std.dm.iterator* End(std.dm* _This, std.dm.iterator* _Result)
+    public static unsafe std.vector_fault.iterator* End(std.vector_fault* _This, std.vector_fault.iterator* _Result)
     {
         Construct(_Result, (fault*)*(int*)((nint)_This + 8));
         return _Result;
     }
 
-    public static unsafe void Clear(std.dm* This)
+    public static unsafe void Clear(std.vector_fault* This)
     {
         Tidy(This);
     }
@@ -631,9 +631,9 @@ internal partial class Module
     /// Only acts when a file is attached at +88. A null buffer with zero count selects a different
     /// buffering mode than a caller-supplied buffer does. Returns null on failure.
     /// </summary>
-    public static unsafe std.ap* SetBuffer(std.ha* _This, sbyte* _Buffer, int _Count)
+    public static unsafe std.basic_streambuf* SetBuffer(std.basic_filebuf* _This, sbyte* _Buffer, int _Count)
     {
-        std.ha* _Result = null;
+        std.basic_filebuf* _Result = null;
         if (*(int*)((nint)_This + 88) != 0) {
             int _Mode;
             if (_Buffer == null && _Count == 0)
@@ -644,88 +644,88 @@ internal partial class Module
                 _Result = _This;
             }
         }
-        return (std.ap*)_Result;
+        return (std.basic_streambuf*)_Result;
     }
 
-    public static unsafe void Imbue(std.ha* _This, std.locale* _Loc)
+    public static unsafe void Imbue(std.basic_filebuf* _This, std.locale* _Loc)
     {
         InitConverter(_This, UseFacet(_Loc));
     }
 
-    public static unsafe void Destroy(std.gn* _This)
+    public static unsafe void Destroy(std.vector_string* _This)
     {
         Tidy(_This);
     }
 
-    public static unsafe std.gn.iterator* Begin(std.gn* _This, std.gn.iterator* _Result)
+    public static unsafe std.vector_string.iterator* Begin(std.vector_string* _This, std.vector_string.iterator* _Result)
     {
-        Construct(_Result, (std.g*)*(int*)((nint)_This + 4));
+        Construct(_Result, (std.basic_string*)*(int*)((nint)_This + 4));
         return _Result;
     }
 
-    public static unsafe std.gn.iterator* End(std.gn* _This, std.gn.iterator* _Result)
+    public static unsafe std.vector_string.iterator* End(std.vector_string* _This, std.vector_string.iterator* _Result)
     {
-        Construct(_Result, (std.g*)*(int*)((nint)_This + 8));
+        Construct(_Result, (std.basic_string*)*(int*)((nint)_This + 8));
         return _Result;
     }
 
-    public static unsafe void Clear(std.gn* _This)
+    public static unsafe void Clear(std.vector_string* _This)
     {
         Tidy(_This);
     }
 
-    public static unsafe void Destroy(std.hc* _This)
+    public static unsafe void Destroy(std.tree_set_char* _This)
     {
         Tidy(_This);
     }
 
-    public static unsafe std.g* Dereference(std.gn.iterator* _This)
+    public static unsafe std.basic_string* Dereference(std.vector_string.iterator* _This)
     {
-        std.g* _Result = Dereference((std.gn.const_iterator*)_This);
+        std.basic_string* _Result = Dereference((std.vector_string.const_iterator*)_This);
         return _Result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool NotEqual(std.gn.const_iterator* _This, std.gn.const_iterator* _Right)
+    public static unsafe bool NotEqual(std.vector_string.const_iterator* _This, std.vector_string.const_iterator* _Right)
     {
         return !Equal(_This, _Right);
     }
 
-    public static unsafe fault* Dereference(std.dm.iterator* This)
+    public static unsafe fault* Dereference(std.vector_fault.iterator* This)
     {
         fault* _Result = ConstDereference(This);
         return _Result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool NotEqual(std.dm.const_iterator* This, std.dm.const_iterator* _Right)
+    public static unsafe bool NotEqual(std.vector_fault.const_iterator* This, std.vector_fault.const_iterator* _Right)
     {
         return !Equal(This, _Right);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.hd* This)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_norm_2_double* This)
     {
     }
 
-    public static unsafe std.aj* Construct(std.aj* This)
+    public static unsafe std.debug_heap_allocator* Construct(std.debug_heap_allocator* This)
     {
-        Construct((std.ai*)This);
+        Construct((std.allocator_char*)This);
         return This;
     }
 
-    public static unsafe void DestroyComplete(std.u* This)
+    public static unsafe void DestroyComplete(std.basic_ostream* This)
     {
-        Destroy((std.u*)((nint)This + 4));
-        Destroy((std.ao*)((nint)This + 4));
+        Destroy((std.basic_ostream*)((nint)This + 4));
+        Destroy((std.basic_ios*)((nint)This + 4));
     }
 
-    public static unsafe void DestroyComplete(std.aa* This)
+    public static unsafe void DestroyComplete(std.basic_istream* This)
     {
-        Destroy((std.aa*)((nint)This + 8));
-        Destroy((std.ao*)((nint)This + 8));
+        Destroy((std.basic_istream*)((nint)This + 8));
+        Destroy((std.basic_ios*)((nint)This + 8));
     }
 
-    public static unsafe std.g.iterator* Begin(std.g* _This, std.g.iterator* _Result)
+    public static unsafe std.basic_string.iterator* Begin(std.basic_string* _This, std.basic_string.iterator* _Result)
     {
         Construct(_Result, Data(_This));
         return _Result;
@@ -736,7 +736,7 @@ internal partial class Module
     /// match offset from the start of the buffer, or npos when there is no match. The field at +20 is
     /// used as the current length.
     /// </summary>
-    public static unsafe uint Find(std.g* _This, sbyte* _Ptr, uint _Off, uint _Count)
+    public static unsafe uint Find(std.basic_string* _This, sbyte* _Ptr, uint _Off, uint _Count)
     {
         // An empty pattern matches at _Off whenever _Off is within the length, including exactly
         // at the end. For example, length 5 with _Off 5 returns 5.
@@ -772,7 +772,7 @@ internal partial class Module
     /// Appends _Count copies of _Ch. If the length at +20 plus _Count would reach MaxStringLength, ThrowLengthError is called
     /// before any growth.
     /// </summary>
-    public static unsafe std.ak* Append(std.ak* _This, uint _Count, sbyte _Ch)
+    public static unsafe std.basic_string_debug_heap* Append(std.basic_string_debug_heap* _This, uint _Count, sbyte _Ch)
     {
         if ((uint)((int)MaxStringLength - *(int*)((nint)_This + 20)) <= _Count) {
             ThrowLengthError((std._String_base*)_This);
@@ -790,13 +790,13 @@ internal partial class Module
         return _This;
     }
 
-    public static unsafe std.ak.iterator* Begin(std.ak* _This, std.ak.iterator* _Result)
+    public static unsafe std.basic_string_debug_heap.iterator* Begin(std.basic_string_debug_heap* _This, std.basic_string_debug_heap.iterator* _Result)
     {
         Construct(_Result, Data(_This));
         return _Result;
     }
 
-    public static unsafe sbyte* Element(std.ak* _This, uint _Off)
+    public static unsafe sbyte* Element(std.basic_string_debug_heap* _This, uint _Off)
     {
         sbyte* _Result = (sbyte*)((nint)Data(_This) + (int)_Off);
         return _Result;
@@ -806,11 +806,11 @@ internal partial class Module
     /// Release for storage whose element count is (end - begin) shifted right by 5, which is 32
     /// bytes per element.
     /// </summary>
-    public static unsafe void Tidy(std.gy* This)
+    public static unsafe void Tidy(std.vector_circle* This)
     {
         if (*(int*)((nint)This + 4) != 0) {
             DestroyRange(This, *(int*)((nint)This + 4), *(int*)((nint)This + 8));
-            Deallocate((std.hj*)This, *(int*)((nint)This + 4), (uint)(*(int*)((nint)This + 12) - *(int*)((nint)This + 4) >> 5));
+            Deallocate((std.allocator_circle*)This, *(int*)((nint)This + 4), (uint)(*(int*)((nint)This + 12) - *(int*)((nint)This + 4) >> 5));
         }
         *(int*)((nint)This + 4) = 0;
         *(int*)((nint)This + 8) = 0;
@@ -820,7 +820,7 @@ internal partial class Module
     /// <summary>
     /// Capacity in elements, not bytes. No storage gives 0, and 1680 bytes give 10.
     /// </summary>
-    public static unsafe uint Capacity(std.dm* This)
+    public static unsafe uint Capacity(std.vector_fault* This)
     {
         int _Result;
         if (*(int*)((nint)This + 4) == 0)
@@ -835,7 +835,7 @@ internal partial class Module
     /// result (zero capacity) leaves a valid empty container.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.dm* This, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_fault* This, uint _Capacity)
     {
         *(int*)((nint)This + 4) = 0;
         *(int*)((nint)This + 8) = 0;
@@ -848,7 +848,7 @@ internal partial class Module
             if (MaxSize(This) < _Capacity) {
                 ThrowLengthError(This);
             } else {
-                *(int*)((nint)This + 4) = Allocate((std.gz*)This, _Capacity);
+                *(int*)((nint)This + 4) = Allocate((std.allocator_fault*)This, _Capacity);
                 *(int*)((nint)This + 8) = *(int*)((nint)This + 4);
                 *(int*)((nint)This + 12) = *(int*)((nint)This + 4) + (int)_Capacity * 168;
             }
@@ -862,11 +862,11 @@ internal partial class Module
     /// pointers are zeroed afterwards even when nothing was allocated, so calling this twice does
     /// no harm.
     /// </summary>
-    public static unsafe void Tidy(std.dm* This)
+    public static unsafe void Tidy(std.vector_fault* This)
     {
         if (*(int*)((nint)This + 4) != 0) {
             DestroyRange(This, *(int*)((nint)This + 4), *(int*)((nint)This + 8));
-            Deallocate((std.gz*)This, *(int*)((nint)This + 4), (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 168));
+            Deallocate((std.allocator_fault*)This, *(int*)((nint)This + 4), (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 168));
         }
         *(int*)((nint)This + 4) = 0;
         *(int*)((nint)This + 8) = 0;
@@ -877,29 +877,29 @@ internal partial class Module
     /// Fills _Count elements starting at _Ptr with _Val and returns the position just past them, at
     /// _Ptr + _Count * 168 bytes.
     /// </summary>
-    public static unsafe fault* UninitializedFill(std.dm* This, fault* _Ptr, uint _Count, fault* _Val)
+    public static unsafe fault* UninitializedFill(std.vector_fault* This, fault* _Ptr, uint _Count, fault* _Val)
     {
-        UninitializedFill(_Ptr, _Count, _Val, (std.gz*)This);
+        UninitializedFill(_Ptr, _Count, _Val, (std.allocator_fault*)This);
         fault* _Result = (fault*)((nint)_Ptr + (int)(_Count * 168u));
         return _Result;
     }
 
-    public static unsafe std.he* Construct(std.he* This, std.gz* _Al)
+    public static unsafe std.vector_val_fault* Construct(std.vector_val_fault* This, std.allocator_fault* _Al)
     {
-        Construct((std.gz*)This);
+        Construct((std.allocator_fault*)This);
         return This;
     }
 
-    public static unsafe std.gz* Construct(std.gz* This)
+    public static unsafe std.allocator_fault* Construct(std.allocator_fault* This)
     {
         return This;
     }
 
     /// <summary>
-    /// Same scheme as Allocate(std.dm*), for 28-byte elements. Capacity 4 spans 112 bytes.
+    /// Same scheme as Allocate(std.vector_fault*), for 28-byte elements. Capacity 4 spans 112 bytes.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.gn* This, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_string* This, uint _Capacity)
     {
         *(int*)((nint)This + 4) = 0;
         *(int*)((nint)This + 8) = 0;
@@ -911,7 +911,7 @@ internal partial class Module
             if (MaxSize(This) < _Capacity) {
                 ThrowLengthError(This);
             } else {
-                *(int*)((nint)This + 4) = Allocate((std.hb*)This, _Capacity);
+                *(int*)((nint)This + 4) = Allocate((std.allocator_string*)This, _Capacity);
                 *(int*)((nint)This + 8) = *(int*)((nint)This + 4);
                 *(int*)((nint)This + 12) = *(int*)((nint)This + 4) + (int)_Capacity * 28;
             }
@@ -924,47 +924,47 @@ internal partial class Module
     /// Release for the 28-byte element storage. The pointers are reset to zero afterwards in every
     /// case.
     /// </summary>
-    public static unsafe void Tidy(std.gn* This)
+    public static unsafe void Tidy(std.vector_string* This)
     {
         if (*(int*)((nint)This + 4) != 0) {
             DestroyStrings(This, *(int*)((nint)This + 4), *(int*)((nint)This + 8));
-            Deallocate((std.hb*)This, *(int*)((nint)This + 4), (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 28));
+            Deallocate((std.allocator_string*)This, *(int*)((nint)This + 4), (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 28));
         }
         *(int*)((nint)This + 4) = 0;
         *(int*)((nint)This + 8) = 0;
         *(int*)((nint)This + 12) = 0;
     }
 
-    public static unsafe std.hg* Construct(std.hg* This, std.hb* _Al)
+    public static unsafe std.vector_val_string* Construct(std.vector_val_string* This, std.allocator_string* _Al)
     {
-        Construct((std.hb*)This);
+        Construct((std.allocator_string*)This);
         return This;
     }
 
-    public static unsafe std.hb* Construct(std.hb* This)
+    public static unsafe std.allocator_string* Construct(std.allocator_string* This)
     {
         return This;
     }
 
-    public static unsafe std.gn.iterator* Construct(std.gn.iterator* This, std.g* _Ptr)
+    public static unsafe std.vector_string.iterator* Construct(std.vector_string.iterator* This, std.basic_string* _Ptr)
     {
-        Construct((std.gn.const_iterator*)This, _Ptr);
+        Construct((std.vector_string.const_iterator*)This, _Ptr);
         return This;
     }
 
-    public static unsafe std.gn.iterator* Increment(std.gn.iterator* This)
+    public static unsafe std.vector_string.iterator* Increment(std.vector_string.iterator* This)
     {
         *(int*)This = *(int*)This + 28;
         return This;
     }
 
-    public static unsafe std.g* Dereference(std.gn.const_iterator* _This)
+    public static unsafe std.basic_string* Dereference(std.vector_string.const_iterator* _This)
     {
-        return (std.g*)*(int*)_This;
+        return (std.basic_string*)*(int*)_This;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(std.gn.const_iterator* _This, std.gn.const_iterator* _Right)
+    public static unsafe bool Equal(std.vector_string.const_iterator* _This, std.vector_string.const_iterator* _Right)
     {
         return *(int*)_This == *(int*)_Right;
     }
@@ -972,14 +972,14 @@ internal partial class Module
     /// <summary>
     /// Steps 168 bytes, matching the stride in Allocate and Tidy.
     /// </summary>
-    public static unsafe std.dm.iterator* Increment(std.dm.iterator* This)
+    public static unsafe std.vector_fault.iterator* Increment(std.vector_fault.iterator* This)
     {
         *(int*)This = *(int*)This + 168;
         return This;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(std.dm.const_iterator* _This, std.dm.const_iterator* _Right)
+    public static unsafe bool Equal(std.vector_fault.const_iterator* _This, std.vector_fault.const_iterator* _Right)
     {
         return *(int*)_This == *(int*)_Right;
     }
@@ -987,7 +987,7 @@ internal partial class Module
     /// <summary>
     /// Records _Off and sets the position and state fields to _Fpz and InitialState.
     /// </summary>
-    public static unsafe std.an* Construct(std.an* This, int _Off)
+    public static unsafe std.fpos* Construct(std.fpos* This, int _Off)
     {
         *(int*)This = _Off;
         *(long*)((nint)This + 8) = _Fpz;
@@ -995,7 +995,7 @@ internal partial class Module
         return This;
     }
 
-    public static unsafe std.an* Construct(std.an* This, int _State, long _Fileposition)
+    public static unsafe std.fpos* Construct(std.fpos* This, int _State, long _Fileposition)
     {
         *(int*)This = 0;
         *(long*)((nint)This + 8) = _Fileposition;
@@ -1003,13 +1003,13 @@ internal partial class Module
         return This;
     }
 
-    public static unsafe int State(std.an* _This)
+    public static unsafe int State(std.fpos* _This)
     {
         int _Result = *(int*)((nint)_This + 16);
         return _Result;
     }
 
-    public static unsafe long FilePosition(std.an* _This)
+    public static unsafe long FilePosition(std.fpos* _This)
     {
         long _Result = *(long*)((nint)_This + 8);
         return _Result;
@@ -1018,13 +1018,13 @@ internal partial class Module
     /// <summary>
     /// Sum of the offset field and the 64-bit position, truncated to int.
     /// </summary>
-    public static unsafe int ToOffset(std.an* _This)
+    public static unsafe int ToOffset(std.fpos* _This)
     {
         int _Result = *(int*)_This + (int)(*(long*)((nint)_This + 8));
         return _Result;
     }
 
-    public static unsafe int ConvertIn(std.hf* _This, int* state, sbyte* _First1, sbyte* last1, sbyte** _Mid1, sbyte* _First2, sbyte* last2, sbyte** _Mid2)
+    public static unsafe int ConvertIn(std.codecvt* _This, int* state, sbyte* _First1, sbyte* last1, sbyte** _Mid1, sbyte* _First2, sbyte* last2, sbyte** _Mid2)
     {
         *_Mid1 = _First1;
         *_Mid2 = _First2;
@@ -1032,7 +1032,7 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe int ConvertOut(std.hf* _This, int* state, sbyte* _First1, sbyte* last1, sbyte** _Mid1, sbyte* _First2, sbyte* last2, sbyte** _Mid2)
+    public static unsafe int ConvertOut(std.codecvt* _This, int* state, sbyte* _First1, sbyte* last1, sbyte** _Mid1, sbyte* _First2, sbyte* last2, sbyte** _Mid2)
     {
         *_Mid1 = _First1;
         *_Mid2 = _First2;
@@ -1040,7 +1040,7 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe int Unshift(std.hf* _This, int* state, sbyte* first, sbyte* last, sbyte** next)
+    public static unsafe int Unshift(std.codecvt* _This, int* state, sbyte* first, sbyte* last, sbyte** next)
     {
         int _Result = 3;
         return _Result;
@@ -1050,7 +1050,7 @@ internal partial class Module
     /// Returns the smaller of _Count and the range length. For example, 10 bytes with _Count 4
     /// gives 4.
     /// </summary>
-    public static unsafe int Length(std.hf* _This, int* state, sbyte* _First1, sbyte* _Last1, uint _Count)
+    public static unsafe int Length(std.codecvt* _This, int* state, sbyte* _First1, sbyte* _Last1, uint _Count)
     {
         nint _Length = (nint)_Last1 - (nint)_First1;
         int _Result;
@@ -1061,22 +1061,22 @@ internal partial class Module
         return _Result;
     }
 
-    public static unsafe sbyte* Dereference(std.g.iterator* _This)
+    public static unsafe sbyte* Dereference(std.basic_string.iterator* _This)
     {
-        sbyte* _Result = Dereference((std.g.const_iterator*)_This);
+        sbyte* _Result = Dereference((std.basic_string.const_iterator*)_This);
         return _Result;
     }
 
-    public static unsafe sbyte* Dereference(std.ak.iterator* _This)
+    public static unsafe sbyte* Dereference(std.basic_string_debug_heap.iterator* _This)
     {
-        sbyte* _Result = Dereference((std.ak.const_iterator*)_This);
+        sbyte* _Result = Dereference((std.basic_string_debug_heap.const_iterator*)_This);
         return _Result;
     }
 
     /// <summary>
     /// Replaces the contents with _Count copies of _Ch. A count equal to npos goes through ThrowLengthError first.
     /// </summary>
-    public static unsafe std.g* AssignContents(std.g* This, uint _Count, sbyte _Ch)
+    public static unsafe std.basic_string* AssignContents(std.basic_string* This, uint _Count, sbyte _Ch)
     {
         if (_Count == npos) {
             ThrowLengthError((std._String_base*)This);

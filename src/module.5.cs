@@ -24,19 +24,19 @@ internal partial class Module
         return -1;
     }
 
-    // Strings (g, ak, _DebugHeapString): allocator +0, 16-byte buffer or text address +4,
+    // Strings (basic_string, basic_string_debug_heap, _DebugHeapString): allocator +0, 16-byte buffer or text address +4,
     // length +20, capacity +24. The text is in the buffer while the capacity is below 16.
 
-    public static unsafe sbyte* Data(std.g* _This)
+    public static unsafe sbyte* Data(std.basic_string* _This)
     {
         if (*(uint*)((nint)_This + 24) < 16u)
             return (sbyte*)((nint)_This + 4);
         return (sbyte*)*(int*)((nint)_This + 4);
     }
 
-    public static unsafe sbyte* Data(std.ak* _This)
+    public static unsafe sbyte* Data(std.basic_string_debug_heap* _This)
     {
-        return Data((std.g*)_This);
+        return Data((std.basic_string*)_This);
     }
 
     /// <summary>
@@ -44,7 +44,7 @@ internal partial class Module
     /// Returns whether there is anything to write.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Grow(std.g* _This, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
+    public static unsafe bool Grow(std.basic_string* _This, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
     {
         if (MaxStringLength < _Newsize) {
             ThrowLengthError((std._String_base*)_This);
@@ -64,23 +64,23 @@ internal partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Grow(std.ak* _This, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
+    public static unsafe bool Grow(std.basic_string_debug_heap* _This, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
     {
-        return Grow((std.g*)_This, _Newsize, _Trim);
+        return Grow((std.basic_string*)_This, _Newsize, _Trim);
     }
 
-    public static unsafe void SetLength(std.g* _This, uint _Newsize)
+    public static unsafe void SetLength(std.basic_string* _This, uint _Newsize)
     {
         *(uint*)((nint)_This + 20) = _Newsize;
         Data(_This)[_Newsize] = 0;
     }
 
-    public static unsafe void SetLength(std.ak* _This, uint _Newsize)
+    public static unsafe void SetLength(std.basic_string_debug_heap* _This, uint _Newsize)
     {
-        SetLength((std.g*)_This, _Newsize);
+        SetLength((std.basic_string*)_This, _Newsize);
     }
 
-    public static unsafe void InitEmpty(std.ak* _This)
+    public static unsafe void InitEmpty(std.basic_string_debug_heap* _This)
     {
         *(int*)((nint)_This + 24) = 15;
         SetLength(_This, 0u);
@@ -108,7 +108,7 @@ internal partial class Module
     /// Assigns _Count bytes of _Right from _Roff, at most to its end; an offset past its length
     /// throws. When _This is _Right the kept bytes move to the front.
     /// </summary>
-    public static unsafe std.g* Assign(std.g* _This, std.g* _Right, uint _Roff, uint _Count)
+    public static unsafe std.basic_string* Assign(std.basic_string* _This, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint _Size = *(uint*)((nint)_Right + 20);
         if (_Size < _Roff) {
@@ -122,7 +122,7 @@ internal partial class Module
         return _This;
     }
 
-    public static unsafe std.g* AssignContents(std.g* This, std.g* _Right)
+    public static unsafe std.basic_string* AssignContents(std.basic_string* This, std.basic_string* _Right)
     {
         return Assign(This, _Right, 0u, npos);
     }
@@ -132,27 +132,27 @@ internal partial class Module
         throw new InvalidOperationException("string too long");
     }
 
-    public static unsafe void Construct(std.g.iterator* _This, sbyte* _Ptr)
+    public static unsafe void Construct(std.basic_string.iterator* _This, sbyte* _Ptr)
     {
         *(int*)_This = (int)_Ptr;
     }
 
-    public static unsafe void Construct(std.ak.iterator* _This, sbyte* _Ptr)
+    public static unsafe void Construct(std.basic_string_debug_heap.iterator* _This, sbyte* _Ptr)
     {
         *(int*)_This = (int)_Ptr;
     }
 
-    public static unsafe sbyte* Dereference(std.g.const_iterator* _This)
+    public static unsafe sbyte* Dereference(std.basic_string.const_iterator* _This)
     {
         return (sbyte*)*(int*)_This;
     }
 
-    public static unsafe sbyte* Dereference(std.ak.const_iterator* _This)
+    public static unsafe sbyte* Dereference(std.basic_string_debug_heap.const_iterator* _This)
     {
         return (sbyte*)*(int*)_This;
     }
 
-    public static unsafe void Construct(std.gn.const_iterator* _This, std.g* _Ptr)
+    public static unsafe void Construct(std.vector_string.const_iterator* _This, std.basic_string* _Ptr)
     {
         *(int*)_This = (int)_Ptr;
     }
@@ -160,7 +160,7 @@ internal partial class Module
     /// <summary>
     /// Releases the heap text of each 28-byte string from _First to _Last.
     /// </summary>
-    public static unsafe void DestroyStrings(std.gn* This, int _First, int _Last)
+    public static unsafe void DestroyStrings(std.vector_string* This, int _First, int _Last)
     {
         for (; _First != _Last; _First += 28) {
             if (15u < *(uint*)(_First + 24)) {
@@ -176,134 +176,134 @@ internal partial class Module
 
     // Vectors: allocator word +0, first +4, last +8, end of storage +12.
 
-    public static unsafe uint Size(std.av* This)
+    public static unsafe uint Size(std.vector_int* This)
     {
         return (uint)((*(int*)((nint)This + 8) - *(int*)((nint)This + 4)) / 4);
     }
 
-    public static unsafe uint Size(std.ba* This)
+    public static unsafe uint Size(std.vector_ublas_vector* This)
     {
         return (uint)((*(int*)((nint)This + 8) - *(int*)((nint)This + 4)) / 12);
     }
 
-    public static unsafe uint Size(std.bc* This)
+    public static unsafe uint Size(std.vector_vector_int* This)
     {
         return (uint)((*(int*)((nint)This + 8) - *(int*)((nint)This + 4)) / 16);
     }
 
-    public static unsafe uint Size(std.be* This)
+    public static unsafe uint Size(std.vector_face* This)
     {
         return (uint)((*(int*)((nint)This + 8) - *(int*)((nint)This + 4)) / 28);
     }
 
-    public static unsafe uint Capacity(std.av* This)
+    public static unsafe uint Capacity(std.vector_int* This)
     {
         return (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 4);
     }
 
-    public static unsafe uint Capacity(std.ba* This)
+    public static unsafe uint Capacity(std.vector_ublas_vector* This)
     {
         return (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 12);
     }
 
-    public static unsafe uint Capacity(std.bc* This)
+    public static unsafe uint Capacity(std.vector_vector_int* This)
     {
         return (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 16);
     }
 
-    public static unsafe uint Capacity(std.be* This)
+    public static unsafe uint Capacity(std.vector_face* This)
     {
         return (uint)((*(int*)((nint)This + 12) - *(int*)((nint)This + 4)) / 28);
     }
 
-    public static unsafe void Clear(std.av* This)
+    public static unsafe void Clear(std.vector_int* This)
     {
         DestroyRange(This, (int*)*(int*)((nint)This + 4), (int*)*(int*)((nint)This + 8));
         *(int*)((nint)This + 8) = *(int*)((nint)This + 4);
     }
 
-    public static unsafe void Clear(std.ba* This)
+    public static unsafe void Clear(std.vector_ublas_vector* This)
     {
-        DestroyRange(This, (boost.numeric.ublas.af*)*(int*)((nint)This + 4), (boost.numeric.ublas.af*)*(int*)((nint)This + 8));
+        DestroyRange(This, (boost.numeric.ublas.vector_double*)*(int*)((nint)This + 4), (boost.numeric.ublas.vector_double*)*(int*)((nint)This + 8));
         *(int*)((nint)This + 8) = *(int*)((nint)This + 4);
     }
 
-    public static unsafe void Clear(std.bc* This)
+    public static unsafe void Clear(std.vector_vector_int* This)
     {
-        DestroyRange(This, (std.av*)*(int*)((nint)This + 4), (std.av*)*(int*)((nint)This + 8));
+        DestroyRange(This, (std.vector_int*)*(int*)((nint)This + 4), (std.vector_int*)*(int*)((nint)This + 8));
         *(int*)((nint)This + 8) = *(int*)((nint)This + 4);
     }
 
-    public static unsafe void Clear(std.be* This)
+    public static unsafe void Clear(std.vector_face* This)
     {
         DestroyRange(This, (face*)*(int*)((nint)This + 4), (face*)*(int*)((nint)This + 8));
         *(int*)((nint)This + 8) = *(int*)((nint)This + 4);
     }
 
-    public static unsafe void DestroyRange(std.av* This, int* _First, int* _Last)
+    public static unsafe void DestroyRange(std.vector_int* This, int* _First, int* _Last)
     {
     }
 
     /// <summary>
-    /// Each af releases its array, whose data address is at +8.
+    /// Each vector_double releases its array, whose data address is at +8.
     /// </summary>
-    public static unsafe void DestroyRange(std.ba* This, boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last)
+    public static unsafe void DestroyRange(std.vector_ublas_vector* This, boost.numeric.ublas.vector_double* _First, boost.numeric.ublas.vector_double* _Last)
     {
-        for (; _First != _Last; _First = (boost.numeric.ublas.af*)((nint)_First + 12)) {
+        for (; _First != _Last; _First = (boost.numeric.ublas.vector_double*)((nint)_First + 12)) {
             delete((void*)*(int*)((nint)_First + 8));
         }
     }
 
-    public static unsafe void DestroyRange(std.bc* This, std.av* _First, std.av* _Last)
+    public static unsafe void DestroyRange(std.vector_vector_int* This, std.vector_int* _First, std.vector_int* _Last)
     {
-        for (; _First != _Last; _First = (std.av*)((nint)_First + 16)) {
+        for (; _First != _Last; _First = (std.vector_int*)((nint)_First + 16)) {
             delete((void*)*(int*)((nint)_First + 4));
         }
     }
 
-    public static unsafe void DestroyRange(std.be* This, face* _First, face* _Last)
+    public static unsafe void DestroyRange(std.vector_face* This, face* _First, face* _Last)
     {
     }
 
-    public static unsafe void DestroyRange(std.dm* This, int _First, int _Last)
+    public static unsafe void DestroyRange(std.vector_fault* This, int _First, int _Last)
     {
     }
 
-    public static unsafe void DestroyRange(std.gy* This, int _First, int _Last)
+    public static unsafe void DestroyRange(std.vector_circle* This, int _First, int _Last)
     {
     }
 
-    public static unsafe void Deallocate(std.au* _Al, int* _Ptr, uint _Count)
-    {
-        delete(_Ptr);
-    }
-
-    public static unsafe void Deallocate(std.az* _Al, boost.numeric.ublas.af* _Ptr, uint _Count)
+    public static unsafe void Deallocate(std.allocator_int* _Al, int* _Ptr, uint _Count)
     {
         delete(_Ptr);
     }
 
-    public static unsafe void Deallocate(std.bb* _Al, std.av* _Ptr, uint _Count)
+    public static unsafe void Deallocate(std.allocator_ublas_vector* _Al, boost.numeric.ublas.vector_double* _Ptr, uint _Count)
     {
         delete(_Ptr);
     }
 
-    public static unsafe void Deallocate(std.bd* _Al, face* _Ptr, uint _Count)
+    public static unsafe void Deallocate(std.allocator_vector_int* _Al, std.vector_int* _Ptr, uint _Count)
     {
         delete(_Ptr);
     }
 
-    public static unsafe void Deallocate(std.hj* _Al, int _Ptr, uint _Count)
+    public static unsafe void Deallocate(std.allocator_face* _Al, face* _Ptr, uint _Count)
+    {
+        delete(_Ptr);
+    }
+
+    public static unsafe void Deallocate(std.allocator_circle* _Al, int _Ptr, uint _Count)
     {
         delete((void*)_Ptr);
     }
 
-    public static unsafe void Deallocate(std.gz* _Al, int _Ptr, uint _Count)
+    public static unsafe void Deallocate(std.allocator_fault* _Al, int _Ptr, uint _Count)
     {
         delete((void*)_Ptr);
     }
 
-    public static unsafe void Deallocate(std.hb* _Al, int _Ptr, uint _Count)
+    public static unsafe void Deallocate(std.allocator_string* _Al, int _Ptr, uint _Count)
     {
         delete((void*)_Ptr);
     }
@@ -327,91 +327,91 @@ internal partial class Module
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.av* This, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_int* This, uint _Capacity)
     {
         return VectorAllocate(This, _Capacity, 4u);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.ba* This, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_ublas_vector* This, uint _Capacity)
     {
         return VectorAllocate(This, _Capacity, 12u);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.bc* This, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_vector_int* This, uint _Capacity)
     {
         return VectorAllocate(This, _Capacity, 16u);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.be* This, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_face* This, uint _Capacity)
     {
         return VectorAllocate(This, _Capacity, 28u);
     }
 
     /// <summary>
-    /// The largest fault count, written as MaxSize(std.hj*) writes it: 0xFFFFFFFF / 168.
+    /// The largest fault count, written as MaxSize(std.allocator_circle*) writes it: 0xFFFFFFFF / 168.
     /// </summary>
-    public static unsafe uint MaxSize(std.dm* This)
+    public static unsafe uint MaxSize(std.vector_fault* This)
     {
         uint num = 0xFFFFFFFFu / 168u;
         return (uint)((0 < num) ? ((ulong)num) : 1uL);
     }
 
-    public static unsafe uint MaxSize(std.gn* This)
+    public static unsafe uint MaxSize(std.vector_string* This)
     {
         uint num = 0xFFFFFFFFu / 28u;
         return (uint)((0 < num) ? ((ulong)num) : 1uL);
     }
 
-    public static unsafe void ThrowLengthError(std.gy* This)
+    public static unsafe void ThrowLengthError(std.vector_circle* This)
     {
         throw new InvalidOperationException("vector<circle> too long");
     }
 
-    public static unsafe void ThrowLengthError(std.dm* This)
+    public static unsafe void ThrowLengthError(std.vector_fault* This)
     {
         throw new InvalidOperationException("vector<fault> too long");
     }
 
-    public static unsafe void ThrowLengthError(std.gn* This)
+    public static unsafe void ThrowLengthError(std.vector_string* This)
     {
         throw new InvalidOperationException("vector<string> too long");
     }
 
-    public static unsafe int Allocate(std.gz* _Al, uint _Count)
+    public static unsafe int Allocate(std.allocator_fault* _Al, uint _Count)
     {
         return (int)@new(_Count * 168u);
     }
 
-    public static unsafe int Allocate(std.hb* _Al, uint _Count)
+    public static unsafe int Allocate(std.allocator_string* _Al, uint _Count)
     {
         return (int)@new(_Count * 28u);
     }
 
-    public static unsafe int* UninitializedCopy(std.av* This, int* _First, int* _Last, int* _Ptr)
+    public static unsafe int* UninitializedCopy(std.vector_int* This, int* _First, int* _Last, int* _Ptr)
     {
-        return UninitializedCopy(_First, _Last, _Ptr, (std.au*)This);
+        return UninitializedCopy(_First, _Last, _Ptr, (std.allocator_int*)This);
     }
 
-    public static unsafe boost.numeric.ublas.af* UninitializedCopy(std.ba* This, boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Ptr)
+    public static unsafe boost.numeric.ublas.vector_double* UninitializedCopy(std.vector_ublas_vector* This, boost.numeric.ublas.vector_double* _First, boost.numeric.ublas.vector_double* _Last, boost.numeric.ublas.vector_double* _Ptr)
     {
-        for (; _First != _Last; _First = (boost.numeric.ublas.af*)((nint)_First + 12), _Ptr = (boost.numeric.ublas.af*)((nint)_Ptr + 12)) {
+        for (; _First != _Last; _First = (boost.numeric.ublas.vector_double*)((nint)_First + 12), _Ptr = (boost.numeric.ublas.vector_double*)((nint)_Ptr + 12)) {
             Construct(_Ptr, _First);
         }
         return _Ptr;
     }
 
-    public static unsafe std.av* UninitializedCopy(std.bc* This, std.av* _First, std.av* _Last, std.av* _Ptr)
+    public static unsafe std.vector_int* UninitializedCopy(std.vector_vector_int* This, std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Ptr)
     {
-        for (; _First != _Last; _First = (std.av*)((nint)_First + 16), _Ptr = (std.av*)((nint)_Ptr + 16)) {
+        for (; _First != _Last; _First = (std.vector_int*)((nint)_First + 16), _Ptr = (std.vector_int*)((nint)_Ptr + 16)) {
             Construct(_Ptr, _First);
         }
         return _Ptr;
     }
 
-    public static unsafe face* UninitializedCopy(std.be* This, face* _First, face* _Last, face* _Ptr)
+    public static unsafe face* UninitializedCopy(std.vector_face* This, face* _First, face* _Last, face* _Ptr)
     {
         for (; _First != _Last; _First = (face*)((nint)_First + 28), _Ptr = (face*)((nint)_Ptr + 28)) {
             Construct(_Ptr, _First);
@@ -419,12 +419,12 @@ internal partial class Module
         return _Ptr;
     }
 
-    public static unsafe boost.numeric.ublas.af* Copy(boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Dest)
+    public static unsafe boost.numeric.ublas.vector_double* Copy(boost.numeric.ublas.vector_double* _First, boost.numeric.ublas.vector_double* _Last, boost.numeric.ublas.vector_double* _Dest)
     {
         return Copy(_First, _Last, _Dest, default(std._Nonscalar_ptr_iterator_tag));
     }
 
-    public static unsafe std.av* Copy(std.av* _First, std.av* _Last, std.av* _Dest)
+    public static unsafe std.vector_int* Copy(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest)
     {
         return Copy(_First, _Last, _Dest, default(std._Nonscalar_ptr_iterator_tag));
     }
@@ -442,7 +442,7 @@ internal partial class Module
     /// <summary>
     /// ublas vector assignment: a new array when the sizes differ, then the doubles copied.
     /// </summary>
-    public static unsafe void Assign(boost.numeric.ublas.af* This, boost.numeric.ublas.af* _Right)
+    public static unsafe void Assign(boost.numeric.ublas.vector_double* This, boost.numeric.ublas.vector_double* _Right)
     {
         if (This != _Right) {
             uint _Size = Size(_Right);
@@ -455,14 +455,14 @@ internal partial class Module
         }
     }
 
-    public static unsafe void Construct(boost.numeric.ublas.af* _Ptr, boost.numeric.ublas.af* _Val)
+    public static unsafe void Construct(boost.numeric.ublas.vector_double* _Ptr, boost.numeric.ublas.vector_double* _Val)
     {
         *(int*)((nint)_Ptr + 4) = 0;
         *(int*)((nint)_Ptr + 8) = 0;
         Assign(_Ptr, _Val);
     }
 
-    public static unsafe void Construct(std.av* _Ptr, std.av* _Val)
+    public static unsafe void Construct(std.vector_int* _Ptr, std.vector_int* _Val)
     {
         if (Allocate(_Ptr, Size(_Val))) {
             *(int*)((nint)_Ptr + 8) = (int)UninitializedCopy(_Ptr, (int*)*(int*)((nint)_Val + 4), (int*)*(int*)((nint)_Val + 8), (int*)*(int*)((nint)_Ptr + 4));
@@ -504,8 +504,8 @@ internal partial class Module
     /// </summary>
     public static unsafe void Destroy(block* _Ptr)
     {
-        DestroyRange((std.ba*)_Ptr, (boost.numeric.ublas.af*)*(int*)((nint)_Ptr + 4), (boost.numeric.ublas.af*)*(int*)((nint)_Ptr + 8));
-        DestroyRange((std.bc*)((nint)_Ptr + 16), (std.av*)*(int*)((nint)_Ptr + 20), (std.av*)*(int*)((nint)_Ptr + 24));
+        DestroyRange((std.vector_ublas_vector*)_Ptr, (boost.numeric.ublas.vector_double*)*(int*)((nint)_Ptr + 4), (boost.numeric.ublas.vector_double*)*(int*)((nint)_Ptr + 8));
+        DestroyRange((std.vector_vector_int*)((nint)_Ptr + 16), (std.vector_int*)*(int*)((nint)_Ptr + 20), (std.vector_int*)*(int*)((nint)_Ptr + 24));
         delete((void*)*(int*)((nint)_Ptr + 4));
         delete((void*)*(int*)((nint)_Ptr + 20));
         delete((void*)*(int*)((nint)_Ptr + 36));
@@ -517,13 +517,13 @@ internal partial class Module
     /// <summary>
     /// Resizes to _Newsize ints; the new ones are _Val.
     /// </summary>
-    public static unsafe void Resize(std.av* This, uint _Newsize, int _Val)
+    public static unsafe void Resize(std.vector_int* This, uint _Newsize, int _Val)
     {
         uint _Size = Size(This);
         if (Capacity(This) < _Newsize) {
             int _Ptr = (int)@new(_Newsize * 4u);
             memcpy((void*)_Ptr, (int*)*(int*)((nint)This + 4), _Size * 4u);
-            Deallocate((std.au*)This, (int*)*(int*)((nint)This + 4), Capacity(This));
+            Deallocate((std.allocator_int*)This, (int*)*(int*)((nint)This + 4), Capacity(This));
             *(int*)((nint)This + 4) = _Ptr;
             *(int*)((nint)This + 12) = _Ptr + (int)_Newsize * 4;
         }
@@ -533,24 +533,24 @@ internal partial class Module
         *(int*)((nint)This + 8) = *(int*)((nint)This + 4) + (int)_Newsize * 4;
     }
 
-    public static unsafe void UninitializedFill(fault* _First, uint _Count, fault* _Val, std.gz* _Al)
+    public static unsafe void UninitializedFill(fault* _First, uint _Count, fault* _Val, std.allocator_fault* _Al)
     {
         for (; 0u < _Count; _Count--, _First = (fault*)((nint)_First + 168)) {
             memcpy(_First, _Val, 168u);
         }
     }
 
-    public static unsafe void Construct(std.dm.iterator* This, fault* _Ptr)
+    public static unsafe void Construct(std.vector_fault.iterator* This, fault* _Ptr)
     {
         *(int*)This = (int)_Ptr;
     }
 
-    public static unsafe fault* ConstDereference(std.dm.iterator* This)
+    public static unsafe fault* ConstDereference(std.vector_fault.iterator* This)
     {
         return (fault*)*(int*)This;
     }
 
-    public static unsafe std.dj.iterator* Advance(std.dj.iterator* This, int _Off)
+    public static unsafe std.vector_intersection_point.iterator* Advance(std.vector_intersection_point.iterator* This, int _Off)
     {
         *(int*)This = *(int*)This + _Off * 40;
         return This;
@@ -560,7 +560,7 @@ internal partial class Module
     /// Rotates the 40-byte points so that _Mid comes first: each cycle of the rotation moves its
     /// points one place along with Assign, the first of them through a scratch point.
     /// </summary>
-    public static unsafe void Rotate(std.dj.iterator _First, std.dj.iterator _Mid, std.dj.iterator _Last, int* distanceType, intersection_point* valueType)
+    public static unsafe void Rotate(std.vector_intersection_point.iterator _First, std.vector_intersection_point.iterator _Mid, std.vector_intersection_point.iterator _Last, int* distanceType, intersection_point* valueType)
     {
         int _Base = *(int*)&_First;
         int _Count = (*(int*)&_Last - _Base) / 40;
@@ -577,22 +577,22 @@ internal partial class Module
         }
     }
 
-    // ublas: an af (and its array ay) holds its count at +4 and its data address at +8; a matrix
+    // ublas: a vector_double (and its array unbounded_array_double) holds its count at +4 and its data address at +8; a matrix
     // holds size1 at +0, size2 at +4 and its array from +8.
 
-    public static unsafe float* Element(boost.numeric.ublas.ky* This, uint i)
+    public static unsafe float* Element(boost.numeric.ublas.unbounded_array_float* This, uint i)
     {
         return (float*)*(int*)((nint)This + 8) + i;
     }
 
-    public static unsafe double* Element(boost.numeric.ublas.ay* This, uint i)
+    public static unsafe double* Element(boost.numeric.ublas.unbounded_array_double* This, uint i)
     {
         return (double*)*(int*)((nint)This + 8) + i;
     }
 
-    public static unsafe boost.numeric.ublas.ay* GetData(boost.numeric.ublas.af* This)
+    public static unsafe boost.numeric.ublas.unbounded_array_double* GetData(boost.numeric.ublas.vector_double* This)
     {
-        return (boost.numeric.ublas.ay*)This;
+        return (boost.numeric.ublas.unbounded_array_double*)This;
     }
 
     public static uint RowMajorIndex(uint i, uint size1, uint j, uint size2)
@@ -604,7 +604,7 @@ internal partial class Module
     /// Resizes the float array. With preserve the first elements are kept and the new ones set to
     /// init; the old storage is released.
     /// </summary>
-    public static unsafe void Resize(boost.numeric.ublas.ky* This, uint size, float init, [MarshalAs(UnmanagedType.U1)] bool preserve)
+    public static unsafe void Resize(boost.numeric.ublas.unbounded_array_float* This, uint size, float init, [MarshalAs(UnmanagedType.U1)] bool preserve)
     {
         uint _Size = Size(This);
         if (size != _Size) {
@@ -613,36 +613,36 @@ internal partial class Module
                 memcpy(_Data, Begin(This), Math.Min(size, _Size) * 4u);
                 Fill(_Data + Math.Min(size, _Size), _Data + size, &init);
             }
-            Deallocate((std.kw*)This, Begin(This), _Size);
+            Deallocate((std.allocator_float*)This, Begin(This), _Size);
             *(uint*)((nint)This + 4) = size;
             *(int*)((nint)This + 8) = (int)_Data;
         }
     }
 
-    public static unsafe void Construct(boost.numeric.ublas.kj* This, boost.numeric.ublas.jo* e1, float* e2)
+    public static unsafe void Construct(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* This, boost.numeric.ublas.vector_float* e1, float* e2)
     {
         *(int*)This = (int)e1;
         *(int*)((nint)This + 4) = (int)e2;
     }
 
-    public static unsafe void Construct(boost.numeric.ublas.ks* This, boost.numeric.ublas.jr* e)
+    public static unsafe void Construct(boost.numeric.ublas.matrix_unary2_trans_float* This, boost.numeric.ublas.matrix_float* e)
     {
         *(int*)This = (int)e;
     }
 
-    public static unsafe void Construct(boost.numeric.ublas.jw* This, boost.numeric.ublas.jz* e1, boost.numeric.ublas.jz* e2)
+    public static unsafe void Construct(boost.numeric.ublas.matrix_matrix_binary_double* This, boost.numeric.ublas.matrix_double* e1, boost.numeric.ublas.matrix_double* e2)
     {
         *(int*)This = (int)e1;
         *(int*)((nint)This + 4) = (int)e2;
     }
 
-    public static unsafe void Construct(boost.numeric.ublas.jx* This, boost.numeric.ublas.jz* e1, boost.numeric.ublas.af* e2)
+    public static unsafe void Construct(boost.numeric.ublas.matrix_vector_binary1_double* This, boost.numeric.ublas.matrix_double* e1, boost.numeric.ublas.vector_double* e2)
     {
         *(int*)This = (int)e1;
         *(int*)((nint)This + 4) = (int)e2;
     }
 
-    public static unsafe void Construct(boost.numeric.ublas.ki* This, boost.numeric.ublas.jr* e1, boost.numeric.ublas.jo* e2)
+    public static unsafe void Construct(boost.numeric.ublas.matrix_vector_binary1_float* This, boost.numeric.ublas.matrix_float* e1, boost.numeric.ublas.vector_float* e2)
     {
         *(int*)This = (int)e1;
         *(int*)((nint)This + 4) = (int)e2;
@@ -651,7 +651,7 @@ internal partial class Module
     /// <summary>
     /// Keeps the matrix-vector product by value (its 8 bytes at +0) and the added vector at +8.
     /// </summary>
-    public static unsafe void Construct(boost.numeric.ublas.jy* This, boost.numeric.ublas.jx* e1, boost.numeric.ublas.af* e2)
+    public static unsafe void Construct(boost.numeric.ublas.vector_binary_prod_plus* This, boost.numeric.ublas.matrix_vector_binary1_double* e1, boost.numeric.ublas.vector_double* e2)
     {
         *(long*)This = *(long*)e1;
         *(int*)((nint)This + 8) = (int)e2;
@@ -660,27 +660,27 @@ internal partial class Module
     /// <summary>
     /// Element (i, j) of the product of the two double matrices that e1 and e2 refer to.
     /// </summary>
-    public static unsafe double MatrixProduct(boost.numeric.ublas.kg* e1, boost.numeric.ublas.kg* e2, uint i, uint j)
+    public static unsafe double MatrixProduct(boost.numeric.ublas.matrix_expression_ref_double* e1, boost.numeric.ublas.matrix_expression_ref_double* e2, uint i, uint j)
     {
-        boost.numeric.ublas.jz* a = GetMatrix((boost.numeric.ublas.kc*)e1);
+        boost.numeric.ublas.matrix_double* a = GetMatrix((boost.numeric.ublas.matrix_reference_double*)e1);
         double t = 0;
         for (uint k = 0; k < Size2(a); k++) {
-            t += *At(a, i, k) * *At(GetMatrix((boost.numeric.ublas.kc*)e2), k, j);
+            t += *At(a, i, k) * *At(GetMatrix((boost.numeric.ublas.matrix_reference_double*)e2), k, j);
         }
         return t;
     }
 
-    public static unsafe double MatrixVectorProduct(boost.numeric.ublas.kg* e1, boost.numeric.ublas.dw* e2, uint i)
+    public static unsafe double MatrixVectorProduct(boost.numeric.ublas.matrix_expression_ref_double* e1, boost.numeric.ublas.vector_expression_ref_double* e2, uint i)
     {
-        boost.numeric.ublas.jz* a = GetMatrix((boost.numeric.ublas.kc*)e1);
+        boost.numeric.ublas.matrix_double* a = GetMatrix((boost.numeric.ublas.matrix_reference_double*)e1);
         double t = 0;
         for (uint k = 0; k < Size2(a); k++) {
-            t += *At(a, i, k) * *Reference((boost.numeric.ublas.dq*)e2, k);
+            t += *At(a, i, k) * *Reference((boost.numeric.ublas.vector_reference_double*)e2, k);
         }
         return t;
     }
 
-    public static unsafe float MatrixVectorProduct(boost.numeric.ublas.kq* e1, boost.numeric.ublas.kr* e2, uint i)
+    public static unsafe float MatrixVectorProduct(boost.numeric.ublas.matrix_expression_ref_const_float* e1, boost.numeric.ublas.vector_expression_ref_float* e2, uint i)
     {
         float t = 0f;
         for (uint k = 0; k < Size1(AsClosure(e1)); k++) {
@@ -689,23 +689,23 @@ internal partial class Module
         return t;
     }
 
-    public static unsafe double InnerProduct(boost.numeric.ublas.dw* e1, boost.numeric.ublas.dw* e2)
+    public static unsafe double InnerProduct(boost.numeric.ublas.vector_expression_ref_double* e1, boost.numeric.ublas.vector_expression_ref_double* e2)
     {
         double t = 0;
-        for (uint k = 0; k < Size((boost.numeric.ublas.dq*)e1); k++) {
-            double p = *Reference((boost.numeric.ublas.dq*)e1, k) * *Reference((boost.numeric.ublas.dq*)e2, k);
+        for (uint k = 0; k < Size((boost.numeric.ublas.vector_reference_double*)e1); k++) {
+            double p = *Reference((boost.numeric.ublas.vector_reference_double*)e1, k) * *Reference((boost.numeric.ublas.vector_reference_double*)e2, k);
             PlusAssign(&t, &p);
         }
         return t;
     }
 
-    public static unsafe double Norm2(boost.numeric.ublas.dw* e)
+    public static unsafe double Norm2(boost.numeric.ublas.vector_expression_ref_double* e)
     {
         double t = InnerProduct(e, e);
         return SquareRoot(&t);
     }
 
-    public static unsafe float Norm2(boost.numeric.ublas.kr* e)
+    public static unsafe float Norm2(boost.numeric.ublas.vector_expression_ref_float* e)
     {
         float t = 0f;
         for (uint k = 0; k < Size(AsClosure(e)); k++) {
@@ -714,14 +714,14 @@ internal partial class Module
         return SquareRoot(&t);
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.da* e)
+    public static unsafe uint Size(boost.numeric.ublas.vector_binary_unknown_op* e)
     {
-        return Size((boost.numeric.ublas.dq*)e);
+        return Size((boost.numeric.ublas.vector_reference_double*)e);
     }
 
     // Assignments, element by element over the size of v.
 
-    public static unsafe void AssignElements(boost.numeric.ublas.af* v, boost.numeric.ublas.dv* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_scalar2_multiplies* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             double t = GetElement(AsClosure(e), i);
@@ -729,22 +729,22 @@ internal partial class Module
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.af* v, boost.numeric.ublas.ds* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_plus* e)
     {
         for (uint i = 0; i < Size(v); i++) {
-            double t = Plus(Reference((boost.numeric.ublas.dq*)e, i), Reference((boost.numeric.ublas.dq*)((nint)e + 4), i));
+            double t = Plus(Reference((boost.numeric.ublas.vector_reference_double*)e, i), Reference((boost.numeric.ublas.vector_reference_double*)((nint)e + 4), i));
             ScalarAssign(At(v, i), &t);
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_double* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             ScalarAssign(At(v, i), At(AsClosure(e), i));
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.af* v, boost.numeric.ublas.dt* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_scalar2_divides* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             double t = GetElement(AsClosure(e), i);
@@ -752,7 +752,7 @@ internal partial class Module
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.af* v, boost.numeric.ublas.du* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_minus* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             double t = GetElement(AsClosure(e), i);
@@ -760,29 +760,29 @@ internal partial class Module
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.jo* v, boost.numeric.ublas.ah* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_double* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             ScalarAssign(At(v, i), At(AsClosure(e), i));
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.af* v, boost.numeric.ublas.jq* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_float* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             ScalarAssign(At(v, i), At(AsClosure(e), i));
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.af* v, boost.numeric.ublas.ke* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_prod_plus* e)
     {
         for (uint i = 0; i < Size(v); i++) {
-            double t = GetElement((boost.numeric.ublas.jx*)AsClosure(e), i) + *At((boost.numeric.ublas.af*)*(int*)((nint)e + 8), i);
+            double t = GetElement((boost.numeric.ublas.matrix_vector_binary1_double*)AsClosure(e), i) + *At((boost.numeric.ublas.vector_double*)*(int*)((nint)e + 8), i);
             ScalarAssign(At(v, i), &t);
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.jo* v, boost.numeric.ublas.kl* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_prod_float* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             float t = GetElement(AsClosure(e), i);
@@ -790,7 +790,7 @@ internal partial class Module
         }
     }
 
-    public static unsafe void AssignElements(boost.numeric.ublas.jo* v, boost.numeric.ublas.ko* e)
+    public static unsafe void AssignElements(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_scalar2_multiplies_float* e)
     {
         for (uint i = 0; i < Size(v); i++) {
             float t = GetElement(AsClosure(e), i);
@@ -798,25 +798,25 @@ internal partial class Module
         }
     }
 
-    public static unsafe void Construct(boost.numeric.ublas.kh.const_iterator1* This, boost.numeric.ublas.kh* m, uint* it)
+    public static unsafe void Construct(boost.numeric.ublas.identity_matrix.const_iterator1* This, boost.numeric.ublas.identity_matrix* m, uint* it)
     {
         *(int*)This = (int)m;
         *(uint*)((nint)This + 8) = *it;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(boost.numeric.ublas.kh.const_iterator1* This, boost.numeric.ublas.kh.const_iterator1* it)
+    public static unsafe bool Equal(boost.numeric.ublas.identity_matrix.const_iterator1* This, boost.numeric.ublas.identity_matrix.const_iterator1* it)
     {
         return *(int*)((nint)This + 8) == *(int*)((nint)it + 8);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Equal(boost.numeric.ublas.kh.const_iterator2* This, boost.numeric.ublas.kh.const_iterator2* it)
+    public static unsafe bool Equal(boost.numeric.ublas.identity_matrix.const_iterator2* This, boost.numeric.ublas.identity_matrix.const_iterator2* it)
     {
         return *(int*)((nint)This + 8) == *(int*)((nint)it + 8);
     }
 
-    public static unsafe void Find2(boost.numeric.ublas.kh* m, boost.numeric.ublas.kh.const_iterator2* This, int rank, uint i, uint j)
+    public static unsafe void Find2(boost.numeric.ublas.identity_matrix* m, boost.numeric.ublas.identity_matrix.const_iterator2* This, int rank, uint i, uint j)
     {
         *(int*)This = (int)m;
         *(uint*)((nint)This + 4) = i;
@@ -862,12 +862,12 @@ internal partial class Module
     /// <summary>
     /// The stateless codecvt&lt;char, char, int&gt; facet: one object for all locales.
     /// </summary>
-    private static unsafe std.hf* codecvt_facet;
+    private static unsafe std.codecvt* codecvt_facet;
 
-    public static unsafe std.hf* UseFacet(std.locale* _Loc)
+    public static unsafe std.codecvt* UseFacet(std.locale* _Loc)
     {
         if (codecvt_facet == null) {
-            codecvt_facet = (std.hf*)@new(4u);
+            codecvt_facet = (std.codecvt*)@new(4u);
         }
         return codecvt_facet;
     }
@@ -875,7 +875,7 @@ internal partial class Module
     /// <summary>
     /// The filebuf keeps its facet at +72, and none when the facet never converts.
     /// </summary>
-    public static unsafe void InitConverter(std.ha* _This, std.hf* _Cvt)
+    public static unsafe void InitConverter(std.basic_filebuf* _This, std.codecvt* _Cvt)
     {
         *(int*)((nint)_This + 72) = AlwaysNoConversion((std.codecvt_base*)_Cvt) ? 0 : (int)_Cvt;
     }
@@ -883,7 +883,7 @@ internal partial class Module
     /// <summary>
     /// Releases the locale whose address the stream keeps at +36.
     /// </summary>
-    public static unsafe void Destroy(std.ao* _This)
+    public static unsafe void Destroy(std.basic_ios* _This)
     {
         std.locale* _Ploc = (std.locale*)*(int*)((nint)_This + 36);
         if (_Ploc != null) {
@@ -892,31 +892,31 @@ internal partial class Module
         }
     }
 
-    public static unsafe void Destroy(std.u* _This)
+    public static unsafe void Destroy(std.basic_ostream* _This)
     {
     }
 
-    public static unsafe void Destroy(std.aa* _This)
+    public static unsafe void Destroy(std.basic_istream* _This)
     {
     }
 
-    public static unsafe void Destroy(std.aa._Sentry_base* _This)
+    public static unsafe void Destroy(std.basic_istream._Sentry_base* _This)
     {
     }
 
-    public static unsafe void Destroy(std.gp* _This)
+    public static unsafe void Destroy(std.basic_ifstream* _This)
     {
     }
 
-    public static unsafe void Destroy(std.ep* _This)
+    public static unsafe void Destroy(std.tree_value* _This)
     {
     }
 
-    public static unsafe void Tidy(std.hc* _This)
+    public static unsafe void Tidy(std.tree_set_char* _This)
     {
     }
 
-    public static unsafe void Construct(std.ai* _This)
+    public static unsafe void Construct(std.allocator_char* _This)
     {
     }
 }

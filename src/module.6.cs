@@ -11,7 +11,7 @@ internal partial class Module
     /// vector&lt;fault&gt;, both from @new; null before a model is open.
     /// </summary>
     public static unsafe double* boundary;
-    public static unsafe std.dm* faults;
+    public static unsafe std.vector_fault* faults;
 
     public static unsafe bool model_open()
     {
@@ -43,7 +43,7 @@ internal partial class Module
             return lines.Length + 1;
         }
         double* box = (double*)@new(48u);
-        std.dm* list = (std.dm*)@new(16u);
+        std.vector_fault* list = (std.vector_fault*)@new(16u);
         double* rec = stackalloc double[21];
         for (int k = 0; k < 6; k++) {
             box[k] = rows[0][k];
@@ -84,9 +84,9 @@ internal partial class Module
     public static unsafe string[] fault_rows()
     {
         List<string> rows = new List<string>();
-        std.dm.iterator it, last;
+        std.vector_fault.iterator it, last;
         Construct(&it, (fault*)*(int*)((nint)faults + 4));
-        for (End(faults, &last); NotEqual((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); Increment(&it)) {
+        for (End(faults, &last); NotEqual((std.vector_fault.const_iterator*)&it, (std.vector_fault.const_iterator*)&last); Increment(&it)) {
             double* f = (double*)Dereference(&it);
             rows.Add(string.Format(CultureInfo.InvariantCulture, "{0,9:0.###}{1,9:0.###}{2,9:0.###}{3,9:0.###}{4,7:0.#}{5,6:0.#}", f[0], f[1], f[2], f[3], f[4], f[5]));
         }
@@ -125,11 +125,11 @@ internal partial class Module
     public static unsafe void write_tracer(string path)
     {
         double* ends = stackalloc double[6];
-        std.dm.iterator it, last;
+        std.vector_fault.iterator it, last;
         Construct(&it, (fault*)*(int*)((nint)faults + 4));
         End(faults, &last);
         using (StreamWriter writer = new StreamWriter(path)) {
-            for (int n = 1; NotEqual((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); Increment(&it), n++) {
+            for (int n = 1; NotEqual((std.vector_fault.const_iterator*)&it, (std.vector_fault.const_iterator*)&last); Increment(&it), n++) {
                 if (trace(Dereference(&it), boundary[5], ends)) {
                     writer.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3} {4} {5} {6}", n, ends[0], ends[1], ends[2], ends[3], ends[4], ends[5]));
                 }
@@ -197,9 +197,9 @@ internal partial class Module
             }
         }
         glEnd();
-        std.dm.iterator it, last;
+        std.vector_fault.iterator it, last;
         Construct(&it, (fault*)*(int*)((nint)faults + 4));
-        for (End(faults, &last); NotEqual((std.dm.const_iterator*)&it, (std.dm.const_iterator*)&last); Increment(&it)) {
+        for (End(faults, &last); NotEqual((std.vector_fault.const_iterator*)&it, (std.vector_fault.const_iterator*)&last); Increment(&it)) {
             double* c = (double*)Dereference(&it);
             glColor3f(0f, 0f, 1f);
             glBegin(2u);

@@ -6,13 +6,13 @@ internal unsafe partial class Module
 	/// here and in the 96-byte steps used by the range helpers.
 	/// </summary>
 	public static block* Assign(block* target, block* source) {
-		Assign((std.ba*)target, (std.ba*)source);
-		Assign((std.bc*)((byte*)target + 16), (std.bc*)((byte*)source + 16));
-		Assign((std.be*)((byte*)target + 32), (std.be*)((byte*)source + 32));
+		Assign((std.vector_ublas_vector*)target, (std.vector_ublas_vector*)source);
+		Assign((std.vector_vector_int*)((byte*)target + 16), (std.vector_vector_int*)((byte*)source + 16));
+		Assign((std.vector_face*)((byte*)target + 32), (std.vector_face*)((byte*)source + 32));
 		*(int*)((byte*)target + 48) = *(int*)((byte*)source + 48);
-		Assign((boost.numeric.ublas.af*)((byte*)target + 52), (boost.numeric.ublas.af*)((byte*)source + 52));
-		Assign((std.av*)((byte*)target + 64), (std.av*)((byte*)source + 64));
-		Assign((std.av*)((byte*)target + 80), (std.av*)((byte*)source + 80));
+		Assign((boost.numeric.ublas.vector_double*)((byte*)target + 52), (boost.numeric.ublas.vector_double*)((byte*)source + 52));
+		Assign((std.vector_int*)((byte*)target + 64), (std.vector_int*)((byte*)source + 64));
+		Assign((std.vector_int*)((byte*)target + 80), (std.vector_int*)((byte*)source + 80));
 		return target;
 	}
 
@@ -21,7 +21,7 @@ internal unsafe partial class Module
 	/// and frees the node itself only when bit 0 of flags is set. It returns the same pointer
 	/// either way.
 	/// </summary>
-	public static void* DeletingDestroy(std.eu._Node* node, uint flags) {
+	public static void* DeletingDestroy(std._Tree_nod._Node* node, uint flags) {
 		Destroy(node);
 		if ((flags & 1u) != 0u) {
 			delete((void*)node);
@@ -29,12 +29,12 @@ internal unsafe partial class Module
 		return (void*)node;
 	}
 
-	public static void Destroy(boost.numeric.ublas.fm* self) {
-		Destroy((boost.numeric.ublas.fo*)self);
+	public static void Destroy(boost.numeric.ublas.scalar_expression_inner_prod* self) {
+		Destroy((boost.numeric.ublas.ublas_expression_inner_prod*)self);
 	}
 
-	public static void Destroy(std.eu._Node* node) {
-		Destroy((std.ep*)((byte*)node + 12));
+	public static void Destroy(std._Tree_nod._Node* node) {
+		Destroy((std.tree_value*)((byte*)node + 12));
 	}
 
 	/// <summary>
@@ -42,7 +42,7 @@ internal unsafe partial class Module
 	/// offsets 4, 8 and 12. Assigning a vector to itself does nothing, and an empty source clears
 	/// the target without freeing its storage.
 	/// </summary>
-	public static std.av* Assign(std.av* target, std.av* source) {
+	public static std.vector_int* Assign(std.vector_int* target, std.vector_int* source) {
 		if (target != source) {
 			if (Size(source) == 0u) {
 				Clear(target);
@@ -70,7 +70,7 @@ internal unsafe partial class Module
 						DestroyRange(target, (int*)*(int*)((byte*)target + 4), (int*)*(int*)((byte*)target + 8));
 						// The capacity in elements is (end - first) bytes shifted right by 2,
 						// since each int is 4 bytes.
-						Deallocate((std.au*)target, (int*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 2));
+						Deallocate((std.allocator_int*)target, (int*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 2));
 					}
 					if (Allocate(target, Size(source))) {
 						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (int*)*(int*)((byte*)source + 4), (int*)*(int*)((byte*)source + 8), (int*)*(int*)((byte*)target + 4));
@@ -81,40 +81,40 @@ internal unsafe partial class Module
 		return target;
 	}
 
-	public static boost.numeric.ublas.af* AssignTemporary(boost.numeric.ublas.af* target, boost.numeric.ublas.af* v) {
+	public static boost.numeric.ublas.vector_double* AssignTemporary(boost.numeric.ublas.vector_double* target, boost.numeric.ublas.vector_double* v) {
 		Swap(target, v);
 		return target;
 	}
 
-	public static boost.numeric.ublas.af* AsClosure(boost.numeric.ublas.ah* e) {
-		return (boost.numeric.ublas.af*)e;
+	public static boost.numeric.ublas.vector_double* AsClosure(boost.numeric.ublas.vector_expression_double* e) {
+		return (boost.numeric.ublas.vector_double*)e;
 	}
 
 	/// <summary>
 	/// Same three-way assignment as the int version, but for 12-byte vector elements. The capacity
 	/// is the byte span divided by 12.
 	/// </summary>
-	public static std.ba* Assign(std.ba* target, std.ba* source) {
+	public static std.vector_ublas_vector* Assign(std.vector_ublas_vector* target, std.vector_ublas_vector* source) {
 		if (target != source) {
 			if (Size(source) == 0u) {
 				Clear(target);
 			} else {
-				boost.numeric.ublas.af* mid;
+				boost.numeric.ublas.vector_double* mid;
 				if (Size(source) <= Size(target)) {
-					boost.numeric.ublas.af* newLast = Copy((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
-					DestroyRange(target, newLast, (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
+					boost.numeric.ublas.vector_double* newLast = Copy((boost.numeric.ublas.vector_double*)*(int*)((byte*)source + 4), (boost.numeric.ublas.vector_double*)*(int*)((byte*)source + 8), (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 4));
+					DestroyRange(target, newLast, (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 8));
 					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)Size(source) * 12;
 				} else if (Size(source) <= Capacity(target)) {
-					mid = (boost.numeric.ublas.af*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 12u);
-					Copy((boost.numeric.ublas.af*)*(int*)((byte*)source + 4), mid, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
-					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
+					mid = (boost.numeric.ublas.vector_double*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 12u);
+					Copy((boost.numeric.ublas.vector_double*)*(int*)((byte*)source + 4), mid, (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (boost.numeric.ublas.vector_double*)*(int*)((byte*)source + 8), (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						DestroyRange(target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (boost.numeric.ublas.af*)*(int*)((byte*)target + 8));
-						Deallocate((std.az*)target, (boost.numeric.ublas.af*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 12));
+						DestroyRange(target, (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 4), (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 8));
+						Deallocate((std.allocator_ublas_vector*)target, (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 12));
 					}
 					if (Allocate(target, Size(source))) {
-						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (boost.numeric.ublas.af*)*(int*)((byte*)source + 4), (boost.numeric.ublas.af*)*(int*)((byte*)source + 8), (boost.numeric.ublas.af*)*(int*)((byte*)target + 4));
+						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (boost.numeric.ublas.vector_double*)*(int*)((byte*)source + 4), (boost.numeric.ublas.vector_double*)*(int*)((byte*)source + 8), (boost.numeric.ublas.vector_double*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -126,27 +126,27 @@ internal unsafe partial class Module
 	/// Same three-way assignment for 16-byte elements, each one an int vector. Elements are copied
 	/// one by one, so each inner vector keeps its own storage.
 	/// </summary>
-	public static std.bc* Assign(std.bc* target, std.bc* source) {
+	public static std.vector_vector_int* Assign(std.vector_vector_int* target, std.vector_vector_int* source) {
 		if (target != source) {
 			if (Size(source) == 0u) {
 				Clear(target);
 			} else {
-				std.av* mid;
+				std.vector_int* mid;
 				if (Size(source) <= Size(target)) {
-					std.av* newLast = Copy((std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
-					DestroyRange(target, newLast, (std.av*)*(int*)((byte*)target + 8));
+					std.vector_int* newLast = Copy((std.vector_int*)*(int*)((byte*)source + 4), (std.vector_int*)*(int*)((byte*)source + 8), (std.vector_int*)*(int*)((byte*)target + 4));
+					DestroyRange(target, newLast, (std.vector_int*)*(int*)((byte*)target + 8));
 					*(int*)((byte*)target + 8) = *(int*)((byte*)target + 4) + (int)Size(source) * 16;
 				} else if (Size(source) <= Capacity(target)) {
-					mid = (std.av*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 16u);
-					Copy((std.av*)*(int*)((byte*)source + 4), mid, (std.av*)*(int*)((byte*)target + 4));
-					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 8));
+					mid = (std.vector_int*)((byte*)*(int*)((byte*)source + 4) + Size(target) * 16u);
+					Copy((std.vector_int*)*(int*)((byte*)source + 4), mid, (std.vector_int*)*(int*)((byte*)target + 4));
+					*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, mid, (std.vector_int*)*(int*)((byte*)source + 8), (std.vector_int*)*(int*)((byte*)target + 8));
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
-						DestroyRange(target, (std.av*)*(int*)((byte*)target + 4), (std.av*)*(int*)((byte*)target + 8));
-						Deallocate((std.bb*)target, (std.av*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 4));
+						DestroyRange(target, (std.vector_int*)*(int*)((byte*)target + 4), (std.vector_int*)*(int*)((byte*)target + 8));
+						Deallocate((std.allocator_vector_int*)target, (std.vector_int*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) >> 4));
 					}
 					if (Allocate(target, Size(source))) {
-						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (std.av*)*(int*)((byte*)source + 4), (std.av*)*(int*)((byte*)source + 8), (std.av*)*(int*)((byte*)target + 4));
+						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (std.vector_int*)*(int*)((byte*)source + 4), (std.vector_int*)*(int*)((byte*)source + 8), (std.vector_int*)*(int*)((byte*)target + 4));
 					}
 				}
 			}
@@ -157,7 +157,7 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Same three-way assignment for 28-byte face records.
 	/// </summary>
-	public static std.be* Assign(std.be* target, std.be* source) {
+	public static std.vector_face* Assign(std.vector_face* target, std.vector_face* source) {
 		if (target != source) {
 			if (Size(source) == 0u) {
 				EraseAll(target);
@@ -174,7 +174,7 @@ internal unsafe partial class Module
 				} else {
 					if (*(int*)((byte*)target + 4) != 0) {
 						DestroyRange(target, (face*)*(int*)((byte*)target + 4), (face*)*(int*)((byte*)target + 8));
-						Deallocate((std.bd*)target, (face*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 28));
+						Deallocate((std.allocator_face*)target, (face*)*(int*)((byte*)target + 4), (uint)((*(int*)((byte*)target + 12) - *(int*)((byte*)target + 4)) / 28));
 					}
 					if (Allocate(target, Size(source))) {
 						*(int*)((byte*)target + 8) = (int)UninitializedCopy(target, (face*)*(int*)((byte*)source + 4), (face*)*(int*)((byte*)source + 8), (face*)*(int*)((byte*)target + 4));
@@ -185,33 +185,33 @@ internal unsafe partial class Module
 		return target;
 	}
 
-	public static boost.numeric.ublas.cz* AsClosure(boost.numeric.ublas.dp* e) {
-		return (boost.numeric.ublas.cz*)e;
+	public static boost.numeric.ublas.vector_binary_scalar1_multiplies* AsClosure(boost.numeric.ublas.vector_expression_scalar1_multiplies* e) {
+		return (boost.numeric.ublas.vector_binary_scalar1_multiplies*)e;
 	}
 
-	public static boost.numeric.ublas.da* AsClosure(boost.numeric.ublas.dr* e) {
-		return (boost.numeric.ublas.da*)e;
+	public static boost.numeric.ublas.vector_binary_unknown_op* AsClosure(boost.numeric.ublas.vector_expression_unknown_op* e) {
+		return (boost.numeric.ublas.vector_binary_unknown_op*)e;
 	}
 
 	/// <summary>
 	/// Stores the two 32-bit values in order at offsets 0 and 4.
 	/// </summary>
-	public static std.dc* Construct(std.dc* self, uint* _Val1, uint* _Val2) {
+	public static std.pair_uint* Construct(std.pair_uint* self, uint* _Val1, uint* _Val2) {
 		*(int*)self = *(int*)_Val1;
 		*(int*)((byte*)self + 4) = *(int*)_Val2;
 		return self;
 	}
 
-	public static uint Size(boost.numeric.ublas.dl* v) {
-		uint size = Size((boost.numeric.ublas.dq*)v);
+	public static uint Size(boost.numeric.ublas.vector_binary_scalar2_multiplies* v) {
+		uint size = Size((boost.numeric.ublas.vector_reference_double*)v);
 		return size;
 	}
 
-	public static boost.numeric.ublas.dl* AsClosure(boost.numeric.ublas.dv* e) {
-		return (boost.numeric.ublas.dl*)e;
+	public static boost.numeric.ublas.vector_binary_scalar2_multiplies* AsClosure(boost.numeric.ublas.vector_expression_scalar2_multiplies* e) {
+		return (boost.numeric.ublas.vector_binary_scalar2_multiplies*)e;
 	}
 
-	public static std.dx* Construct(std.dx* self, int* _Val1, int* _Val2) {
+	public static std.pair_int* Construct(std.pair_int* self, int* _Val1, int* _Val2) {
 		*(int*)self = *_Val1;
 		*(int*)((byte*)self + 4) = *_Val2;
 		return self;
@@ -220,47 +220,47 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Picks the random-access overload by passing a default-constructed tag value.
 	/// </summary>
-	public static double Evaluate(boost.numeric.ublas.fl* it) {
+	public static double Evaluate(boost.numeric.ublas.vector_scalar_binary_inner_prod* it) {
 		boost.numeric.ublas.dense_random_access_iterator_tag tag = default(boost.numeric.ublas.dense_random_access_iterator_tag);
 		double result = Evaluate(it, tag);
 		return result;
 	}
 
-	public static void Destroy(boost.numeric.ublas.fo* self) {
+	public static void Destroy(boost.numeric.ublas.ublas_expression_inner_prod* self) {
 	}
 
-	public static boost.numeric.ublas.dp* Construct(boost.numeric.ublas.dp* self) {
-		Construct((boost.numeric.ublas.eg*)self);
+	public static boost.numeric.ublas.vector_expression_scalar1_multiplies* Construct(boost.numeric.ublas.vector_expression_scalar1_multiplies* self) {
+		Construct((boost.numeric.ublas.ublas_expression_scalar1_multiplies*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.dr* Construct(boost.numeric.ublas.dr* self) {
-		Construct((boost.numeric.ublas.ei*)self);
+	public static boost.numeric.ublas.vector_expression_unknown_op* Construct(boost.numeric.ublas.vector_expression_unknown_op* self) {
+		Construct((boost.numeric.ublas.ublas_expression_unknown_op*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.ds* Construct(boost.numeric.ublas.ds* self) {
-		Construct((boost.numeric.ublas.ej*)self);
+	public static boost.numeric.ublas.vector_expression_plus* Construct(boost.numeric.ublas.vector_expression_plus* self) {
+		Construct((boost.numeric.ublas.ublas_expression_plus*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.dt* Construct(boost.numeric.ublas.dt* self) {
-		Construct((boost.numeric.ublas.ek*)self);
+	public static boost.numeric.ublas.vector_expression_scalar2_divides* Construct(boost.numeric.ublas.vector_expression_scalar2_divides* self) {
+		Construct((boost.numeric.ublas.ublas_expression_scalar2_divides*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.du* Construct(boost.numeric.ublas.du* self) {
-		Construct((boost.numeric.ublas.el*)self);
+	public static boost.numeric.ublas.vector_expression_minus* Construct(boost.numeric.ublas.vector_expression_minus* self) {
+		Construct((boost.numeric.ublas.ublas_expression_minus*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.dv* Construct(boost.numeric.ublas.dv* self) {
-		Construct((boost.numeric.ublas.em*)self);
+	public static boost.numeric.ublas.vector_expression_scalar2_multiplies* Construct(boost.numeric.ublas.vector_expression_scalar2_multiplies* self) {
+		Construct((boost.numeric.ublas.ublas_expression_scalar2_multiplies*)self);
 		return self;
 	}
 
-	public static boost.numeric.ublas.fm* Construct(boost.numeric.ublas.fm* self) {
-		Construct((boost.numeric.ublas.fo*)self);
+	public static boost.numeric.ublas.scalar_expression_inner_prod* Construct(boost.numeric.ublas.scalar_expression_inner_prod* self) {
+		Construct((boost.numeric.ublas.ublas_expression_inner_prod*)self);
 		return self;
 	}
 
@@ -268,61 +268,61 @@ internal unsafe partial class Module
 	/// Assignment by swap. The argument's contents end up in the target and the target's old
 	/// contents go into the argument, so the caller must not expect the argument to stay unchanged.
 	/// </summary>
-	public static void Swap(boost.numeric.ublas.af* target, boost.numeric.ublas.af* v) {
+	public static void Swap(boost.numeric.ublas.vector_double* target, boost.numeric.ublas.vector_double* v) {
 		if (target != v) {
 			Swap(GetData(target), GetData(v));
 		}
 	}
 
-	public static void EraseAll(std.be* self) {
+	public static void EraseAll(std.vector_face* self) {
 		Clear(self);
 	}
 
-	public static boost.numeric.ublas.eg* Construct(boost.numeric.ublas.eg* self) {
+	public static boost.numeric.ublas.ublas_expression_scalar1_multiplies* Construct(boost.numeric.ublas.ublas_expression_scalar1_multiplies* self) {
 		return self;
 	}
 
-	public static uint Size(boost.numeric.ublas.dq* self) {
+	public static uint Size(boost.numeric.ublas.vector_reference_double* self) {
 		uint size = Size(GetVector(self));
 		return size;
 	}
 
-	public static boost.numeric.ublas.ei* Construct(boost.numeric.ublas.ei* self) {
+	public static boost.numeric.ublas.ublas_expression_unknown_op* Construct(boost.numeric.ublas.ublas_expression_unknown_op* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.ej* Construct(boost.numeric.ublas.ej* self) {
+	public static boost.numeric.ublas.ublas_expression_plus* Construct(boost.numeric.ublas.ublas_expression_plus* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.ek* Construct(boost.numeric.ublas.ek* self) {
+	public static boost.numeric.ublas.ublas_expression_scalar2_divides* Construct(boost.numeric.ublas.ublas_expression_scalar2_divides* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.el* Construct(boost.numeric.ublas.el* self) {
+	public static boost.numeric.ublas.ublas_expression_minus* Construct(boost.numeric.ublas.ublas_expression_minus* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.em* Construct(boost.numeric.ublas.em* self) {
+	public static boost.numeric.ublas.ublas_expression_scalar2_multiplies* Construct(boost.numeric.ublas.ublas_expression_scalar2_multiplies* self) {
 		return self;
 	}
 
-	public static double Evaluate(boost.numeric.ublas.fl* it, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
-		double result = InnerProduct((boost.numeric.ublas.dw*)it, (boost.numeric.ublas.dw*)((byte*)it + 4));
+	public static double Evaluate(boost.numeric.ublas.vector_scalar_binary_inner_prod* it, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
+		double result = InnerProduct((boost.numeric.ublas.vector_expression_ref_double*)it, (boost.numeric.ublas.vector_expression_ref_double*)((byte*)it + 4));
 		return result;
 	}
 
-	public static boost.numeric.ublas.fo* Construct(boost.numeric.ublas.fo* self) {
+	public static boost.numeric.ublas.ublas_expression_inner_prod* Construct(boost.numeric.ublas.ublas_expression_inner_prod* self) {
 		return self;
 	}
 
-	public static boost.numeric.ublas.dw* Construct(boost.numeric.ublas.dw* self) {
-		Construct((boost.numeric.ublas.eh*)self);
+	public static boost.numeric.ublas.vector_expression_ref_double* Construct(boost.numeric.ublas.vector_expression_ref_double* self) {
+		Construct((boost.numeric.ublas.ublas_expression_vector_ref_double*)self);
 		return self;
 	}
 
-	public static uint Size(boost.numeric.ublas.af* self) {
-		uint size = Size((boost.numeric.ublas.ay*)self);
+	public static uint Size(boost.numeric.ublas.vector_double* self) {
+		uint size = Size((boost.numeric.ublas.unbounded_array_double*)self);
 		return size;
 	}
 
@@ -330,7 +330,7 @@ internal unsafe partial class Module
 	/// Swaps only the size and the data pointer, so no elements are copied and the cost does not
 	/// depend on length. Swapping a vector with itself does nothing.
 	/// </summary>
-	public static void Swap(boost.numeric.ublas.ay* self, boost.numeric.ublas.ay* other) {
+	public static void Swap(boost.numeric.ublas.unbounded_array_double* self, boost.numeric.ublas.unbounded_array_double* other) {
 		if (self != other) {
 			Swap((uint*)((byte*)self + 4), (uint*)((byte*)other + 4));
 			Swap((uint*)((byte*)self + 8), (uint*)((byte*)other + 8));
@@ -340,27 +340,27 @@ internal unsafe partial class Module
 	/// <summary>
 	/// The first field holds the pointer to the referenced vector.
 	/// </summary>
-	public static boost.numeric.ublas.af* GetVector(boost.numeric.ublas.dq* self) {
-		return (boost.numeric.ublas.af*)*(int*)self;
+	public static boost.numeric.ublas.vector_double* GetVector(boost.numeric.ublas.vector_reference_double* self) {
+		return (boost.numeric.ublas.vector_double*)*(int*)self;
 	}
 
-	public static boost.numeric.ublas.eh* Construct(boost.numeric.ublas.eh* self) {
+	public static boost.numeric.ublas.ublas_expression_vector_ref_double* Construct(boost.numeric.ublas.ublas_expression_vector_ref_double* self) {
 		return self;
 	}
 
 	/// <summary>
 	/// The size is stored at offset 4.
 	/// </summary>
-	public static uint Size(boost.numeric.ublas.ay* self) {
+	public static uint Size(boost.numeric.ublas.unbounded_array_double* self) {
 		return (uint)*(int*)((byte*)self + 4);
 	}
 
-	public static boost.numeric.ublas.af* Assign(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e) {
+	public static boost.numeric.ublas.vector_double* Assign(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_double* e) {
 		VectorAssignDenseProxy(v, e);
 		return v;
 	}
 
-	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.dv* e) {
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_scalar2_multiplies* e) {
 		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
@@ -397,7 +397,7 @@ internal unsafe partial class Module
 		return _Dest;
 	}
 
-	public static void UninitializedFill(int* _First, uint _Count, int* _Val, std.au* allocator, std._Scalar_ptr_iterator_tag tag) {
+	public static void UninitializedFill(int* _First, uint _Count, int* _Val, std.allocator_int* allocator, std._Scalar_ptr_iterator_tag tag) {
 		Fill(_First, _Count, _Val);
 	}
 
@@ -420,7 +420,7 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Destroys every intersection point in the range without freeing the storage that holds them.
 	/// </summary>
-	public static void DestroyRange(intersection_point* _First, intersection_point* _Last, std.dz* _Al, std._Nonscalar_ptr_iterator_tag tag) {
+	public static void DestroyRange(intersection_point* _First, intersection_point* _Last, std.allocator_intersection_point* _Al, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			Destroy(_Al, _First);
 			_First = (intersection_point*)((byte*)_First + 40);
@@ -430,14 +430,14 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Destroys every block in the range without freeing the storage that holds them.
 	/// </summary>
-	public static void DestroyRange(block* _First, block* _Last, std.ee* _Al, std._Nonscalar_ptr_iterator_tag tag) {
+	public static void DestroyRange(block* _First, block* _Last, std.allocator_block* _Al, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			Destroy(_Al, _First);
 			_First = (block*)((byte*)_First + 96);
 		}
 	}
 
-	public static int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.au* _Al) {
+	public static int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.allocator_int* _Al) {
 		std._Scalar_ptr_iterator_tag category = PointerCategory(_First, _Dest);
 		int* result = UninitializedCopy(_First, _Last, _Dest, _Al, category);
 		return result;
@@ -458,10 +458,10 @@ internal unsafe partial class Module
 	/// the same buffer without overwriting source elements not yet read. The first element written
 	/// is returned.
 	/// </summary>
-	public static boost.numeric.ublas.af* CopyBackward(boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static boost.numeric.ublas.vector_double* CopyBackward(boost.numeric.ublas.vector_double* _First, boost.numeric.ublas.vector_double* _Last, boost.numeric.ublas.vector_double* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			_Last = (boost.numeric.ublas.af*)((byte*)_Last - 12);
-			_Dest = (boost.numeric.ublas.af*)((byte*)_Dest - 12);
+			_Last = (boost.numeric.ublas.vector_double*)((byte*)_Last - 12);
+			_Dest = (boost.numeric.ublas.vector_double*)((byte*)_Dest - 12);
 			Assign(_Dest, _Last);
 		}
 		return _Dest;
@@ -470,10 +470,10 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Backward copy of 16-byte int vectors. The same overlap rule applies.
 	/// </summary>
-	public static std.av* CopyBackward(std.av* _First, std.av* _Last, std.av* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static std.vector_int* CopyBackward(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
-			_Last = (std.av*)((byte*)_Last - 16);
-			_Dest = (std.av*)((byte*)_Dest - 16);
+			_Last = (std.vector_int*)((byte*)_Last - 16);
+			_Dest = (std.vector_int*)((byte*)_Dest - 16);
 			Assign(_Dest, _Last);
 		}
 		return _Dest;
@@ -533,66 +533,66 @@ internal unsafe partial class Module
 		*_Right = tmp;
 	}
 
-	public static void Construct(std.az* allocator, boost.numeric.ublas.af* _Ptr, boost.numeric.ublas.af* _Val) {
+	public static void Construct(std.allocator_ublas_vector* allocator, boost.numeric.ublas.vector_double* _Ptr, boost.numeric.ublas.vector_double* _Val) {
 		Construct(_Ptr, _Val);
 	}
 
-	public static void Construct(std.bb* allocator, std.av* _Ptr, std.av* _Val) {
+	public static void Construct(std.allocator_vector_int* allocator, std.vector_int* _Ptr, std.vector_int* _Val) {
 		Construct(_Ptr, _Val);
 	}
 
-	public static void Construct(std.bd* allocator, face* _Ptr, face* _Val) {
+	public static void Construct(std.allocator_face* allocator, face* _Ptr, face* _Val) {
 		Construct(_Ptr, _Val);
 	}
 
-	public static void Construct(std.dz* allocator, intersection_point* _Ptr, intersection_point* _Val) {
+	public static void Construct(std.allocator_intersection_point* allocator, intersection_point* _Ptr, intersection_point* _Val) {
 		Construct(_Ptr, _Val);
 	}
 
-	public static void Destroy(std.dz* allocator, intersection_point* _Ptr) {
+	public static void Destroy(std.allocator_intersection_point* allocator, intersection_point* _Ptr) {
 		DestroyAt(_Ptr);
 	}
 
-	public static void Construct(std.ee* allocator, block* _Ptr, block* _Val) {
+	public static void Construct(std.allocator_block* allocator, block* _Ptr, block* _Val) {
 		Construct(_Ptr, _Val);
 	}
 
-	public static void Destroy(std.ee* allocator, block* _Ptr) {
+	public static void Destroy(std.allocator_block* allocator, block* _Ptr) {
 		DestroyAt(_Ptr);
 	}
 
-	public static double* Reference(boost.numeric.ublas.dq* self, uint i) {
+	public static double* Reference(boost.numeric.ublas.vector_reference_double* self, uint i) {
 		double* element = At(GetVector(self), i);
 		return element;
 	}
 
-	public static boost.numeric.ublas.dq* AsClosure(boost.numeric.ublas.dw* e) {
-		return (boost.numeric.ublas.dq*)e;
+	public static boost.numeric.ublas.vector_reference_double* AsClosure(boost.numeric.ublas.vector_expression_ref_double* e) {
+		return (boost.numeric.ublas.vector_reference_double*)e;
 	}
 
-	public static uint Size(boost.numeric.ublas.db* v) {
-		uint size = Size((boost.numeric.ublas.da*)v);
+	public static uint Size(boost.numeric.ublas.vector_binary_plus* v) {
+		uint size = Size((boost.numeric.ublas.vector_binary_unknown_op*)v);
 		return size;
 	}
 
-	public static boost.numeric.ublas.db* AsClosure(boost.numeric.ublas.ds* e) {
-		return (boost.numeric.ublas.db*)e;
+	public static boost.numeric.ublas.vector_binary_plus* AsClosure(boost.numeric.ublas.vector_expression_plus* e) {
+		return (boost.numeric.ublas.vector_binary_plus*)e;
 	}
 
-	public static uint Size(boost.numeric.ublas.dh* v) {
-		uint size = Size((boost.numeric.ublas.dq*)v);
+	public static uint Size(boost.numeric.ublas.vector_binary_scalar2_divides* v) {
+		uint size = Size((boost.numeric.ublas.vector_reference_double*)v);
 		return size;
 	}
 
-	public static boost.numeric.ublas.dh* AsClosure(boost.numeric.ublas.dt* e) {
-		return (boost.numeric.ublas.dh*)e;
+	public static boost.numeric.ublas.vector_binary_scalar2_divides* AsClosure(boost.numeric.ublas.vector_expression_scalar2_divides* e) {
+		return (boost.numeric.ublas.vector_binary_scalar2_divides*)e;
 	}
 
-	public static boost.numeric.ublas.di* AsClosure(boost.numeric.ublas.du* e) {
-		return (boost.numeric.ublas.di*)e;
+	public static boost.numeric.ublas.vector_binary_minus* AsClosure(boost.numeric.ublas.vector_expression_minus* e) {
+		return (boost.numeric.ublas.vector_binary_minus*)e;
 	}
 
-	public static double* At(boost.numeric.ublas.af* self, uint i) {
+	public static double* At(boost.numeric.ublas.vector_double* self, uint i) {
 		double* element = Element(GetData(self), i);
 		return element;
 	}
@@ -600,48 +600,48 @@ internal unsafe partial class Module
 	/// <summary>
 	/// The referenced vector starts at offset 4 within the expression.
 	/// </summary>
-	public static uint Size(boost.numeric.ublas.cz* e) {
-		uint size = Size((boost.numeric.ublas.dq*)((byte*)e + 4));
+	public static uint Size(boost.numeric.ublas.vector_binary_scalar1_multiplies* e) {
+		uint size = Size((boost.numeric.ublas.vector_reference_double*)((byte*)e + 4));
 		return size;
 	}
 
-	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ds* e) {
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_plus* e) {
 		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.ah* e) {
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_double* e) {
 		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.dt* e) {
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_scalar2_divides* e) {
 		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.du* e) {
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_minus* e) {
 		VectorAssignDenseProxy(v, e, default(boost.numeric.ublas.dense_proxy_tag));
 	}
 
-	public static void VectorAssignDenseProxy(boost.numeric.ublas.af* v, boost.numeric.ublas.dv* e, boost.numeric.ublas.dense_proxy_tag tag) {
+	public static void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_scalar2_multiplies* e, boost.numeric.ublas.dense_proxy_tag tag) {
 		AssignElements(v, e);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.av.const_iterator* _Iter, int** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_int.const_iterator* _Iter, int** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.ba.const_iterator* _Iter, boost.numeric.ublas.af** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_ublas_vector.const_iterator* _Iter, boost.numeric.ublas.vector_double** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.bc.const_iterator* _Iter, std.av** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_vector_int.const_iterator* _Iter, std.vector_int** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.be.const_iterator* _Iter, face** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_face.const_iterator* _Iter, face** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.dn.const_iterator* _Iter, block** value) {
+	public static std._Nonscalar_ptr_iterator_tag PointerCategory(std.vector_block.const_iterator* _Iter, block** value) {
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
@@ -656,7 +656,7 @@ internal unsafe partial class Module
 		}
 	}
 
-	public static int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.au* allocator, std._Scalar_ptr_iterator_tag tag) {
+	public static int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.allocator_int* allocator, std._Scalar_ptr_iterator_tag tag) {
 		uint count = (uint)(_Last - _First);
 		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, count * 4u) + count * 4u;
 		return (int*)end;
@@ -672,20 +672,20 @@ internal unsafe partial class Module
 		return (int*)end;
 	}
 
-	public static boost.numeric.ublas.af* Copy(boost.numeric.ublas.af* _First, boost.numeric.ublas.af* _Last, boost.numeric.ublas.af* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static boost.numeric.ublas.vector_double* Copy(boost.numeric.ublas.vector_double* _First, boost.numeric.ublas.vector_double* _Last, boost.numeric.ublas.vector_double* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			Assign(_Dest, _First);
-			_Dest = (boost.numeric.ublas.af*)((byte*)_Dest + 12);
-			_First = (boost.numeric.ublas.af*)((byte*)_First + 12);
+			_Dest = (boost.numeric.ublas.vector_double*)((byte*)_Dest + 12);
+			_First = (boost.numeric.ublas.vector_double*)((byte*)_First + 12);
 		}
 		return _Dest;
 	}
 
-	public static std.av* Copy(std.av* _First, std.av* _Last, std.av* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
+	public static std.vector_int* Copy(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std._Nonscalar_ptr_iterator_tag tag) {
 		while (_First != _Last) {
 			Assign(_Dest, _First);
-			_Dest = (std.av*)((byte*)_Dest + 16);
-			_First = (std.av*)((byte*)_First + 16);
+			_Dest = (std.vector_int*)((byte*)_Dest + 16);
+			_First = (std.vector_int*)((byte*)_First + 16);
 		}
 		return _Dest;
 	}
@@ -731,18 +731,18 @@ internal unsafe partial class Module
 		return (void*)self;
 	}
 
-	public static void Construct(std.au* allocator, int* _Ptr, int* _Val) {
+	public static void Construct(std.allocator_int* allocator, int* _Ptr, int* _Val) {
 		Construct(_Ptr, _Val);
 	}
 
-	public static void Destroy(std.au* allocator, int* _Ptr) {
+	public static void Destroy(std.allocator_int* allocator, int* _Ptr) {
 		Destroy(_Ptr);
 	}
 
 	/// <summary>
 	/// Advances by one 40-byte element.
 	/// </summary>
-	public static std.dj.iterator* Increment(std.dj.iterator* self) {
+	public static std.vector_intersection_point.iterator* Increment(std.vector_intersection_point.iterator* self) {
 		*(int*)self = *(int*)self + 40;
 		return self;
 	}
@@ -750,16 +750,16 @@ internal unsafe partial class Module
 	/// <summary>
 	/// Steps back by one 40-byte element.
 	/// </summary>
-	public static std.dj.iterator* Decrement(std.dj.iterator* self) {
+	public static std.vector_intersection_point.iterator* Decrement(std.vector_intersection_point.iterator* self) {
 		*(int*)self = *(int*)self - 40;
 		return self;
 	}
 
-	public static bool Equal(std.dj.const_iterator* self, std.dj.const_iterator* _Right) {
+	public static bool Equal(std.vector_intersection_point.const_iterator* self, std.vector_intersection_point.const_iterator* _Right) {
 		return *(int*)self == *(int*)_Right;
 	}
 
-	public static bool NotEqual(std.dj.const_iterator* _Left, std.dj.const_iterator* _Right) {
+	public static bool NotEqual(std.vector_intersection_point.const_iterator* _Left, std.vector_intersection_point.const_iterator* _Right) {
 		return !Equal(_Left, _Right);
 	}
 
@@ -767,31 +767,31 @@ internal unsafe partial class Module
 	/// Compares the addresses as unsigned values, so the ordering holds even for addresses above 2
 	/// GB.
 	/// </summary>
-	public static bool Less(std.dj.const_iterator* _Left, std.dj.const_iterator* _Right) {
+	public static bool Less(std.vector_intersection_point.const_iterator* _Left, std.vector_intersection_point.const_iterator* _Right) {
 		return (uint)*(int*)_Left < (uint)*(int*)_Right;
 	}
 
 	/// <summary>
 	/// Advances by one 4-byte int.
 	/// </summary>
-	public static std.av.const_iterator* Increment(std.av.const_iterator* self) {
+	public static std.vector_int.const_iterator* Increment(std.vector_int.const_iterator* self) {
 		*(int*)self = *(int*)self + 4;
 		return self;
 	}
 
-	public static bool NotEqual(std.av.const_iterator* _Left, std.av.const_iterator* _Right) {
+	public static bool NotEqual(std.vector_int.const_iterator* _Left, std.vector_int.const_iterator* _Right) {
 		return !Equal(_Left, _Right);
 	}
 
 	/// <summary>
 	/// Advances by one 12-byte element.
 	/// </summary>
-	public static std.ba.const_iterator* Increment(std.ba.const_iterator* self) {
+	public static std.vector_ublas_vector.const_iterator* Increment(std.vector_ublas_vector.const_iterator* self) {
 		*(int*)self = *(int*)self + 12;
 		return self;
 	}
 
-	public static bool NotEqual(std.ba.const_iterator* _Left, std.ba.const_iterator* _Right) {
+	public static bool NotEqual(std.vector_ublas_vector.const_iterator* _Left, std.vector_ublas_vector.const_iterator* _Right) {
 		return !Equal(_Left, _Right);
 	}
 }

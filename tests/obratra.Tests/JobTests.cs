@@ -11,7 +11,7 @@ using obratra;
 using Xunit;
 
 /// <summary>
-/// The jobs of shared/jobs.md, through the code that their handlers run after their dialogs. They
+/// The program's jobs (open, save tracer, plot), through the code that their handlers run after their dialogs. They
 /// share the program's one model, so they run one after another.
 /// </summary>
 [Collection("model")]
@@ -63,7 +63,7 @@ public unsafe class JobTests
     {
         Form1 form = new Form1();
         Assert.Null(form.open_model(ModelFile("0 0 -50 100 100 0", "50 50 -10 20 90 60")));
-        std.dm* model = Module.faults;
+        std.vector_fault* model = Module.faults;
         string label = Control<Label>(form, "lbl_boundary").Text;
         Assert.Contains("Line 3 ", form.open_model(ModelFile("0 0 -50 100 100 0", "", "50 50 -10 20 90", "1 2 3 4 5 6")));
         Assert.Contains("Line 2 ", form.open_model(ModelFile("0 0 -50 100 100 0", "1 2 x 4 5 6")));

@@ -12,7 +12,7 @@ public unsafe class PartsTests
     static byte* New(uint size) => (byte*)Module.@new(size);
     static int At(void* p, int off) => *(int*)((byte*)p + off);
 
-    static std.av* IntVec(int capacity, params int[] values)
+    static std.vector_int* IntVec(int capacity, params int[] values)
     {
         byte* v = New(16);
         int* data = (int*)New((uint)capacity * 4);
@@ -20,38 +20,38 @@ public unsafe class PartsTests
         *(int*)(v + 4) = (int)data;
         *(int*)(v + 8) = (int)(data + values.Length);
         *(int*)(v + 12) = (int)(data + capacity);
-        return (std.av*)v;
+        return (std.vector_int*)v;
     }
 
-    static int[] Ints(std.av* v)
+    static int[] Ints(std.vector_int* v)
     {
         var r = new int[Module.Size(v)];
         for (int i = 0; i < r.Length; i++) r[i] = ((int*)At(v, 4))[i];
         return r;
     }
 
-    // An af (or its array ay / ky) : count +4, data address +8.
-    static U.af* Af(params double[] values)
+    // A vector_double (or its array unbounded_array_double / _float) : count +4, data address +8.
+    static U.vector_double* DoubleVector(params double[] values)
     {
         byte* v = New(12);
         double* data = (double*)New((uint)values.Length * 8);
         for (int i = 0; i < values.Length; i++) data[i] = values[i];
         *(int*)(v + 4) = values.Length;
         *(int*)(v + 8) = (int)data;
-        return (U.af*)v;
+        return (U.vector_double*)v;
     }
 
-    static U.ky* Ky(params float[] values)
+    static U.unbounded_array_float* FloatArray(params float[] values)
     {
         byte* v = New(12);
         float* data = (float*)New((uint)values.Length * 4);
         for (int i = 0; i < values.Length; i++) data[i] = values[i];
         *(int*)(v + 4) = values.Length;
         *(int*)(v + 8) = (int)data;
-        return (U.ky*)v;
+        return (U.unbounded_array_float*)v;
     }
 
-    static float[] Floats(U.ky* v)
+    static float[] Floats(U.unbounded_array_float* v)
     {
         var r = new float[At(v, 4)];
         for (int i = 0; i < r.Length; i++) r[i] = ((float*)At(v, 8))[i];
@@ -59,23 +59,23 @@ public unsafe class PartsTests
     }
 
     // A matrix: size1 +0, size2 +4, its array from +8 (count +12, data +16), row major.
-    static U.jz* Jz(int rows, int cols, params double[] values)
+    static U.matrix_double* DoubleMatrix(int rows, int cols, params double[] values)
     {
         byte* m = New(20);
         *(int*)m = rows;
         *(int*)(m + 4) = cols;
-        U.af* a = Af(values);
+        U.vector_double* a = DoubleVector(values);
         Module.memcpy(m + 8, a, 12);
-        return (U.jz*)m;
+        return (U.matrix_double*)m;
     }
 
-    static U.jr* Jr(int rows, int cols, params float[] values)
+    static U.matrix_float* FloatMatrix(int rows, int cols, params float[] values)
     {
         byte* m = New(20);
         *(int*)m = rows;
         *(int*)(m + 4) = cols;
-        Module.memcpy(m + 8, Ky(values), 12);
-        return (U.jr*)m;
+        Module.memcpy(m + 8, FloatArray(values), 12);
+        return (U.matrix_float*)m;
     }
 
     // A reference: 4 bytes holding the address of what it refers to.
@@ -93,11 +93,11 @@ public unsafe class PartsTests
         return (sbyte*)p;
     }
 
-    // A string g/ak: buffer or text address +4, length +20, capacity +24.
-    static std.g* Str(string s)
+    // A string (basic_string / basic_string_debug_heap): buffer or text address +4, length +20, capacity +24.
+    static std.basic_string* Str(string s)
     {
         byte* p = New(28);
-        Module.InitEmpty((std.ak*)p);
+        Module.InitEmpty((std.basic_string_debug_heap*)p);
         if (s.Length > 15) {
             *(int*)(p + 4) = (int)Bytes(s);
             *(int*)(p + 24) = s.Length;
@@ -105,12 +105,12 @@ public unsafe class PartsTests
             for (int i = 0; i < s.Length; i++) p[4 + i] = (byte)s[i];
         }
         *(int*)(p + 20) = s.Length;
-        return (std.g*)p;
+        return (std.basic_string*)p;
     }
 
     static string Text(void* s)
     {
-        sbyte* t = Module.Data((std.g*)s);
+        sbyte* t = Module.Data((std.basic_string*)s);
         var b = new StringBuilder();
         for (int i = 0; i < At(s, 20); i++) b.Append((char)t[i]);
         Assert.Equal(0, t[At(s, 20)]);
@@ -121,7 +121,7 @@ public unsafe class PartsTests
     public void AssignCopiesIntVectorsInEachBranch()
     {
         // Fits in the current size: copied over, the tail dropped, storage kept.
-        std.av* t = IntVec(4, 9, 9, 9, 9);
+        std.vector_int* t = IntVec(4, 9, 9, 9, 9);
         int first = At(t, 4);
         Module.Assign(t, IntVec(2, 1, 2));
         Assert.Equal(new[] { 1, 2 }, Ints(t));
@@ -162,17 +162,17 @@ public unsafe class PartsTests
     [Fact]
     public void AssignGrowsVectorsIntoNewStorage()
     {
-        // vector<af>: each af owns its doubles, so the copy has arrays of its own.
+        // vector<vector_double>: each vector_double owns its doubles, so the copy has arrays of its own.
         byte* src = New(16);
         byte* elems = New(24);
-        Module.memcpy(elems, Af(1.5, 2.5), 12);
-        Module.memcpy(elems + 12, Af(3.5), 12);
+        Module.memcpy(elems, DoubleVector(1.5, 2.5), 12);
+        Module.memcpy(elems + 12, DoubleVector(3.5), 12);
         *(int*)(src + 4) = (int)elems;
         *(int*)(src + 8) = *(int*)(src + 12) = (int)(elems + 24);
         byte* dst = New(16);
-        Module.Assign((std.ba*)dst, (std.ba*)src);
-        Assert.Equal(2u, Module.Size((std.ba*)dst));
-        Assert.Equal(2u, Module.Capacity((std.ba*)dst));
+        Module.Assign((std.vector_ublas_vector*)dst, (std.vector_ublas_vector*)src);
+        Assert.Equal(2u, Module.Size((std.vector_ublas_vector*)dst));
+        Assert.Equal(2u, Module.Capacity((std.vector_ublas_vector*)dst));
         byte* copy = (byte*)At(dst, 4);
         Assert.NotEqual((int)elems, (int)copy);
         for (int e = 0; e < 2; e++) {
@@ -190,9 +190,9 @@ public unsafe class PartsTests
         *(int*)(src + 4) = (int)elems;
         *(int*)(src + 8) = *(int*)(src + 12) = (int)(elems + 56);
         dst = New(16);
-        Module.Assign((std.be*)dst, (std.be*)src);
-        Assert.Equal(2u, Module.Size((std.be*)dst));
-        Assert.Equal(2u, Module.Capacity((std.be*)dst));
+        Module.Assign((std.vector_face*)dst, (std.vector_face*)src);
+        Assert.Equal(2u, Module.Size((std.vector_face*)dst));
+        Assert.Equal(2u, Module.Capacity((std.vector_face*)dst));
         Assert.NotEqual((int)elems, At(dst, 4));
         Assert.Equal(0, Module.memcmp(elems, (void*)At(dst, 4), 56));
     }
@@ -200,7 +200,7 @@ public unsafe class PartsTests
     [Fact]
     public void FindLocatesPatternsInAString()
     {
-        std.g* s = Str("hello world");
+        std.basic_string* s = Str("hello world");
         Assert.Equal(3u, Module.Find(s, Bytes(""), 3, 0));
         Assert.Equal(11u, Module.Find(s, Bytes(""), 11, 0));
         Assert.Equal(Module.npos, Module.Find(s, Bytes(""), 12, 0));
@@ -217,15 +217,15 @@ public unsafe class PartsTests
     public void AppendGrowsPastTheBuffer()
     {
         byte* s = New(28);
-        Module.InitEmpty((std.ak*)s);
-        Module.Append((std.ak*)s, 3, (sbyte)'a');
+        Module.InitEmpty((std.basic_string_debug_heap*)s);
+        Module.Append((std.basic_string_debug_heap*)s, 3, (sbyte)'a');
         Assert.Equal("aaa", Text(s));
         Assert.Equal(15, At(s, 24));
 
-        Module.Append((std.ak*)s, 20, (sbyte)'b');
+        Module.Append((std.basic_string_debug_heap*)s, 20, (sbyte)'b');
         Assert.Equal(23, At(s, 20));
         Assert.True(At(s, 24) >= 23);
-        Assert.NotEqual((int)(s + 4), (int)Module.Data((std.g*)s));
+        Assert.NotEqual((int)(s + 4), (int)Module.Data((std.basic_string*)s));
         Assert.Equal("aaa" + new string('b', 20), Text(s));
     }
 
@@ -233,8 +233,8 @@ public unsafe class PartsTests
     public void AssignContentsAndAssignCopyStrings()
     {
         string longText = "a string of 24 letters..";
-        std.g* right = Str(longText);
-        std.g* s = Str("ab");
+        std.basic_string* right = Str(longText);
+        std.basic_string* s = Str("ab");
         Module.AssignContents(s, right);
         Assert.Equal(longText, Text(s));
         Assert.True(At(s, 24) >= 24);
@@ -242,7 +242,7 @@ public unsafe class PartsTests
 
         Module.AssignContents(s, s);
         Assert.Equal(longText, Text(s));
-        std.g* shortText = Str("short");
+        std.basic_string* shortText = Str("short");
         Module.AssignContents(shortText, shortText);
         Assert.Equal("short", Text(shortText));
 
@@ -255,7 +255,7 @@ public unsafe class PartsTests
     [Fact]
     public void AllocateTakesStorageForCircles()
     {
-        std.gy* v = (std.gy*)New(16);
+        std.vector_circle* v = (std.vector_circle*)New(16);
         Assert.False(Module.Allocate(v, 0));
         Assert.Equal(0, At(v, 4));
         Assert.Equal(0, At(v, 8));
@@ -272,7 +272,7 @@ public unsafe class PartsTests
     [Fact]
     public void ResizeKeepsElementsAndFillsNewOnes()
     {
-        U.ky* a = Ky(1f, 2f, 3f);
+        U.unbounded_array_float* a = FloatArray(1f, 2f, 3f);
         Module.Resize(a, 5, 7f);
         Assert.Equal(new[] { 1f, 2f, 3f, 7f, 7f }, Floats(a));
 
@@ -289,9 +289,9 @@ public unsafe class PartsTests
     public void UblasProductsAndNorms()
     {
         // 2x3 times 3x2.
-        U.jz* a = Jz(2, 3, 1, 2, 3, 4, 5, 6);
-        U.jz* b = Jz(3, 2, 7, 8, 9, 10, 11, 12);
-        U.jw* ab = (U.jw*)New(8);
+        U.matrix_double* a = DoubleMatrix(2, 3, 1, 2, 3, 4, 5, 6);
+        U.matrix_double* b = DoubleMatrix(3, 2, 7, 8, 9, 10, 11, 12);
+        U.matrix_matrix_binary_double* ab = (U.matrix_matrix_binary_double*)New(8);
         Module.Construct(ab, a, b);
         Assert.Equal(58.0, Module.GetElement(ab, 0, 0));
         Assert.Equal(64.0, Module.GetElement(ab, 0, 1));
@@ -299,34 +299,34 @@ public unsafe class PartsTests
         Assert.Equal(154.0, Module.GetElement(ab, 1, 1));
 
         // 2x3 times a vector of 3.
-        U.af* x = Af(1, 2, 3);
-        U.jx* ax = (U.jx*)New(8);
+        U.vector_double* x = DoubleVector(1, 2, 3);
+        U.matrix_vector_binary1_double* ax = (U.matrix_vector_binary1_double*)New(8);
         Module.Construct(ax, a, x);
         Assert.Equal(14.0, Module.GetElement(ax, 0));
         Assert.Equal(32.0, Module.GetElement(ax, 1));
 
         // v = A x + w.
-        U.jy* e = (U.jy*)New(12);
-        Module.Construct(e, ax, Af(10, 20));
-        U.af* v = Af(0, 0);
-        Module.AssignElements(v, (U.ke*)e);
+        U.vector_binary_prod_plus* e = (U.vector_binary_prod_plus*)New(12);
+        Module.Construct(e, ax, DoubleVector(10, 20));
+        U.vector_double* v = DoubleVector(0, 0);
+        Module.AssignElements(v, (U.vector_expression_prod_plus*)e);
         Assert.Equal(24.0, ((double*)At(v, 8))[0]);
         Assert.Equal(52.0, ((double*)At(v, 8))[1]);
 
         // The float forms.
-        U.ki* fx = (U.ki*)New(8);
-        Module.Construct(fx, Jr(2, 3, 1, 2, 3, 4, 5, 6), (U.jo*)Ky(1, 2, 3));
+        U.matrix_vector_binary1_float* fx = (U.matrix_vector_binary1_float*)New(8);
+        Module.Construct(fx, FloatMatrix(2, 3, 1, 2, 3, 4, 5, 6), (U.vector_float*)FloatArray(1, 2, 3));
         Assert.Equal(14f, Module.GetElement(fx, 0));
         Assert.Equal(32f, Module.GetElement(fx, 1));
-        Assert.Equal(5f, Module.Norm2(Ref<U.kr>(Ky(3, 4))));
+        Assert.Equal(5f, Module.Norm2(Ref<U.vector_expression_ref_float>(FloatArray(3, 4))));
 
-        Assert.Equal(32.0, Module.InnerProduct(Ref<U.dw>(x), Ref<U.dw>(Af(4, 5, 6))));
-        Assert.Equal(5.0, Module.Norm2(Ref<U.dw>(Af(3, 4))));
+        Assert.Equal(32.0, Module.InnerProduct(Ref<U.vector_expression_ref_double>(x), Ref<U.vector_expression_ref_double>(DoubleVector(4, 5, 6))));
+        Assert.Equal(5.0, Module.Norm2(Ref<U.vector_expression_ref_double>(DoubleVector(3, 4))));
     }
 
-    static std.dj.iterator It(byte* p)
+    static std.vector_intersection_point.iterator It(byte* p)
     {
-        std.dj.iterator it;
+        std.vector_intersection_point.iterator it;
         *(int*)&it = (int)p;
         return it;
     }
@@ -367,7 +367,7 @@ public unsafe class PartsTests
         byte* table = New(40);
         *(int*)(n + 16) = (int)table;
         *(int*)(n + 20) = sign;
-        Module.Tidy((std.n*)n);
+        Module.Tidy((std.ctype*)n);
         // A block given back is the next one handed out for the same size.
         Assert.Equal(released, (int)table == (int)New(40));
     }
@@ -379,12 +379,12 @@ public unsafe class PartsTests
         *(int*)m = 4;
         *(int*)(m + 4) = 3;
         *(int*)(m + 8) = 2;
-        var it1 = (U.kh.const_iterator1*)New(12);
-        Module.MakeIterator1((U.kh*)m, it1);
+        var it1 = (U.identity_matrix.const_iterator1*)New(12);
+        Module.MakeIterator1((U.identity_matrix*)m, it1);
         Assert.Equal((int)m, At(it1, 0));
         Assert.Equal(2u, Module.Index1(it1));
 
-        var begin = (U.kh.const_iterator2*)New(12);
+        var begin = (U.identity_matrix.const_iterator2*)New(12);
         Module.Begin2(begin, it1, default(U.iterator1_tag));
         Assert.Equal((int)m, At(begin, 0));
         Assert.Equal(2, At(begin, 4));
@@ -392,10 +392,10 @@ public unsafe class PartsTests
         Assert.Equal(2u, Module.Index1(begin));
         Assert.Equal(0u, Module.Index2(begin));
 
-        var end = (U.kh.const_iterator2*)New(12);
+        var end = (U.identity_matrix.const_iterator2*)New(12);
         Module.End2(end, it1, default(U.iterator1_tag));
         Assert.Equal(2u, Module.Index1(end));
         Assert.Equal(3u, Module.Index2(end));
-        Assert.Equal(Module.Size2((U.kh*)m), Module.Index2(end));
+        Assert.Equal(Module.Size2((U.identity_matrix*)m), Module.Index2(end));
     }
 }
