@@ -24,9 +24,9 @@ internal unsafe partial class Module
 	public static void* DeletingDestroy(std._Tree_nod._Node* node, uint flags) {
 		Destroy(node);
 		if ((flags & 1u) != 0u) {
-			delete((void*)node);
+			delete(node);
 		}
-		return (void*)node;
+		return node;
 	}
 
 	public static void Destroy(boost.numeric.ublas.scalar_expression_inner_prod* self) {
@@ -407,13 +407,13 @@ internal unsafe partial class Module
 	/// </summary>
 	public static double* UninitializedCopy(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		uint count = (uint)(_Last - _First);
-		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, count * 8u) + count * 8u;
+		byte* end = (byte*)memmove(_Dest, _First, count * 8u) + count * 8u;
 		return (double*)end;
 	}
 
 	public static double* Copy(double* _First, double* _Last, double* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		int count = (int)(_Last - _First);
-		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, (uint)(count * 8)) + count * 8;
+		byte* end = (byte*)memmove(_Dest, _First, (uint)(count * 8)) + count * 8;
 		return (double*)end;
 	}
 
@@ -449,7 +449,7 @@ internal unsafe partial class Module
 	/// </summary>
 	public static int* CopyBackward(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		int count = (int)(_Last - _First);
-		void* start = memmove((void*)((byte*)_Dest - count * 4), (void*)_First, (uint)(count * 4));
+		void* start = memmove((byte*)_Dest - count * 4, _First, (uint)(count * 4));
 		return (int*)start;
 	}
 
@@ -658,7 +658,7 @@ internal unsafe partial class Module
 
 	public static int* UninitializedCopy(int* _First, int* _Last, int* _Dest, std.allocator_int* allocator, std._Scalar_ptr_iterator_tag tag) {
 		uint count = (uint)(_Last - _First);
-		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, count * 4u) + count * 4u;
+		byte* end = (byte*)memmove(_Dest, _First, count * 4u) + count * 4u;
 		return (int*)end;
 	}
 
@@ -668,7 +668,7 @@ internal unsafe partial class Module
 	/// </summary>
 	public static int* Copy(int* _First, int* _Last, int* _Dest, std._Scalar_ptr_iterator_tag tag) {
 		int count = (int)(_Last - _First);
-		byte* end = (byte*)memmove((void*)_Dest, (void*)_First, (uint)(count * 4)) + count * 4;
+		byte* end = (byte*)memmove(_Dest, _First, (uint)(count * 4)) + count * 4;
 		return (int*)end;
 	}
 
@@ -714,9 +714,9 @@ internal unsafe partial class Module
 	public static void* DeletingDestroy(intersection_point* self, uint flags) {
 		Destroy(self);
 		if ((flags & 1u) != 0u) {
-			delete((void*)self);
+			delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	/// <summary>
@@ -726,9 +726,9 @@ internal unsafe partial class Module
 	public static void* DeletingDestroy(block* self, uint flags) {
 		Destroy(self);
 		if ((flags & 1u) != 0u) {
-			delete((void*)self);
+			delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	public static void Construct(std.allocator_int* allocator, int* _Ptr, int* _Val) {

@@ -356,13 +356,13 @@ internal partial class Module
     public static unsafe uint MaxSize(std.vector_fault* This)
     {
         uint num = 0xFFFFFFFFu / 168u;
-        return (uint)((0 < num) ? ((ulong)num) : 1uL);
+        return (uint)((0 < num) ? num : 1uL);
     }
 
     public static unsafe uint MaxSize(std.vector_string* This)
     {
         uint num = 0xFFFFFFFFu / 28u;
-        return (uint)((0 < num) ? ((ulong)num) : 1uL);
+        return (uint)((0 < num) ? num : 1uL);
     }
 
     public static unsafe void ThrowLengthError(std.vector_circle* This)

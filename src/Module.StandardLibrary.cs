@@ -135,7 +135,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void Construct(int* _Ptr, int* _Val)
     {
-        void* _Where = @new(4u, (void*)_Ptr);
+        void* _Where = @new(4u, _Ptr);
         if (_Where != null) {
             *(int*)_Where = *_Val;
         }
@@ -221,13 +221,13 @@ internal partial class Module
 
     public static unsafe int Compare(sbyte* _First1, sbyte* _First2, uint _Count)
     {
-        int _Result = memcmp((void*)_First1, (void*)_First2, _Count);
+        int _Result = memcmp(_First1, _First2, _Count);
         return _Result;
     }
 
     public static unsafe sbyte* Find(sbyte* _First, uint _Count, sbyte* _Ch)
     {
-        void* _Result = memchr((void*)_First, *_Ch, _Count);
+        void* _Result = memchr(_First, *_Ch, _Count);
         return (sbyte*)_Result;
     }
 
@@ -328,7 +328,7 @@ internal partial class Module
     /// </summary>
     public static unsafe sbyte* Widen(std.ctype* _This, sbyte* _First, sbyte* _Last, sbyte* _Dest)
     {
-        memcpy((void*)_Dest, (void*)_First, (uint)((nint)_Last - (nint)_First));
+        memcpy(_Dest, _First, (uint)((nint)_Last - (nint)_First));
         return _Last;
     }
 
@@ -339,7 +339,7 @@ internal partial class Module
 
     public static unsafe sbyte* Narrow(std.ctype* _This, sbyte* _First, sbyte* _Last, sbyte fallback, sbyte* _Dest)
     {
-        memcpy((void*)_Dest, (void*)_First, (uint)((nint)_Last - (nint)_First));
+        memcpy(_Dest, _First, (uint)((nint)_Last - (nint)_First));
         return _Last;
     }
 
@@ -467,7 +467,7 @@ internal partial class Module
 
     public static unsafe boost.algorithm.detail.is_classifiedF* IsSpace(boost.algorithm.detail.is_classifiedF* This, std.locale* Loc)
     {
-        Construct(This, (short)72, Loc);
+        Construct(This, 72, Loc);
         return This;
     }
 
@@ -765,7 +765,7 @@ internal partial class Module
                 }
             }
         }
-        return (uint)npos;
+        return npos;
     }
 
     /// <summary>

@@ -42,7 +42,7 @@ internal partial class Module
   public static unsafe bool NotEqual(boost.numeric.ublas.identity_iterator1_base* a, boost.numeric.ublas.identity_matrix.const_iterator1* it) {
     // A null a stays null instead of being shifted. Otherwise the iterator is taken to start 5
     // bytes before a.
-    boost.numeric.ublas.identity_matrix.const_iterator1* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator1*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
+    boost.numeric.ublas.identity_matrix.const_iterator1* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator1*)(((a== null)? ((void*)0) : ((byte*)a) + (-5))));
     // True exactly when Equal reports the two iterators are not equal.
     byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
     return result!= 0;
@@ -59,7 +59,7 @@ internal partial class Module
   }
   [return: MarshalAs(UnmanagedType.U1)]
   public static unsafe bool NotEqual(boost.numeric.ublas.identity_iterator2_base* a, boost.numeric.ublas.identity_matrix.const_iterator2* it) {
-    boost.numeric.ublas.identity_matrix.const_iterator2* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator2*)(((a== null)? ((void*)0) : ((void*)(((byte*)a)+ (- 5))))));
+    boost.numeric.ublas.identity_matrix.const_iterator2* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator2*)(((a== null)? ((void*)0) : ((byte*)a) + (-5))));
     byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
     return result!= 0;
   }
@@ -75,11 +75,11 @@ internal partial class Module
   public static unsafe boost.numeric.ublas.identity_matrix.const_iterator2* Begin2(boost.numeric.ublas.identity_matrix.const_iterator2* a, boost.numeric.ublas.identity_matrix.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
     // Begin2 and End2 differ only in the last index: 0 here, Size2 of the container there. That
     // fixes the range as [0, Size2).
-    Find2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it))), a, 1, Index1(it), ((uint)(0)));
+    Find2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it))), a, 1, Index1(it), 0);
     return a;
   }
   public static unsafe boost.numeric.ublas.identity_matrix.const_iterator2* End2(boost.numeric.ublas.identity_matrix.const_iterator2* a, boost.numeric.ublas.identity_matrix.const_iterator1* it, boost.numeric.ublas.iterator1_tag tag) {
-    Find2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it))), a, 1, Index1(it), ((uint)(Size2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it)))))));
+    Find2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it))), a, 1, Index1(it), Size2(GetContainer(((boost.numeric.ublas.container_const_reference_identity*)(it)))));
     return a;
   }
   public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_prod_float* e, boost.numeric.ublas.dense_proxy_tag tag) {
@@ -110,7 +110,7 @@ internal partial class Module
   }
   public static unsafe uint* Max(uint* _Left, uint* _Right) {
     // Ties return _Left; _Right wins only when strictly greater.
-    return ((((uint)*_Left)< (uint)*_Right)? _Right : _Left);
+    return ((*_Left < *_Right) ? _Right : _Left);
   }
   public static unsafe double GetElement(boost.numeric.ublas.matrix_matrix_binary_double* a, uint i, uint j) {
     double tmp0 = MatrixProduct(((boost.numeric.ublas.matrix_expression_ref_double*)(a)), ((boost.numeric.ublas.matrix_expression_ref_double*)(((byte*)a+ 4))), i, j);

@@ -58,13 +58,13 @@ internal partial class Module
     /// </summary>
     public static void keyboard(byte key, int x, int y)
     {
-        if ((uint)key == 105u)
+        if (key == 105u)
         {
             // The view must be reset before display, or the redraw would show the old view.
             initialize_view();
             display();
         }
-        if ((uint)key == 27u || (uint)key == 113u)
+        if (key == 27u || key == 113u)
         {
             exit(0);
         }
@@ -497,7 +497,7 @@ internal partial class Module
         // 134217727 is 2^27 - 1, so this count times the 32-byte element size still fits in 32
         // bits. The ternary keeps the result at least 1.
         uint num = 134217727u;
-        return (uint)((0 < num) ? ((ulong)num) : 1uL);
+        return (uint)((0 < num) ? num : 1uL);
     }
 
     /// <summary>
@@ -698,7 +698,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void Swap(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_float* v)
     {
-        if ((boost.numeric.ublas.vector_float*)a != v)
+        if (a != v)
         {
             Swap(GetArray(a), GetArray(v));
         }
@@ -732,7 +732,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void Swap(boost.numeric.ublas.matrix_float* a, boost.numeric.ublas.matrix_float* m)
     {
-        if ((boost.numeric.ublas.matrix_float*)a != m)
+        if (a != m)
         {
             Swap((uint*)a, (uint*)m);
             Swap((uint*)((IntPtr)a + 4), (uint*)((IntPtr)m + 4));
@@ -746,7 +746,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void Swap(boost.numeric.ublas.matrix_double* a, boost.numeric.ublas.matrix_double* m)
     {
-        if ((boost.numeric.ublas.matrix_double*)a != m)
+        if (a != m)
         {
             Swap((uint*)a, (uint*)m);
             Swap((uint*)((IntPtr)a + 4), (uint*)((IntPtr)m + 4));
