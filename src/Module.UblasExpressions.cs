@@ -28,8 +28,7 @@ internal partial class Module
   /// writing to the same element.
   /// </summary>
   public static unsafe float* InsertElement(boost.numeric.ublas.matrix_float* a, uint i, uint j,  float* t) {
-    float* tmp0 = Element(a, i, j) ;
-    float* result = tmp0;
+    float* result = Element(a, i, j);
     *result = *t;
     return result;
   }
@@ -42,32 +41,27 @@ internal partial class Module
   public static unsafe bool NotEqual(boost.numeric.ublas.identity_iterator1_base* a, boost.numeric.ublas.identity_matrix.const_iterator1* it) {
     // A null a stays null instead of being shifted. Otherwise the iterator is taken to start 5
     // bytes before a.
-    boost.numeric.ublas.identity_matrix.const_iterator1* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator1*)(((a== null)? ((void*)0) : ((byte*)a) + (-5))));
+    boost.numeric.ublas.identity_matrix.const_iterator1* iterator = ((boost.numeric.ublas.identity_matrix.const_iterator1*)(((a== null)? ((void*)0) : ((byte*)a) + (-5))));
     // True exactly when Equal reports the two iterators are not equal.
-    byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
-    return result!= 0;
+    return !Equal(iterator, it);
   }
   public static unsafe uint Index1(boost.numeric.ublas.identity_matrix.const_iterator2* a) {
     // The row index at byte offset 4 (the column is at 8) is cast to uint, so a negative stored
     // value comes back as a large index.
-    int tmp0 = *((int*)((byte*)a+ 4));
-    return ((uint)(tmp0));
+    return ((uint)(*((int*)((byte*)a+ 4))));
   }
   public static unsafe uint Index2(boost.numeric.ublas.identity_matrix.const_iterator2* a) {
-    int tmp0 = *((int*)((byte*)a+ 8));
-    return ((uint)(tmp0));
+    return ((uint)(*((int*)((byte*)a+ 8))));
   }
   [return: MarshalAs(UnmanagedType.U1)]
   public static unsafe bool NotEqual(boost.numeric.ublas.identity_iterator2_base* a, boost.numeric.ublas.identity_matrix.const_iterator2* it) {
-    boost.numeric.ublas.identity_matrix.const_iterator2* tmp0 = ((boost.numeric.ublas.identity_matrix.const_iterator2*)(((a== null)? ((void*)0) : ((byte*)a) + (-5))));
-    byte result = ((byte)((!Equal(tmp0, it))? 1 : 0));
-    return result!= 0;
+    boost.numeric.ublas.identity_matrix.const_iterator2* iterator = ((boost.numeric.ublas.identity_matrix.const_iterator2*)(((a== null)? ((void*)0) : ((byte*)a) + (-5))));
+    return !Equal(iterator, it);
   }
   public static unsafe boost.numeric.ublas.identity_matrix* GetContainer(boost.numeric.ublas.container_const_reference_identity* a) {
     // The first 4 bytes are read as the container's address, which only holds where pointers are
     // 32 bits wide.
-    int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.identity_matrix*)(tmp0));
+    return ((boost.numeric.ublas.identity_matrix*)(*((int*)a)));
   }
   public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_prod_plus* e, boost.numeric.ublas.dense_proxy_tag tag) {
     AssignElements(v, e);
@@ -98,12 +92,10 @@ internal partial class Module
   }
   public static unsafe void ScalarAssign( float* t1, double* t2) {
     // Narrowing to float drops precision, and magnitudes beyond float range become infinity.
-    float tmp0 = ((float)(*t2));
-    *t1 = tmp0;
+    *t1 = ((float)(*t2));
   }
   public static unsafe uint Index1(boost.numeric.ublas.identity_matrix.const_iterator1* a) {
-    int tmp0 = *((int*)((byte*)a+ 8));
-    return ((uint)(tmp0));
+    return ((uint)(*((int*)((byte*)a+ 8))));
   }
   public static unsafe void ScalarAssign( double* t1,  float* t2) {
     *t1 = *t2;
@@ -113,91 +105,71 @@ internal partial class Module
     return ((*_Left < *_Right) ? _Right : _Left);
   }
   public static unsafe double GetElement(boost.numeric.ublas.matrix_matrix_binary_double* a, uint i, uint j) {
-    double tmp0 = MatrixProduct(((boost.numeric.ublas.matrix_expression_ref_double*)(a)), ((boost.numeric.ublas.matrix_expression_ref_double*)(((byte*)a+ 4))), i, j);
-    return tmp0;
+    return MatrixProduct(((boost.numeric.ublas.matrix_expression_ref_double*)(a)), ((boost.numeric.ublas.matrix_expression_ref_double*)(((byte*)a+ 4))), i, j);
   }
   public static unsafe  float GetElement(boost.numeric.ublas.matrix_vector_binary1_float* a, uint i) {
-     float tmp0 = MatrixVectorProduct(((boost.numeric.ublas.matrix_expression_ref_const_float*)(a)), ((boost.numeric.ublas.vector_expression_ref_float*)(((byte*)a+ 4))), i);
-    return tmp0;
+    return MatrixVectorProduct(((boost.numeric.ublas.matrix_expression_ref_const_float*)(a)), ((boost.numeric.ublas.vector_expression_ref_float*)(((byte*)a+ 4))), i);
   }
   public static unsafe  float GetElement(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* a, uint i) {
      // The second factor is read through the address stored at byte offset 4.
-     float tmp0 = Multiply(Reference(((boost.numeric.ublas.vector_reference_float*)(a)), i),  ((float*)( *((int*)((byte*)a+ 4)))));
-    return tmp0;
+    return Multiply(Reference(((boost.numeric.ublas.vector_reference_float*)(a)), i),  ((float*)( *((int*)((byte*)a+ 4)))));
   }
   public static unsafe  float GetElement(boost.numeric.ublas.matrix_unary2_trans_float* a, uint i, uint j) {
      // Indices are swapped, so GetElement(a, 1, 2) reads the stored element (2, 1).
-     float tmp0 = Dereference(Reference(((boost.numeric.ublas.matrix_reference_float*)(a)), j, i));
-    return tmp0;
+    return Dereference(Reference(((boost.numeric.ublas.matrix_reference_float*)(a)), j, i));
   }
   public static unsafe void ScalarAssign( float* t1,  float* t2) {
     *t1 = *t2;
   }
   public static unsafe double GetElement(boost.numeric.ublas.matrix_vector_binary1_double* a, uint i) {
-    double tmp0 = MatrixVectorProduct(((boost.numeric.ublas.matrix_expression_ref_double*)(a)), ((boost.numeric.ublas.vector_expression_ref_double*)(((byte*)a+ 4))), i);
-    return tmp0;
+    return MatrixVectorProduct(((boost.numeric.ublas.matrix_expression_ref_double*)(a)), ((boost.numeric.ublas.vector_expression_ref_double*)(((byte*)a+ 4))), i);
   }
   public static unsafe  float Multiply( float* t1,  float* t2) {
-     float tmp0 = *t1 * *t2;
-    return tmp0;
+    return *t1 * *t2;
   }
   public static unsafe  float Dereference( float* t) {
-     float tmp0 = *t;
-    return tmp0;
+    return *t;
   }
   public static unsafe  float* Reference(boost.numeric.ublas.matrix_reference_float* a, uint i, uint j) {
-     float* tmp0 = At(GetMatrix(a), i, j) ;
-    return tmp0;
+    return At(GetMatrix(a), i, j);
   }
   public static unsafe  float* At(boost.numeric.ublas.matrix_float* a, uint i, uint j) {
      // RowMajorIndex gets both indices with the ints at offsets 0 and 4; the element data starts at offset
      // 8.
-     float* tmp0 = Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
-    return tmp0;
+    return Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4))))));
   }
   public static unsafe boost.numeric.ublas.matrix_float* GetMatrix(boost.numeric.ublas.matrix_reference_float* a) {
-    int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.matrix_float*)(tmp0));
+    return ((boost.numeric.ublas.matrix_float*)(*((int*)a)));
   }
   public static unsafe boost.numeric.ublas.unbounded_array_float* GetData(boost.numeric.ublas.matrix_float* a) {
-    byte* tmp0 = ((byte*)a+ 8);
-    return ((boost.numeric.ublas.unbounded_array_float*)(tmp0));
+    return ((boost.numeric.ublas.unbounded_array_float*)(((byte*)a+ 8)));
   }
   public static unsafe double* Reference(boost.numeric.ublas.matrix_reference_double* a, uint i, uint j) {
-    double* tmp0 = At(GetMatrix(a), i, j) ;
-    return tmp0;
+    return At(GetMatrix(a), i, j);
   }
   public static unsafe boost.numeric.ublas.matrix_reference_double* AsClosure(boost.numeric.ublas.matrix_expression_ref_double* a) {
-    boost.numeric.ublas.matrix_expression_ref_double* tmp0 = a;
-    return ((boost.numeric.ublas.matrix_reference_double*)(tmp0));
+    return ((boost.numeric.ublas.matrix_reference_double*)(a));
   }
   public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_const_float* a) {
-    uint tmp0 = Size2((boost.numeric.ublas.matrix_float*) *((int*)a));
-    return tmp0;
+    return Size2((boost.numeric.ublas.matrix_float*) *((int*)a));
   }
   public static unsafe  float* Reference(boost.numeric.ublas.matrix_reference_const_float* a, uint i, uint j) {
-     float* tmp0 = At(GetMatrix(a), i, j) ;
-    return tmp0;
+    return At(GetMatrix(a), i, j);
   }
   public static unsafe boost.numeric.ublas.matrix_reference_const_float* AsClosure(boost.numeric.ublas.matrix_expression_ref_const_float* a) {
-    boost.numeric.ublas.matrix_expression_ref_const_float* tmp0 = a;
-    return ((boost.numeric.ublas.matrix_reference_const_float*)(tmp0));
+    return ((boost.numeric.ublas.matrix_reference_const_float*)(a));
   }
   public static unsafe double* At(boost.numeric.ublas.matrix_double* a, uint i, uint j) {
-    double* tmp0 = Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4)))))) ;
-    return tmp0;
+    return Element(GetData(a), RowMajorIndex(i, ((uint)( *((int*)a))), j, ((uint)( *((int*)((byte*)a+ 4))))));
   }
   public static unsafe boost.numeric.ublas.matrix_double* GetMatrix(boost.numeric.ublas.matrix_reference_double* a) {
-    int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.matrix_double*)(tmp0));
+    return ((boost.numeric.ublas.matrix_double*)(*((int*)a)));
   }
   public static unsafe boost.numeric.ublas.matrix_float* GetMatrix(boost.numeric.ublas.matrix_reference_const_float* a) {
-    int tmp0 = *((int*)a);
-    return ((boost.numeric.ublas.matrix_float*)(tmp0));
+    return ((boost.numeric.ublas.matrix_float*)(*((int*)a)));
   }
   public static unsafe boost.numeric.ublas.unbounded_array_double* GetData(boost.numeric.ublas.matrix_double* a) {
-    byte* tmp0 = ((byte*)a+ 8);
-    return ((boost.numeric.ublas.unbounded_array_double*)(tmp0));
+    return ((boost.numeric.ublas.unbounded_array_double*)(((byte*)a+ 8)));
   }
   /// <summary>
   /// DegreesToRadiansCopy and RadiansToDegreesCopy are both derived from PiCopy and are reciprocals when PiCopy is nonzero. If PiCopy is 0,
@@ -228,8 +200,7 @@ internal partial class Module
   /// </summary>
   public static unsafe double Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_double* a) {
     boost.numeric.ublas.dense_random_access_iterator_tag tmp_iter_category;
-    double tmp0 = Evaluate(a, tmp_iter_category);
-    return tmp0;
+    return Evaluate(a, tmp_iter_category);
   }
   public static unsafe void DestroyIteratorBase(boost.numeric.ublas.iterator_base* a) {
   }
@@ -239,8 +210,7 @@ internal partial class Module
     return iterator;
   }
   public static unsafe double Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_double* a, boost.numeric.ublas.dense_random_access_iterator_tag tag) {
-    double tmp0 = Norm2(((boost.numeric.ublas.vector_expression_ref_double*)(a)));
-    return tmp0;
+    return Norm2(((boost.numeric.ublas.vector_expression_ref_double*)(a)));
   }
   /// <summary>
   /// Returns the iterator unchanged, so the indexed_iterator overload leaves the position unchanged as well.
@@ -250,16 +220,13 @@ internal partial class Module
     return iterator;
   }
   public static unsafe double SquareRoot(double* t) {
-    double tmp0 = sqrt(*t);
-    return tmp0;
+    return sqrt(*t);
   }
   public static unsafe double Magnitude(double* t) {
     // Same as AbsoluteValue: negative inputs come back positive and NaN stays NaN.
-    double tmp0 = AbsoluteValue(t);
-    return tmp0;
+    return AbsoluteValue(t);
   }
   public static unsafe double AbsoluteValue(double* t) {
-    double tmp0 = abs(*t);
-    return tmp0;
+    return abs(*t);
   }
 }

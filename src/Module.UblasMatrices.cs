@@ -512,17 +512,13 @@ internal partial class Module
 
     public static unsafe boost.numeric.ublas.vector_binary_prod_plus* Plus(boost.numeric.ublas.vector_binary_prod_plus* a, boost.numeric.ublas.vector_expression_prod_double* e1, boost.numeric.ublas.vector_expression_double* e2)
     {
-        uint num = 0u;
         Construct(a, AsClosure(e1), AsClosure(e2));
-        num |= 1u;
         return a;
     }
 
     public static unsafe boost.numeric.ublas.vector_binary_scalar2_multiplies_float* Multiply(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* a, boost.numeric.ublas.vector_expression_float* e1, float* e2)
     {
-        uint num = 0u;
         Construct(a, AsClosure(e1), e2);
-        num |= 1u;
         return a;
     }
 
@@ -540,9 +536,7 @@ internal partial class Module
 
     public static unsafe boost.numeric.ublas.matrix_unary2_trans_float* Transpose(boost.numeric.ublas.matrix_unary2_trans_float* a, boost.numeric.ublas.matrix_expression_float* e)
     {
-        uint num = 0u;
         Construct(a, AsClosure(e));
-        num |= 1u;
         return a;
     }
 
@@ -835,25 +829,19 @@ internal partial class Module
 
     public static unsafe boost.numeric.ublas.matrix_matrix_binary_double* Product(boost.numeric.ublas.matrix_matrix_binary_double* a, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.matrix_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.unknown_orientation_tag orientationTag)
     {
-        uint num = 0u;
         Construct(a, AsClosure(e1), AsClosure(e2));
-        num |= 1u;
         return a;
     }
 
     public static unsafe boost.numeric.ublas.matrix_vector_binary1_double* Product(boost.numeric.ublas.matrix_vector_binary1_double* a, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.vector_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
-        uint num = 0u;
         Construct(a, AsClosure(e1), AsClosure(e2));
-        num |= 1u;
         return a;
     }
 
     public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* Product(boost.numeric.ublas.matrix_vector_binary1_float* a, boost.numeric.ublas.matrix_expression_float* e1, boost.numeric.ublas.vector_expression_float* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
-        uint num = 0u;
         Construct(a, AsMatrix(e1), AsClosure(e2));
-        num |= 1u;
         return a;
     }
 
