@@ -11,8 +11,8 @@ using obratra;
 using Xunit;
 
 /// <summary>
-/// The program's jobs (open, save tracer, plot), through the code that their handlers run after their dialogs. They
-/// share the program's one model, so they run one after another.
+/// The program's jobs (open, save tracer, plot), through the code that their handlers run after
+/// their dialogs. They share the program's one model, so they run one after another.
 /// </summary>
 [Collection("model")]
 public unsafe class JobTests
