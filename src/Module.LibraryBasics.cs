@@ -683,7 +683,7 @@ internal partial class Module
     public static unsafe float MatrixVectorProduct(boost.numeric.ublas.matrix_expression_ref_const_float* e1, boost.numeric.ublas.vector_expression_ref_float* e2, uint i)
     {
         float t = 0f;
-        for (uint k = 0; k < Size1(AsClosure(e1)); k++) {
+        for (uint k = 0; k < Size2(AsClosure(e1)); k++) {
             t += *Reference(AsClosure(e1), i, k) * *Reference(AsClosure(e2), k);
         }
         return t;

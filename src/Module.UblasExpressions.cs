@@ -150,7 +150,7 @@ internal partial class Module
   public static unsafe boost.numeric.ublas.matrix_reference_double* AsClosure(boost.numeric.ublas.matrix_expression_ref_double* a) {
     return ((boost.numeric.ublas.matrix_reference_double*)(a));
   }
-  public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_const_float* a) {
+  public static unsafe uint Size2(boost.numeric.ublas.matrix_reference_const_float* a) {
     return Size2((boost.numeric.ublas.matrix_float*) *((int*)a));
   }
   public static unsafe  float* Reference(boost.numeric.ublas.matrix_reference_const_float* a, uint i, uint j) {

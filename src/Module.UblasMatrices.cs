@@ -925,7 +925,7 @@ internal partial class Module
 
     public static unsafe uint Size(boost.numeric.ublas.matrix_vector_binary1_float* a)
     {
-        return RowCount((boost.numeric.ublas.matrix_reference_const_float*)a);
+        return Size1((boost.numeric.ublas.matrix_reference_const_float*)a);
     }
 
     public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* AsClosure(boost.numeric.ublas.vector_expression_prod_float* a)
@@ -1044,7 +1044,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe uint RowCount(boost.numeric.ublas.matrix_reference_const_float* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_const_float* a)
     {
         return Size1((boost.numeric.ublas.matrix_float*)*(int*)a);
     }
