@@ -4,39 +4,39 @@ using System.Runtime.InteropServices;
 
 internal partial class Module
 {
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_container_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_container_double* This)
     {
-        Destroy((boost.numeric.ublas.matrix_expression_double*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_double*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_prod_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_prod_double* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_matrix_prod_double*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_prod_double*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_double* This)
     {
-        Destroy((boost.numeric.ublas.matrix_expression_ref_double*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_ref_double*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_double* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_vector_prod_double*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_vector_prod_double*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_plus* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_plus* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_prod_plus*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_prod_plus*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_double* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_matrix_double*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_double*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_double* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_double*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_double*)This);
     }
 
     /// <summary>
@@ -70,64 +70,64 @@ internal partial class Module
         }
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.identity_matrix* a)
+    public static unsafe void Destroy(boost.numeric.ublas.identity_matrix* This)
     {
-        Destroy((boost.numeric.ublas.matrix_container_identity*)a);
+        Destroy((boost.numeric.ublas.matrix_container_identity*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_container_identity* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_container_identity* This)
     {
-        Destroy((boost.numeric.ublas.matrix_expression_identity*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_identity*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_prod_float* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_vector_prod_float*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_vector_prod_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_const_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_const_float* This)
     {
-        Destroy((boost.numeric.ublas.matrix_expression_ref_const_float*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_ref_const_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.vector_reference_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_reference_float* This)
     {
-        Destroy((boost.numeric.ublas.vector_expression_ref_float*)a);
+        Destroy((boost.numeric.ublas.vector_expression_ref_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_scalar2_multiplies_float*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_scalar2_multiplies_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_identity* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_identity* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_identity*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_identity*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_const_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_const_float* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_const_float*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_const_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_ref_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.vector_expression_ref_float* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_vector_ref_float*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_vector_ref_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_trans_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_trans_float* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_trans_float*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_trans_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_reference_float* This)
     {
-        Destroy((boost.numeric.ublas.matrix_expression_ref_float*)a);
+        Destroy((boost.numeric.ublas.matrix_expression_ref_float*)This);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.matrix_expression_ref_float* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_float*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_matrix_ref_float*)This);
     }
 
     /// <summary>
@@ -135,155 +135,155 @@ internal partial class Module
     /// (last - first) / 32, since each circle takes 32 bytes. For example, first = 1000 and last =
     /// 1096 give 3. A null first pointer means nothing was allocated, so the size is 0.
     /// </summary>
-    public static unsafe uint Size(std.vector_circle* a)
+    public static unsafe uint Size(std.vector_circle* This)
     {
-        return (uint)((*(int*)((IntPtr)a + 4) != 0) ? ((*(int*)((IntPtr)a + 8) - *(int*)((IntPtr)a + 4)) >> 5) : 0);
+        return (uint)((*(int*)((IntPtr)This + 4) != 0) ? ((*(int*)((IntPtr)This + 8) - *(int*)((IntPtr)This + 4)) >> 5) : 0);
     }
 
-    public static unsafe float* Element(boost.numeric.ublas.vector_float* a, uint i)
+    public static unsafe float* Element(boost.numeric.ublas.vector_float* This, uint i)
     {
-        return Element(GetArray(a), i);
+        return Element(GetArray(This), i);
     }
 
-    public static unsafe float* Reference(boost.numeric.ublas.vector_float* a, uint i)
+    public static unsafe float* Reference(boost.numeric.ublas.vector_float* This, uint i)
     {
-        return Element(a, i);
+        return Element(This, i);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_float* a)
-    {
-    }
-
-    public static unsafe float* Reference(boost.numeric.ublas.matrix_float* a, uint i, uint j)
-    {
-        return Element(a, i, j);
-    }
-
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_float* This)
     {
     }
 
-    public static unsafe double* Reference(boost.numeric.ublas.matrix_double* a, uint i, uint j)
+    public static unsafe float* Reference(boost.numeric.ublas.matrix_float* This, uint i, uint j)
     {
-        return Element(a, i, j);
+        return Element(This, i, j);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_double* a)
-    {
-    }
-
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_prod_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_float* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_double* a)
+    public static unsafe double* Reference(boost.numeric.ublas.matrix_double* This, uint i, uint j)
+    {
+        return Element(This, i, j);
+    }
+
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_double* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_prod_double* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_prod_double* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_prod_plus* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_double* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_identity* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_prod_double* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_prod_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_prod_plus* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_const_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_identity* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_ref_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_prod_float* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_const_float* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_trans_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_vector_ref_float* This)
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* This)
     {
     }
 
-    [SpecialName]
-    public static unsafe boost.numeric.ublas.vector_container_float* Construct(boost.numeric.ublas.vector_container_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_trans_float* This)
     {
-        Construct((boost.numeric.ublas.vector_expression_float*)a);
-        return a;
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.container_reference* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_matrix_ref_float* This)
     {
-        Destroy((boost.numeric.ublas.nonassignable_.nonassignable*)a);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_container_float* Construct(boost.numeric.ublas.matrix_container_float* a)
+    public static unsafe boost.numeric.ublas.vector_container_float* Construct(boost.numeric.ublas.vector_container_float* This)
     {
-        Construct((boost.numeric.ublas.matrix_expression_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.vector_expression_float*)This);
+        return This;
+    }
+
+    public static unsafe void Destroy(boost.numeric.ublas.container_reference* This)
+    {
+        Destroy((boost.numeric.ublas.nonassignable_.nonassignable*)This);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_container_double* Construct(boost.numeric.ublas.matrix_container_double* a)
+    public static unsafe boost.numeric.ublas.matrix_container_float* Construct(boost.numeric.ublas.matrix_container_float* This)
     {
-        Construct((boost.numeric.ublas.matrix_expression_double*)a);
-        return a;
+        Construct((boost.numeric.ublas.matrix_expression_float*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_container_identity* Construct(boost.numeric.ublas.matrix_container_identity* a)
+    public static unsafe boost.numeric.ublas.matrix_container_double* Construct(boost.numeric.ublas.matrix_container_double* This)
     {
-        Construct((boost.numeric.ublas.matrix_expression_identity*)a);
-        return a;
+        Construct((boost.numeric.ublas.matrix_expression_double*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.vector_expression_float* Construct(boost.numeric.ublas.vector_expression_float* a)
+    public static unsafe boost.numeric.ublas.matrix_container_identity* Construct(boost.numeric.ublas.matrix_container_identity* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_vector_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.matrix_expression_identity*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_float* Construct(boost.numeric.ublas.matrix_expression_float* a)
+    public static unsafe boost.numeric.ublas.vector_expression_float* Construct(boost.numeric.ublas.vector_expression_float* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_matrix_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_vector_float*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_double* Construct(boost.numeric.ublas.matrix_expression_double* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_float* Construct(boost.numeric.ublas.matrix_expression_float* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_matrix_double*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_matrix_float*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_identity* Construct(boost.numeric.ublas.matrix_expression_identity* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_double* Construct(boost.numeric.ublas.matrix_expression_double* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_identity*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_matrix_double*)This);
+        return This;
+    }
+
+    [SpecialName]
+    public static unsafe boost.numeric.ublas.matrix_expression_identity* Construct(boost.numeric.ublas.matrix_expression_identity* This)
+    {
+        Construct((boost.numeric.ublas.ublas_expression_identity*)This);
+        return This;
     }
 
     /// <summary>
     /// Builds an iterator at the list's first element. For a list that was never allocated this is
     /// a null position.
     /// </summary>
-    public static unsafe std.vector_circle.iterator* Begin(std.vector_circle* a, std.vector_circle.iterator* b)
+    public static unsafe std.vector_circle.iterator* Begin(std.vector_circle* This, std.vector_circle.iterator* b)
     {
-        Construct(b, (circle*)*(int*)((IntPtr)a + 4));
+        Construct(b, (circle*)*(int*)((IntPtr)This + 4));
         return b;
     }
 
@@ -293,26 +293,26 @@ internal partial class Module
     /// last equals first, so the list is still empty, and end sits _Capacity * 32 bytes further on.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool Allocate(std.vector_circle* a, uint _Capacity)
+    public static unsafe bool Allocate(std.vector_circle* This, uint _Capacity)
     {
-        *(int*)((IntPtr)a + 4) = 0;
-        *(int*)((IntPtr)a + 8) = 0;
-        *(int*)((IntPtr)a + 12) = 0;
+        *(int*)((IntPtr)This + 4) = 0;
+        *(int*)((IntPtr)This + 8) = 0;
+        *(int*)((IntPtr)This + 12) = 0;
         // Zero capacity takes no allocation. Because the pointers are already null, size and
         // capacity both read as 0.
         if (_Capacity != 0)
         {
             // Requests above the maximum count go to ThrowLengthError instead of the allocator, so _Capacity *
             // 32 is never computed for an oversized count.
-            if (MaxSize(a) < _Capacity)
+            if (MaxSize(This) < _Capacity)
             {
-                ThrowLengthError(a);
+                ThrowLengthError(This);
             }
             else
             {
-                *(int*)((IntPtr)a + 4) = (int)Allocate((std.allocator_circle*)a, _Capacity);
-                *(int*)((IntPtr)a + 8) = *(int*)((IntPtr)a + 4);
-                *(int*)((IntPtr)a + 12) = *(int*)((IntPtr)a + 4) + (int)_Capacity * 32;
+                *(int*)((IntPtr)This + 4) = (int)Allocate((std.allocator_circle*)This, _Capacity);
+                *(int*)((IntPtr)This + 8) = *(int*)((IntPtr)This + 4);
+                *(int*)((IntPtr)This + 12) = *(int*)((IntPtr)This + 4) + (int)_Capacity * 32;
             }
             return true;
         }
@@ -320,45 +320,45 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.vector_val_circle* Construct(std.vector_val_circle* a, std.allocator_circle* _Al)
+    public static unsafe std.vector_val_circle* Construct(std.vector_val_circle* This, std.allocator_circle* _Al)
     {
-        Construct((std.allocator_circle*)a, _Al);
-        return a;
+        Construct((std.allocator_circle*)This, _Al);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe std.allocator_circle* Construct(std.allocator_circle* a)
+    public static unsafe std.allocator_circle* Construct(std.allocator_circle* This)
     {
-        return a;
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.unbounded_array_float* GetArray(boost.numeric.ublas.vector_float* a)
+    public static unsafe boost.numeric.ublas.unbounded_array_float* GetArray(boost.numeric.ublas.vector_float* This)
     {
-        return (boost.numeric.ublas.unbounded_array_float*)a;
+        return (boost.numeric.ublas.unbounded_array_float*)This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_vector_float* Construct(boost.numeric.ublas.ublas_expression_vector_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_float* Construct(boost.numeric.ublas.ublas_expression_vector_float* This)
     {
-        return a;
+        return This;
     }
 
     /// <summary>
     /// Storage layout: element count at offset 4, data pointer at offset 8. This returns the first
     /// element.
     /// </summary>
-    public static unsafe float* Begin(boost.numeric.ublas.unbounded_array_float* a)
+    public static unsafe float* Begin(boost.numeric.ublas.unbounded_array_float* This)
     {
-        return (float*)*(int*)((IntPtr)a + 8);
+        return (float*)*(int*)((IntPtr)This + 8);
     }
 
     /// <summary>
     /// Returns one past the last element, data + count * 4 bytes. For count 3 and data at 2000 this
     /// is 2012.
     /// </summary>
-    public static unsafe float* End(boost.numeric.ublas.unbounded_array_float* a)
+    public static unsafe float* End(boost.numeric.ublas.unbounded_array_float* This)
     {
-        return (float*)(*(int*)((IntPtr)a + 8) + *(int*)((IntPtr)a + 4) * 4);
+        return (float*)(*(int*)((IntPtr)This + 8) + *(int*)((IntPtr)This + 4) * 4);
     }
 
     public static unsafe void DestroyElement(float** i)
@@ -366,12 +366,12 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.allocator_float* Construct(std.allocator_float* a)
+    public static unsafe std.allocator_float* Construct(std.allocator_float* This)
     {
-        return a;
+        return This;
     }
 
-    public static unsafe void Deallocate(std.allocator_float* a, float* _Ptr, uint count)
+    public static unsafe void Deallocate(std.allocator_float* This, float* _Ptr, uint count)
     {
         delete(_Ptr);
     }
@@ -380,119 +380,119 @@ internal partial class Module
     /// Element access computes the flat index from (i, size1, j, size2) with RowMajorIndex and indexes the
     /// storage at offset 8. There is no range check here.
     /// </summary>
-    public static unsafe float* Element(boost.numeric.ublas.matrix_float* a, uint i, uint j)
+    public static unsafe float* Element(boost.numeric.ublas.matrix_float* This, uint i, uint j)
     {
-        return Element(GetArray(a), RowMajorIndex(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
+        return Element(GetArray(This), RowMajorIndex(i, *(uint*)This, j, *(uint*)((IntPtr)This + 4)));
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_matrix_float* Construct(boost.numeric.ublas.ublas_expression_matrix_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_float* Construct(boost.numeric.ublas.ublas_expression_matrix_float* This)
     {
-        return a;
+        return This;
     }
 
     /// <summary>
     /// Double-valued counterpart of Element, using the same index rule on the storage at offset 8.
     /// </summary>
-    public static unsafe double* Element(boost.numeric.ublas.matrix_double* a, uint i, uint j)
+    public static unsafe double* Element(boost.numeric.ublas.matrix_double* This, uint i, uint j)
     {
-        return Element(GetArray(a), RowMajorIndex(i, *(uint*)a, j, *(uint*)((IntPtr)a + 4)));
+        return Element(GetArray(This), RowMajorIndex(i, *(uint*)This, j, *(uint*)((IntPtr)This + 4)));
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_matrix_double* Construct(boost.numeric.ublas.ublas_expression_matrix_double* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_double* Construct(boost.numeric.ublas.ublas_expression_matrix_double* This)
     {
-        return a;
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_identity* Construct(boost.numeric.ublas.ublas_expression_identity* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_identity* Construct(boost.numeric.ublas.ublas_expression_identity* This)
     {
-        return a;
+        return This;
     }
 
-    public static unsafe circle* Dereference(std.vector_circle.iterator* a)
+    public static unsafe circle* Dereference(std.vector_circle.iterator* This)
     {
-        return Dereference((std.vector_circle.const_iterator*)a);
-    }
-
-    [SpecialName]
-    public static unsafe boost.numeric.ublas.container_reference* Construct(boost.numeric.ublas.container_reference* a)
-    {
-        Construct((boost.numeric.ublas.nonassignable_.nonassignable*)a);
-        return a;
-    }
-
-    public static unsafe uint MaxSize(std.vector_circle* a)
-    {
-        return MaxSize((std.allocator_circle*)a);
+        return Dereference((std.vector_circle.const_iterator*)This);
     }
 
     [SpecialName]
-    public static unsafe std.allocator_circle* Construct(std.allocator_circle* a, std.allocator_circle* other)
+    public static unsafe boost.numeric.ublas.container_reference* Construct(boost.numeric.ublas.container_reference* This)
     {
-        return a;
+        Construct((boost.numeric.ublas.nonassignable_.nonassignable*)This);
+        return This;
+    }
+
+    public static unsafe uint MaxSize(std.vector_circle* This)
+    {
+        return MaxSize((std.allocator_circle*)This);
+    }
+
+    [SpecialName]
+    public static unsafe std.allocator_circle* Construct(std.allocator_circle* This, std.allocator_circle* other)
+    {
+        return This;
     }
 
     /// <summary>
     /// Allocates for the list. The allocator object itself is not used.
     /// </summary>
-    public static unsafe circle* Allocate(std.allocator_circle* a, uint _Count)
+    public static unsafe circle* Allocate(std.allocator_circle* This, uint _Count)
     {
         return AllocateCircles(_Count, null);
     }
 
     [SpecialName]
-    public static unsafe std.allocator_float* Construct(std.allocator_float* a, std.allocator_float* other)
+    public static unsafe std.allocator_float* Construct(std.allocator_float* This, std.allocator_float* other)
     {
-        return a;
+        return This;
     }
 
-    public static unsafe float* Allocate(std.allocator_float* a, uint _Count)
+    public static unsafe float* Allocate(std.allocator_float* This, uint _Count)
     {
         return AllocateFloats(_Count, null);
     }
 
-    public static unsafe boost.numeric.ublas.unbounded_array_float* GetArray(boost.numeric.ublas.matrix_float* a)
+    public static unsafe boost.numeric.ublas.unbounded_array_float* GetArray(boost.numeric.ublas.matrix_float* This)
     {
-        return (boost.numeric.ublas.unbounded_array_float*)((IntPtr)a + 8);
+        return (boost.numeric.ublas.unbounded_array_float*)((IntPtr)This + 8);
     }
 
-    public static unsafe boost.numeric.ublas.unbounded_array_double* GetArray(boost.numeric.ublas.matrix_double* a)
+    public static unsafe boost.numeric.ublas.unbounded_array_double* GetArray(boost.numeric.ublas.matrix_double* This)
     {
-        return (boost.numeric.ublas.unbounded_array_double*)((IntPtr)a + 8);
+        return (boost.numeric.ublas.unbounded_array_double*)((IntPtr)This + 8);
     }
 
     [SpecialName]
-    public static unsafe std.vector_circle.iterator* Construct(std.vector_circle.iterator* a, circle* _Ptr)
+    public static unsafe std.vector_circle.iterator* Construct(std.vector_circle.iterator* This, circle* _Ptr)
     {
-        Construct((std.vector_circle.const_iterator*)a, _Ptr);
-        return a;
+        Construct((std.vector_circle.const_iterator*)This, _Ptr);
+        return This;
     }
 
     /// <summary>
     /// Moves the iterator by _Off circles, not bytes. Each step is 32 bytes, so _Off = 2 adds 64 to
     /// the stored address. There is no bounds check against the list's ends.
     /// </summary>
-    public static unsafe std.vector_circle.iterator* Advance(std.vector_circle.iterator* a, int _Off)
+    public static unsafe std.vector_circle.iterator* Advance(std.vector_circle.iterator* This, int _Off)
     {
-        *(int*)a = *(int*)a + _Off * 32;
-        return a;
+        *(int*)This = *(int*)This + _Off * 32;
+        return This;
     }
 
     /// <summary>
     /// An iterator is just the circle address stored at its first field.
     /// </summary>
-    public static unsafe circle* Dereference(std.vector_circle.const_iterator* a)
+    public static unsafe circle* Dereference(std.vector_circle.const_iterator* This)
     {
-        return (circle*)*(int*)a;
+        return (circle*)*(int*)This;
     }
 
     /// <summary>
     /// Upper bound on how many circles the list may hold. It ignores the allocator argument and
     /// always returns the same constant.
     /// </summary>
-    public static unsafe uint MaxSize(std.allocator_circle* a)
+    public static unsafe uint MaxSize(std.allocator_circle* This)
     {
         // 134217727 is 2^27 - 1, so this count times the 32-byte element size still fits in 32
         // bits. The ternary keeps the result at least 1.
@@ -504,22 +504,22 @@ internal partial class Module
     /// Stores the raw circle address as the iterator's position. No validity check is done.
     /// </summary>
     [SpecialName]
-    public static unsafe std.vector_circle.const_iterator* Construct(std.vector_circle.const_iterator* a, circle* _Ptr)
+    public static unsafe std.vector_circle.const_iterator* Construct(std.vector_circle.const_iterator* This, circle* _Ptr)
     {
-        *(int*)a = (int)_Ptr;
-        return a;
+        *(int*)This = (int)_Ptr;
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.vector_binary_prod_plus* Plus(boost.numeric.ublas.vector_binary_prod_plus* a, boost.numeric.ublas.vector_expression_prod_double* e1, boost.numeric.ublas.vector_expression_double* e2)
+    public static unsafe boost.numeric.ublas.vector_binary_prod_plus* Plus(boost.numeric.ublas.vector_binary_prod_plus* This, boost.numeric.ublas.vector_expression_prod_double* e1, boost.numeric.ublas.vector_expression_double* e2)
     {
-        Construct(a, AsClosure(e1), AsClosure(e2));
-        return a;
+        Construct(This, AsClosure(e1), AsClosure(e2));
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.vector_binary_scalar2_multiplies_float* Multiply(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* a, boost.numeric.ublas.vector_expression_float* e1, float* e2)
+    public static unsafe boost.numeric.ublas.vector_binary_scalar2_multiplies_float* Multiply(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* This, boost.numeric.ublas.vector_expression_float* e1, float* e2)
     {
-        Construct(a, AsClosure(e1), e2);
-        return a;
+        Construct(This, AsClosure(e1), e2);
+        return This;
     }
 
     /// <summary>
@@ -527,17 +527,17 @@ internal partial class Module
     /// preserving old values, then filled from it. If it is resized after filling, the data is
     /// lost.
     /// </summary>
-    public static unsafe boost.numeric.ublas.vector_float* Assign(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_container_double* v)
+    public static unsafe boost.numeric.ublas.vector_float* Assign(boost.numeric.ublas.vector_float* This, boost.numeric.ublas.vector_container_double* v)
     {
-        Resize(a, Size(AsClosure(v)), preserve: false);
-        Assign(a, (boost.numeric.ublas.vector_expression_double*)v);
-        return a;
+        Resize(This, Size(AsClosure(v)), preserve: false);
+        Assign(This, (boost.numeric.ublas.vector_expression_double*)v);
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_unary2_trans_float* Transpose(boost.numeric.ublas.matrix_unary2_trans_float* a, boost.numeric.ublas.matrix_expression_float* e)
+    public static unsafe boost.numeric.ublas.matrix_unary2_trans_float* Transpose(boost.numeric.ublas.matrix_unary2_trans_float* This, boost.numeric.ublas.matrix_expression_float* e)
     {
-        Construct(a, AsClosure(e));
-        return a;
+        Construct(This, AsClosure(e));
+        return This;
     }
 
     /// <summary>
@@ -561,162 +561,162 @@ internal partial class Module
     {
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.scalar_expression_norm_2_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.scalar_expression_norm_2_float* This)
     {
-        Destroy((boost.numeric.ublas.ublas_expression_norm_2_float*)a);
+        Destroy((boost.numeric.ublas.ublas_expression_norm_2_float*)This);
     }
 
-    public static unsafe boost.numeric.ublas.vector_double* AsClosure(boost.numeric.ublas.vector_container_double* a)
+    public static unsafe boost.numeric.ublas.vector_double* AsClosure(boost.numeric.ublas.vector_container_double* This)
     {
-        return (boost.numeric.ublas.vector_double*)a;
+        return (boost.numeric.ublas.vector_double*)This;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.vector_float* a)
+    public static unsafe uint Size(boost.numeric.ublas.vector_float* This)
     {
-        return Size((boost.numeric.ublas.unbounded_array_float*)a);
+        return Size((boost.numeric.ublas.unbounded_array_float*)This);
     }
 
     /// <summary>
     /// When preserve is true, the init overload is used, so kept elements survive and new ones are
     /// set to 0. When false, resizing may discard the current contents.
     /// </summary>
-    public static unsafe void Resize(boost.numeric.ublas.vector_float* a, uint size, [MarshalAs(UnmanagedType.U1)] bool preserve)
+    public static unsafe void Resize(boost.numeric.ublas.vector_float* This, uint size, [MarshalAs(UnmanagedType.U1)] bool preserve)
     {
         if (preserve)
         {
-            Resize(GetArray(a), size, 0f);
+            Resize(GetArray(This), size, 0f);
         }
         else
         {
-            Resize(GetArray(a), size);
+            Resize(GetArray(This), size);
         }
     }
 
-    public static unsafe boost.numeric.ublas.vector_float* AssignTemporary(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_float* v)
+    public static unsafe boost.numeric.ublas.vector_float* AssignTemporary(boost.numeric.ublas.vector_float* This, boost.numeric.ublas.vector_float* v)
     {
-        Swap(a, v);
-        return a;
+        Swap(This, v);
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.vector_float* AsClosure(boost.numeric.ublas.vector_expression_float* a)
+    public static unsafe boost.numeric.ublas.vector_float* AsClosure(boost.numeric.ublas.vector_expression_float* This)
     {
-        return (boost.numeric.ublas.vector_float*)a;
+        return (boost.numeric.ublas.vector_float*)This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_float* AssignTemporary(boost.numeric.ublas.matrix_float* a, boost.numeric.ublas.matrix_float* m)
+    public static unsafe boost.numeric.ublas.matrix_float* AssignTemporary(boost.numeric.ublas.matrix_float* This, boost.numeric.ublas.matrix_float* m)
     {
-        Swap(a, m);
-        return a;
+        Swap(This, m);
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_float* AsClosure(boost.numeric.ublas.matrix_expression_float* a)
+    public static unsafe boost.numeric.ublas.matrix_float* AsClosure(boost.numeric.ublas.matrix_expression_float* This)
     {
-        return (boost.numeric.ublas.matrix_float*)a;
+        return (boost.numeric.ublas.matrix_float*)This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_double* AssignTemporary(boost.numeric.ublas.matrix_double* a, boost.numeric.ublas.matrix_double* m)
+    public static unsafe boost.numeric.ublas.matrix_double* AssignTemporary(boost.numeric.ublas.matrix_double* This, boost.numeric.ublas.matrix_double* m)
     {
-        Swap(a, m);
-        return a;
+        Swap(This, m);
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_vector_binary1_double* AsClosure(boost.numeric.ublas.vector_expression_prod_double* a)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_double* AsClosure(boost.numeric.ublas.vector_expression_prod_double* This)
     {
-        return (boost.numeric.ublas.matrix_vector_binary1_double*)a;
+        return (boost.numeric.ublas.matrix_vector_binary1_double*)This;
     }
 
     /// <summary>
     /// Reads the first dimension stored at offset 0 of the expression.
     /// </summary>
-    public static unsafe uint Size1(boost.numeric.ublas.identity_matrix* a)
+    public static unsafe uint Size1(boost.numeric.ublas.identity_matrix* This)
     {
-        return *(uint*)a;
+        return *(uint*)This;
     }
 
     /// <summary>
     /// Reads the second dimension stored at offset 4.
     /// </summary>
-    public static unsafe uint Size2(boost.numeric.ublas.identity_matrix* a)
+    public static unsafe uint Size2(boost.numeric.ublas.identity_matrix* This)
     {
-        return *(uint*)((IntPtr)a + 4);
+        return *(uint*)((IntPtr)This + 4);
     }
 
-    public static unsafe boost.numeric.ublas.identity_matrix* AsClosure(boost.numeric.ublas.matrix_expression_identity* a)
+    public static unsafe boost.numeric.ublas.identity_matrix* AsClosure(boost.numeric.ublas.matrix_expression_identity* This)
     {
-        return (boost.numeric.ublas.identity_matrix*)a;
+        return (boost.numeric.ublas.identity_matrix*)This;
     }
 
     /// <summary>
     /// Uses the dense random-access form of the reduction.
     /// </summary>
-    public static unsafe float Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_float* a)
+    public static unsafe float Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_float* This)
     {
         boost.numeric.ublas.dense_random_access_iterator_tag status = default(boost.numeric.ublas.dense_random_access_iterator_tag);
-        return Evaluate(a, status);
+        return Evaluate(This, status);
     }
 
-    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_norm_2_float* a)
+    public static unsafe void Destroy(boost.numeric.ublas.ublas_expression_norm_2_float* This)
     {
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.vector_expression_prod_plus* Construct(boost.numeric.ublas.vector_expression_prod_plus* a)
+    public static unsafe boost.numeric.ublas.vector_expression_prod_plus* Construct(boost.numeric.ublas.vector_expression_prod_plus* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_prod_plus*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_prod_plus*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.vector_expression_scalar2_multiplies_float* Construct(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* a)
+    public static unsafe boost.numeric.ublas.vector_expression_scalar2_multiplies_float* Construct(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_scalar2_multiplies_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_scalar2_multiplies_float*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_trans_float* Construct(boost.numeric.ublas.matrix_expression_trans_float* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_trans_float* Construct(boost.numeric.ublas.matrix_expression_trans_float* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_trans_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_trans_float*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.scalar_expression_norm_2_float* Construct(boost.numeric.ublas.scalar_expression_norm_2_float* a)
+    public static unsafe boost.numeric.ublas.scalar_expression_norm_2_float* Construct(boost.numeric.ublas.scalar_expression_norm_2_float* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_norm_2_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_norm_2_float*)This);
+        return This;
     }
 
     /// <summary>
     /// Vector swap. The identity check keeps a vector from being swapped with itself.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_float* v)
+    public static unsafe void Swap(boost.numeric.ublas.vector_float* This, boost.numeric.ublas.vector_float* v)
     {
-        if (a != v)
+        if (This != v)
         {
-            Swap(GetArray(a), GetArray(v));
+            Swap(GetArray(This), GetArray(v));
         }
     }
 
     /// <summary>
     /// Resize without preservation. The 0 passed as init is not applied because the flag is false.
     /// </summary>
-    public static unsafe void Resize(boost.numeric.ublas.unbounded_array_float* a, uint size)
+    public static unsafe void Resize(boost.numeric.ublas.unbounded_array_float* This, uint size)
     {
-        Resize(a, size, 0f, false);
+        Resize(This, size, 0f, false);
     }
 
     /// <summary>
     /// Resize that keeps existing elements and fills any new slots with init.
     /// </summary>
-    public static unsafe void Resize(boost.numeric.ublas.unbounded_array_float* a, uint size, float init)
+    public static unsafe void Resize(boost.numeric.ublas.unbounded_array_float* This, uint size, float init)
     {
-        Resize(a, size, init, true);
+        Resize(This, size, init, true);
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.unbounded_array_float* a)
+    public static unsafe uint Size(boost.numeric.ublas.unbounded_array_float* This)
     {
-        return (uint)(*(int*)((IntPtr)a + 4));
+        return (uint)(*(int*)((IntPtr)This + 4));
     }
 
     /// <summary>
@@ -724,13 +724,13 @@ internal partial class Module
     /// and the storage are swapped together so that dimensions always match the data. Self-swap is
     /// a no-op.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.matrix_float* a, boost.numeric.ublas.matrix_float* m)
+    public static unsafe void Swap(boost.numeric.ublas.matrix_float* This, boost.numeric.ublas.matrix_float* m)
     {
-        if (a != m)
+        if (This != m)
         {
-            Swap((uint*)a, (uint*)m);
-            Swap((uint*)((IntPtr)a + 4), (uint*)((IntPtr)m + 4));
-            Swap(GetArray(a), GetArray(m));
+            Swap((uint*)This, (uint*)m);
+            Swap((uint*)((IntPtr)This + 4), (uint*)((IntPtr)m + 4));
+            Swap(GetArray(This), GetArray(m));
         }
     }
 
@@ -738,85 +738,85 @@ internal partial class Module
     /// Same swap as the float matrix Swap above, for the double-valued matrix. Sizes are exchanged first, then storage
     /// through Swap.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.matrix_double* a, boost.numeric.ublas.matrix_double* m)
+    public static unsafe void Swap(boost.numeric.ublas.matrix_double* This, boost.numeric.ublas.matrix_double* m)
     {
-        if (a != m)
+        if (This != m)
         {
-            Swap((uint*)a, (uint*)m);
-            Swap((uint*)((IntPtr)a + 4), (uint*)((IntPtr)m + 4));
-            Swap(GetArray(a), GetArray(m));
+            Swap((uint*)This, (uint*)m);
+            Swap((uint*)((IntPtr)This + 4), (uint*)((IntPtr)m + 4));
+            Swap(GetArray(This), GetArray(m));
         }
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_prod_plus* Construct(boost.numeric.ublas.ublas_expression_prod_plus* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_prod_plus* Construct(boost.numeric.ublas.ublas_expression_prod_plus* This)
     {
-        return a;
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* Construct(boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* Construct(boost.numeric.ublas.ublas_expression_scalar2_multiplies_float* This)
     {
-        return a;
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_trans_float* Construct(boost.numeric.ublas.ublas_expression_trans_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_trans_float* Construct(boost.numeric.ublas.ublas_expression_trans_float* This)
     {
-        return a;
+        return This;
     }
 
-    public static unsafe float Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_float* a, boost.numeric.ublas.dense_random_access_iterator_tag tag)
+    public static unsafe float Evaluate(boost.numeric.ublas.vector_scalar_unary_norm_2_float* This, boost.numeric.ublas.dense_random_access_iterator_tag tag)
     {
-        return Norm2((boost.numeric.ublas.vector_expression_ref_float*)a);
-    }
-
-    [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_norm_2_float* Construct(boost.numeric.ublas.ublas_expression_norm_2_float* a)
-    {
-        return a;
+        return Norm2((boost.numeric.ublas.vector_expression_ref_float*)This);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.vector_expression_ref_float* Construct(boost.numeric.ublas.vector_expression_ref_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_norm_2_float* Construct(boost.numeric.ublas.ublas_expression_norm_2_float* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_vector_ref_float*)a);
-        return a;
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_ref_float* Construct(boost.numeric.ublas.matrix_expression_ref_float* a)
+    public static unsafe boost.numeric.ublas.vector_expression_ref_float* Construct(boost.numeric.ublas.vector_expression_ref_float* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_vector_ref_float*)This);
+        return This;
+    }
+
+    [SpecialName]
+    public static unsafe boost.numeric.ublas.matrix_expression_ref_float* Construct(boost.numeric.ublas.matrix_expression_ref_float* This)
+    {
+        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_float*)This);
+        return This;
     }
 
     /// <summary>
     /// Swaps count and data pointer between two arrays, so no elements are copied and each array
     /// takes over the other's buffer. Swapping an array with itself is skipped.
     /// </summary>
-    public static unsafe void Swap(boost.numeric.ublas.unbounded_array_float* b, boost.numeric.ublas.unbounded_array_float* a)
+    public static unsafe void Swap(boost.numeric.ublas.unbounded_array_float* b, boost.numeric.ublas.unbounded_array_float* This)
     {
-        if (b != a)
+        if (b != This)
         {
-            Swap((uint*)((IntPtr)b + 4), (uint*)((IntPtr)a + 4));
-            Swap((uint*)((IntPtr)b + 8), (uint*)((IntPtr)a + 8));
+            Swap((uint*)((IntPtr)b + 4), (uint*)((IntPtr)This + 4));
+            Swap((uint*)((IntPtr)b + 8), (uint*)((IntPtr)This + 8));
         }
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_vector_ref_float* Construct(boost.numeric.ublas.ublas_expression_vector_ref_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_ref_float* Construct(boost.numeric.ublas.ublas_expression_vector_ref_float* This)
     {
-        return a;
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_float* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_float* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_float* This)
     {
-        return a;
+        return This;
     }
 
-    public static unsafe void Construct(std.allocator_float* a, float* _Ptr, float* _Val)
+    public static unsafe void Construct(std.allocator_float* This, float* _Ptr, float* _Val)
     {
         Construct(_Ptr, _Val);
     }
@@ -827,22 +827,22 @@ internal partial class Module
         VectorAssignDenseProxy(v, e, status);
     }
 
-    public static unsafe boost.numeric.ublas.matrix_matrix_binary_double* Product(boost.numeric.ublas.matrix_matrix_binary_double* a, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.matrix_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.unknown_orientation_tag orientationTag)
+    public static unsafe boost.numeric.ublas.matrix_matrix_binary_double* Product(boost.numeric.ublas.matrix_matrix_binary_double* This, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.matrix_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.unknown_orientation_tag orientationTag)
     {
-        Construct(a, AsClosure(e1), AsClosure(e2));
-        return a;
+        Construct(This, AsClosure(e1), AsClosure(e2));
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_vector_binary1_double* Product(boost.numeric.ublas.matrix_vector_binary1_double* a, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.vector_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_double* Product(boost.numeric.ublas.matrix_vector_binary1_double* This, boost.numeric.ublas.matrix_expression_double* e1, boost.numeric.ublas.vector_expression_double* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
-        Construct(a, AsClosure(e1), AsClosure(e2));
-        return a;
+        Construct(This, AsClosure(e1), AsClosure(e2));
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* Product(boost.numeric.ublas.matrix_vector_binary1_float* a, boost.numeric.ublas.matrix_expression_float* e1, boost.numeric.ublas.vector_expression_float* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* Product(boost.numeric.ublas.matrix_vector_binary1_float* This, boost.numeric.ublas.matrix_expression_float* e1, boost.numeric.ublas.vector_expression_float* e2, boost.numeric.ublas.unknown_storage_tag storageTag, boost.numeric.ublas.row_major_tag orientationTag)
     {
-        Construct(a, AsMatrix(e1), AsClosure(e2));
-        return a;
+        Construct(This, AsMatrix(e1), AsClosure(e2));
+        return This;
     }
 
     public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_double* v, boost.numeric.ublas.vector_expression_float* e)
@@ -851,10 +851,10 @@ internal partial class Module
         VectorAssignDenseProxy(v, e, status);
     }
 
-    public static unsafe boost.numeric.ublas.vector_float* Assign(boost.numeric.ublas.vector_float* a, boost.numeric.ublas.vector_expression_double* ae)
+    public static unsafe boost.numeric.ublas.vector_float* Assign(boost.numeric.ublas.vector_float* This, boost.numeric.ublas.vector_expression_double* ae)
     {
-        VectorAssignDenseProxy(a, ae);
-        return a;
+        VectorAssignDenseProxy(This, ae);
+        return This;
     }
 
     /// <summary>
@@ -893,105 +893,105 @@ internal partial class Module
         return AbsoluteValue(t);
     }
 
-    public static unsafe boost.numeric.ublas.matrix_float* AsMatrix(boost.numeric.ublas.matrix_expression_float* a)
+    public static unsafe boost.numeric.ublas.matrix_float* AsMatrix(boost.numeric.ublas.matrix_expression_float* This)
     {
-        return (boost.numeric.ublas.matrix_float*)a;
+        return (boost.numeric.ublas.matrix_float*)This;
     }
 
-    public static unsafe boost.numeric.ublas.matrix_double* AsClosure(boost.numeric.ublas.matrix_expression_double* a)
+    public static unsafe boost.numeric.ublas.matrix_double* AsClosure(boost.numeric.ublas.matrix_expression_double* This)
     {
-        return (boost.numeric.ublas.matrix_double*)a;
+        return (boost.numeric.ublas.matrix_double*)This;
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.matrix_matrix_binary_double* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_matrix_binary_double* This)
     {
-        return Size1((boost.numeric.ublas.matrix_reference_double*)a);
+        return Size1((boost.numeric.ublas.matrix_reference_double*)This);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.matrix_matrix_binary_double* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_matrix_binary_double* This)
     {
-        return Size2((boost.numeric.ublas.matrix_reference_double*)((IntPtr)a + 4));
+        return Size2((boost.numeric.ublas.matrix_reference_double*)((IntPtr)This + 4));
     }
 
-    public static unsafe boost.numeric.ublas.matrix_matrix_binary_double* AsClosure(boost.numeric.ublas.matrix_expression_prod_double* a)
+    public static unsafe boost.numeric.ublas.matrix_matrix_binary_double* AsClosure(boost.numeric.ublas.matrix_expression_prod_double* This)
     {
-        return (boost.numeric.ublas.matrix_matrix_binary_double*)a;
+        return (boost.numeric.ublas.matrix_matrix_binary_double*)This;
     }
 
-    public static unsafe boost.numeric.ublas.vector_binary_prod_plus* AsClosure(boost.numeric.ublas.vector_expression_prod_plus* a)
+    public static unsafe boost.numeric.ublas.vector_binary_prod_plus* AsClosure(boost.numeric.ublas.vector_expression_prod_plus* This)
     {
-        return (boost.numeric.ublas.vector_binary_prod_plus*)a;
+        return (boost.numeric.ublas.vector_binary_prod_plus*)This;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.matrix_vector_binary1_float* a)
+    public static unsafe uint Size(boost.numeric.ublas.matrix_vector_binary1_float* This)
     {
-        return Size1((boost.numeric.ublas.matrix_reference_const_float*)a);
+        return Size1((boost.numeric.ublas.matrix_reference_const_float*)This);
     }
 
-    public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* AsClosure(boost.numeric.ublas.vector_expression_prod_float* a)
+    public static unsafe boost.numeric.ublas.matrix_vector_binary1_float* AsClosure(boost.numeric.ublas.vector_expression_prod_float* This)
     {
-        return (boost.numeric.ublas.matrix_vector_binary1_float*)a;
+        return (boost.numeric.ublas.matrix_vector_binary1_float*)This;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.vector_reference_float* a)
+    public static unsafe uint Size(boost.numeric.ublas.vector_reference_float* This)
     {
-        return Size(GetVector(a));
+        return Size(GetVector(This));
     }
 
-    public static unsafe float* Reference(boost.numeric.ublas.vector_reference_float* a, uint i)
+    public static unsafe float* Reference(boost.numeric.ublas.vector_reference_float* This, uint i)
     {
-        return At(GetVector(a), i);
+        return At(GetVector(This), i);
     }
 
-    public static unsafe boost.numeric.ublas.vector_reference_float* AsClosure(boost.numeric.ublas.vector_expression_ref_float* a)
+    public static unsafe boost.numeric.ublas.vector_reference_float* AsClosure(boost.numeric.ublas.vector_expression_ref_float* This)
     {
-        return (boost.numeric.ublas.vector_reference_float*)a;
+        return (boost.numeric.ublas.vector_reference_float*)This;
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* a)
+    public static unsafe uint Size(boost.numeric.ublas.vector_binary_scalar2_multiplies_float* This)
     {
-        return Size((boost.numeric.ublas.vector_reference_float*)a);
+        return Size((boost.numeric.ublas.vector_reference_float*)This);
     }
 
-    public static unsafe boost.numeric.ublas.vector_binary_scalar2_multiplies_float* AsClosure(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* a)
+    public static unsafe boost.numeric.ublas.vector_binary_scalar2_multiplies_float* AsClosure(boost.numeric.ublas.vector_expression_scalar2_multiplies_float* This)
     {
-        return (boost.numeric.ublas.vector_binary_scalar2_multiplies_float*)a;
+        return (boost.numeric.ublas.vector_binary_scalar2_multiplies_float*)This;
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.matrix_unary2_trans_float* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_unary2_trans_float* This)
     {
-        return Size2((boost.numeric.ublas.matrix_reference_float*)a);
+        return Size2((boost.numeric.ublas.matrix_reference_float*)This);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.matrix_unary2_trans_float* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_unary2_trans_float* This)
     {
-        return Size1((boost.numeric.ublas.matrix_reference_float*)a);
+        return Size1((boost.numeric.ublas.matrix_reference_float*)This);
     }
 
-    public static unsafe boost.numeric.ublas.matrix_unary2_trans_float* AsClosure(boost.numeric.ublas.matrix_expression_trans_float* a)
+    public static unsafe boost.numeric.ublas.matrix_unary2_trans_float* AsClosure(boost.numeric.ublas.matrix_expression_trans_float* This)
     {
-        return (boost.numeric.ublas.matrix_unary2_trans_float*)a;
-    }
-
-    [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_prod_double* Construct(boost.numeric.ublas.matrix_expression_prod_double* a)
-    {
-        Construct((boost.numeric.ublas.ublas_expression_matrix_prod_double*)a);
-        return a;
+        return (boost.numeric.ublas.matrix_unary2_trans_float*)This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.vector_expression_prod_double* Construct(boost.numeric.ublas.vector_expression_prod_double* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_prod_double* Construct(boost.numeric.ublas.matrix_expression_prod_double* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_vector_prod_double*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_matrix_prod_double*)This);
+        return This;
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.vector_expression_prod_float* Construct(boost.numeric.ublas.vector_expression_prod_float* a)
+    public static unsafe boost.numeric.ublas.vector_expression_prod_double* Construct(boost.numeric.ublas.vector_expression_prod_double* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_vector_prod_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_vector_prod_double*)This);
+        return This;
+    }
+
+    [SpecialName]
+    public static unsafe boost.numeric.ublas.vector_expression_prod_float* Construct(boost.numeric.ublas.vector_expression_prod_float* This)
+    {
+        Construct((boost.numeric.ublas.ublas_expression_vector_prod_float*)This);
+        return This;
     }
 
     /// <summary>
@@ -1002,126 +1002,126 @@ internal partial class Module
         return abs(*t);
     }
 
-    public static unsafe float* At(boost.numeric.ublas.vector_float* a, uint i)
+    public static unsafe float* At(boost.numeric.ublas.vector_float* This, uint i)
     {
-        return Element(GetData(a), i);
+        return Element(GetData(This), i);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_matrix_prod_double* Construct(boost.numeric.ublas.ublas_expression_matrix_prod_double* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_prod_double* Construct(boost.numeric.ublas.ublas_expression_matrix_prod_double* This)
     {
-        return a;
+        return This;
     }
 
     /// <summary>
     /// The expression holds a pointer to the underlying matrix at offset 0. The row count is read
     /// through it, so that matrix must outlive the expression.
     /// </summary>
-    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_double* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_double* This)
     {
-        return Size1((boost.numeric.ublas.matrix_double*)*(int*)a);
+        return Size1((boost.numeric.ublas.matrix_double*)*(int*)This);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.matrix_reference_double* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_reference_double* This)
     {
-        return Size2((boost.numeric.ublas.matrix_double*)*(int*)a);
+        return Size2((boost.numeric.ublas.matrix_double*)*(int*)This);
     }
 
-    public static unsafe uint Size(boost.numeric.ublas.matrix_vector_binary1_double* a)
+    public static unsafe uint Size(boost.numeric.ublas.matrix_vector_binary1_double* This)
     {
-        return Size1((boost.numeric.ublas.matrix_reference_double*)a);
-    }
-
-    [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_vector_prod_double* Construct(boost.numeric.ublas.ublas_expression_vector_prod_double* a)
-    {
-        return a;
+        return Size1((boost.numeric.ublas.matrix_reference_double*)This);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_vector_prod_float* Construct(boost.numeric.ublas.ublas_expression_vector_prod_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_prod_double* Construct(boost.numeric.ublas.ublas_expression_vector_prod_double* This)
     {
-        return a;
+        return This;
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_const_float* a)
+    [SpecialName]
+    public static unsafe boost.numeric.ublas.ublas_expression_vector_prod_float* Construct(boost.numeric.ublas.ublas_expression_vector_prod_float* This)
     {
-        return Size1((boost.numeric.ublas.matrix_float*)*(int*)a);
+        return This;
+    }
+
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_const_float* This)
+    {
+        return Size1((boost.numeric.ublas.matrix_float*)*(int*)This);
     }
 
     /// <summary>
     /// The first field of this proxy is a pointer to the vector it wraps. It is not a copy.
     /// </summary>
-    public static unsafe boost.numeric.ublas.vector_float* GetVector(boost.numeric.ublas.vector_reference_float* a)
+    public static unsafe boost.numeric.ublas.vector_float* GetVector(boost.numeric.ublas.vector_reference_float* This)
     {
-        return (boost.numeric.ublas.vector_float*)*(int*)a;
+        return (boost.numeric.ublas.vector_float*)*(int*)This;
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_float* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_reference_float* This)
     {
-        return Size1((boost.numeric.ublas.matrix_float*)*(int*)a);
+        return Size1((boost.numeric.ublas.matrix_float*)*(int*)This);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.matrix_reference_float* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_reference_float* This)
     {
-        return Size2((boost.numeric.ublas.matrix_float*)*(int*)a);
-    }
-
-    [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_ref_double* Construct(boost.numeric.ublas.matrix_expression_ref_double* a)
-    {
-        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_double*)a);
-        return a;
+        return Size2((boost.numeric.ublas.matrix_float*)*(int*)This);
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.matrix_expression_ref_const_float* Construct(boost.numeric.ublas.matrix_expression_ref_const_float* a)
+    public static unsafe boost.numeric.ublas.matrix_expression_ref_double* Construct(boost.numeric.ublas.matrix_expression_ref_double* This)
     {
-        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_const_float*)a);
-        return a;
+        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_double*)This);
+        return This;
     }
 
-    public static unsafe boost.numeric.ublas.unbounded_array_float* GetData(boost.numeric.ublas.vector_float* a)
+    [SpecialName]
+    public static unsafe boost.numeric.ublas.matrix_expression_ref_const_float* Construct(boost.numeric.ublas.matrix_expression_ref_const_float* This)
     {
-        return (boost.numeric.ublas.unbounded_array_float*)a;
+        Construct((boost.numeric.ublas.ublas_expression_matrix_ref_const_float*)This);
+        return This;
+    }
+
+    public static unsafe boost.numeric.ublas.unbounded_array_float* GetData(boost.numeric.ublas.vector_float* This)
+    {
+        return (boost.numeric.ublas.unbounded_array_float*)This;
     }
 
     /// <summary>
     /// size1 of the matrix, stored at offset 0.
     /// </summary>
-    public static unsafe uint Size1(boost.numeric.ublas.matrix_float* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_float* This)
     {
-        return (uint)(*(int*)a);
+        return (uint)(*(int*)This);
     }
 
     /// <summary>
     /// size2 of the matrix, stored at offset 4.
     /// </summary>
-    public static unsafe uint Size2(boost.numeric.ublas.matrix_float* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_float* This)
     {
-        return (uint)(*(int*)((IntPtr)a + 4));
+        return (uint)(*(int*)((IntPtr)This + 4));
     }
 
-    public static unsafe uint Size1(boost.numeric.ublas.matrix_double* a)
+    public static unsafe uint Size1(boost.numeric.ublas.matrix_double* This)
     {
-        return (uint)(*(int*)a);
+        return (uint)(*(int*)This);
     }
 
-    public static unsafe uint Size2(boost.numeric.ublas.matrix_double* a)
+    public static unsafe uint Size2(boost.numeric.ublas.matrix_double* This)
     {
-        return (uint)(*(int*)((IntPtr)a + 4));
-    }
-
-    [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_double* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_double* a)
-    {
-        return a;
+        return (uint)(*(int*)((IntPtr)This + 4));
     }
 
     [SpecialName]
-    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_const_float* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_const_float* a)
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_double* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_double* This)
     {
-        return a;
+        return This;
+    }
+
+    [SpecialName]
+    public static unsafe boost.numeric.ublas.ublas_expression_matrix_ref_const_float* Construct(boost.numeric.ublas.ublas_expression_matrix_ref_const_float* This)
+    {
+        return This;
     }
 
     public static unsafe void VectorAssignDenseProxy(boost.numeric.ublas.vector_float* v, boost.numeric.ublas.vector_expression_double* e, boost.numeric.ublas.dense_proxy_tag tag)
