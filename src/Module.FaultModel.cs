@@ -69,7 +69,7 @@ internal partial class Module
     /// </summary>
     private static unsafe void fault_record(double* rec, double[] row)
     {
-        double a = row[4] * DegreesToRadians, d = row[5] * DegreesToRadians;
+        double a = row[4] * DegreeFactor, d = row[5] * DegreeFactor;
         double[] directions = {
             Math.Sin(a) * Math.Sin(d), Math.Cos(a) * Math.Sin(d), Math.Cos(d),
             Math.Cos(a), -Math.Sin(a), 0,

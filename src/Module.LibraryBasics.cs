@@ -13,19 +13,20 @@ internal partial class Module
     public static int InitialState = 0;
 
     /// <summary>
-    /// pi, and the degree and radian factors that InitDegreeFactor, InitRadianFactor, InitDegreesToRadians and
-    /// InitRadiansToDegrees set from it at the start.
+    /// pi, and the degree and radian factors that InitDegreeFactor, InitRadianFactor,
+    /// InitDegreesToRadians and InitRadiansToDegrees set from it at the start.
     /// </summary>
     public static double Pi = Math.PI, PiCopy = Math.PI;
-    public static double DegreesToRadians, RadiansToDegrees, DegreesToRadiansCopy, RadiansToDegreesCopy;
+    public static double DegreeFactor, RadianFactor, DegreesToRadians, RadiansToDegrees;
 
     public static int EndOfFile()
     {
         return -1;
     }
 
-    // Strings (basic_string, basic_string_debug_heap, _DebugHeapString): allocator +0, 16-byte buffer or text address +4,
-    // length +20, capacity +24. The text is in the buffer while the capacity is below 16.
+    // Strings (basic_string, basic_string_debug_heap, _DebugHeapString): allocator +0, 16-byte
+    // buffer or text address +4, length +20, capacity +24. The text is in the buffer while the
+    // capacity is below 16.
 
     public static unsafe sbyte* Data(std.basic_string* _This)
     {
@@ -40,8 +41,8 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Makes room for _Newsize bytes and a terminator, keeping the text; past MaxStringLength goes to ThrowLengthError.
-    /// Returns whether there is anything to write.
+    /// Makes room for _Newsize bytes and a terminator, keeping the text; past MaxStringLength goes
+    /// to ThrowLengthError. Returns whether there is anything to write.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool Grow(std.basic_string* _This, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
@@ -577,8 +578,8 @@ internal partial class Module
         }
     }
 
-    // ublas: a vector_double (and its array unbounded_array_double) holds its count at +4 and its data address at +8; a matrix
-    // holds size1 at +0, size2 at +4 and its array from +8.
+    // ublas: a vector_double (and its array unbounded_array_double) holds its count at +4 and its
+    // data address at +8; a matrix holds size1 at +0, size2 at +4 and its array from +8.
 
     public static unsafe float* Element(boost.numeric.ublas.unbounded_array_float* This, uint i)
     {

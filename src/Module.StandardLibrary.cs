@@ -238,8 +238,8 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Maps a value equal to EndOfFile() to a different value, so that a real character is never mistaken
-    /// for the EndOfFile() marker.
+    /// Maps a value equal to EndOfFile() to a different value, so that a real character is never
+    /// mistaken for the EndOfFile() marker.
     /// </summary>
     public static unsafe int NotEndOfFile(int* _Meta)
     {
@@ -384,7 +384,7 @@ internal partial class Module
     /// </summary>
     public static void InitDegreeFactor()
     {
-        DegreesToRadians = Pi / 180d;
+        DegreeFactor = Pi / 180d;
     }
 
     /// <summary>
@@ -392,7 +392,7 @@ internal partial class Module
     /// </summary>
     public static void InitRadianFactor()
     {
-        RadiansToDegrees = 180d / Pi;
+        RadianFactor = 180d / Pi;
     }
 
     /// <summary>
@@ -769,8 +769,8 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Appends _Count copies of _Ch. If the length at +20 plus _Count would reach MaxStringLength, ThrowLengthError is called
-    /// before any growth.
+    /// Appends _Count copies of _Ch. If the length at +20 plus _Count would reach MaxStringLength,
+    /// ThrowLengthError is called before any growth.
     /// </summary>
     public static unsafe std.basic_string_debug_heap* Append(std.basic_string_debug_heap* _This, uint _Count, sbyte _Ch)
     {
@@ -1074,7 +1074,8 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Replaces the contents with _Count copies of _Ch. A count equal to npos goes through ThrowLengthError first.
+    /// Replaces the contents with _Count copies of _Ch. A count equal to npos goes through
+    /// ThrowLengthError first.
     /// </summary>
     public static unsafe std.basic_string* AssignContents(std.basic_string* This, uint _Count, sbyte _Ch)
     {

@@ -134,8 +134,8 @@ internal partial class Module
     return At(GetMatrix(This), i, j);
   }
   public static unsafe  float* At(boost.numeric.ublas.matrix_float* This, uint i, uint j) {
-     // RowMajorIndex gets both indices with the ints at offsets 0 and 4; the element data starts at offset
-     // 8.
+     // RowMajorIndex gets both indices with the ints at offsets 0 and 4; the element data starts at
+     // offset 8.
     return Element(GetData(This), RowMajorIndex(i, ((uint)( *((int*)This))), j, ((uint)( *((int*)((byte*)This+ 4))))));
   }
   public static unsafe boost.numeric.ublas.matrix_float* GetMatrix(boost.numeric.ublas.matrix_reference_float* This) {
@@ -172,14 +172,15 @@ internal partial class Module
     return ((boost.numeric.ublas.unbounded_array_double*)(((byte*)This+ 8)));
   }
   /// <summary>
-  /// DegreesToRadiansCopy and RadiansToDegreesCopy are both derived from PiCopy and are reciprocals when PiCopy is nonzero. If PiCopy is 0,
-  /// RadiansToDegreesCopy becomes infinity. Neither updates if PiCopy changes later.
+  /// DegreesToRadians and RadiansToDegrees are both derived from PiCopy and are reciprocals when
+  /// PiCopy is nonzero. If PiCopy is 0, RadiansToDegrees becomes infinity. Neither updates if
+  /// PiCopy changes later.
   /// </summary>
   public static void InitDegreesToRadians() {
-    DegreesToRadiansCopy= PiCopy/ 180d;
+    DegreesToRadians= PiCopy/ 180d;
   }
   public static void InitRadiansToDegrees() {
-    RadiansToDegreesCopy= 180d/ PiCopy;
+    RadiansToDegrees= 180d/ PiCopy;
   }
   /// <summary>
   /// Zeroes both 8-byte doubles at offsets 0 and 8 and hands back the same pointer.
@@ -213,7 +214,8 @@ internal partial class Module
     return Norm2(((boost.numeric.ublas.vector_expression_ref_double*)(This)));
   }
   /// <summary>
-  /// Returns the iterator unchanged, so the indexed_iterator overload leaves the position unchanged as well.
+  /// Returns the iterator unchanged, so the indexed_iterator overload leaves the position unchanged
+  /// as well.
   /// </summary>
   [System.Runtime.CompilerServices.SpecialName]
   public static unsafe boost.numeric.ublas.iterator_base* PreIncrement(boost.numeric.ublas.iterator_base* iterator) {

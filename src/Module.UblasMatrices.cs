@@ -302,8 +302,8 @@ internal partial class Module
         // capacity both read as 0.
         if (_Capacity != 0)
         {
-            // Requests above the maximum count go to ThrowLengthError instead of the allocator, so _Capacity *
-            // 32 is never computed for an oversized count.
+            // Requests above the maximum count go to ThrowLengthError instead of the allocator, so
+            // _Capacity * 32 is never computed for an oversized count.
             if (MaxSize(This) < _Capacity)
             {
                 ThrowLengthError(This);
@@ -377,8 +377,8 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Element access computes the flat index from (i, size1, j, size2) with RowMajorIndex and indexes the
-    /// storage at offset 8. There is no range check here.
+    /// Element access computes the flat index from (i, size1, j, size2) with RowMajorIndex and
+    /// indexes the storage at offset 8. There is no range check here.
     /// </summary>
     public static unsafe float* Element(boost.numeric.ublas.matrix_float* This, uint i, uint j)
     {
@@ -735,8 +735,8 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Same swap as the float matrix Swap above, for the double-valued matrix. Sizes are exchanged first, then storage
-    /// through Swap.
+    /// Same swap as the float matrix Swap above, for the double-valued matrix. Sizes are exchanged
+    /// first, then storage through Swap.
     /// </summary>
     public static unsafe void Swap(boost.numeric.ublas.matrix_double* This, boost.numeric.ublas.matrix_double* m)
     {

@@ -93,7 +93,8 @@ public unsafe class PartsTests
         return (sbyte*)p;
     }
 
-    // A string (basic_string / basic_string_debug_heap): buffer or text address +4, length +20, capacity +24.
+    // A string (basic_string / basic_string_debug_heap): buffer or text address +4, length +20,
+    // capacity +24.
     static std.basic_string* Str(string s)
     {
         byte* p = New(28);
@@ -162,7 +163,8 @@ public unsafe class PartsTests
     [Fact]
     public void AssignGrowsVectorsIntoNewStorage()
     {
-        // vector<vector_double>: each vector_double owns its doubles, so the copy has arrays of its own.
+        // vector<vector_double>: each vector_double owns its doubles, so the copy has arrays of its
+        // own.
         byte* src = New(16);
         byte* elems = New(24);
         Module.memcpy(elems, DoubleVector(1.5, 2.5), 12);
@@ -230,7 +232,7 @@ public unsafe class PartsTests
     }
 
     [Fact]
-    public void AssignContentsAndAssignCopyStrings()
+    public void StringAssignmentCopiesTheWholeOrAPart()
     {
         string longText = "a string of 24 letters..";
         std.basic_string* right = Str(longText);
